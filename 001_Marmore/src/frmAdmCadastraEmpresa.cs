@@ -1,7 +1,7 @@
 using KellermanSoftware.CompareNetObjects;
 using Marmore.daos;
 using Marmore.helpers;
-using Marmoraria.dao.Dominio.Dominio;
+using Marmoraria.dao.Dominio;
 using Marmoraria.dao;
 using model;
 using model.Customizado;

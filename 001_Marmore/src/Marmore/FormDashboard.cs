@@ -1,10 +1,7 @@
-using Marmoraria.dao.Dominio.Dominio.Produto;
+using Marmoraria.dao.Dominio;
 using Marmoraria.dao.Filtro;
 using Marmore.daos;
-using Marmore.forms.report;
 using Marmore.helpers;
-using Marmore.printing;
-using Marmore.valueObject;
 using model.Filtro;
 using model.Relatorio;
 using System;
@@ -249,13 +246,13 @@ namespace Marmore.forms
 
             if (lTotalPorTipoProdudo != null && lTotalPorTipoProdudo.Count > 0)
             {
-                TotaisPorTipoDeProduto totalPedras = lTotalPorTipoProdudo.Where(w => w.s_tipo == Produto.Tipo.Pedra).FirstOrDefault();
+                TotaisPorTipoDeProduto totalPedras = lTotalPorTipoProdudo.Where(w => w.s_tipo == Dominio.Produto.Tipo.Pedra).FirstOrDefault();
                 if (totalPedras != null)
                 {
                     lblTotalPedras.Text = "R$ " + totalPedras.n_total.ToString("N2");
                     lblQuantPedras.Text = "Quant: " + totalPedras.n_quantidade.ToString();
                 }
-                TotaisPorTipoDeProduto totalAcessorio = lTotalPorTipoProdudo.Where(w => w.s_tipo == Produto.Tipo.Acessorio).FirstOrDefault();
+                TotaisPorTipoDeProduto totalAcessorio = lTotalPorTipoProdudo.Where(w => w.s_tipo == Dominio.Produto.Tipo.Acessorio).FirstOrDefault();
                 if (totalAcessorio != null)
                 {
                     lblTotalAcessorios.Text = "R$ " + totalAcessorio.n_total.ToString("N2");

@@ -244,75 +244,75 @@ namespace Marmore
             }
 
             planosToolStripMenuItem.Visible =
-                Global.usuarioLogado.s_tipo == Usuario.Tipo.AdministradorMagma;
+                Global.usuarioLogado.s_tipo == Dominio.Usuario.Tipo.AdministradorMagma;
 
             mnuSobras.Visible =
-                Global.usuarioLogado.empresa.PossuiFuncionalidade(Funcionalidade.PritaTec);
+                Global.usuarioLogado.empresa.PossuiFuncionalidade(Dominio.Funcionalidade.PritaTec);
 
             btnDashboard.Visible =
-                Global.usuarioLogado.empresa.PossuiFuncionalidade(Funcionalidade.Dashboard);
+                Global.usuarioLogado.empresa.PossuiFuncionalidade(Dominio.Funcionalidade.Dashboard);
 
             btnCliente.Visible =
-                Global.usuarioLogado.empresa.PossuiFuncionalidade(Funcionalidade.Cliente);
+                Global.usuarioLogado.empresa.PossuiFuncionalidade(Dominio.Funcionalidade.Cliente);
 
             btnProdutoAcessorio.Visible =
-                Global.usuarioLogado.empresa.PossuiFuncionalidade(Funcionalidade.Produtos);
+                Global.usuarioLogado.empresa.PossuiFuncionalidade(Dominio.Funcionalidade.Produtos);
 
             btnPedido.Visible =
-                Global.usuarioLogado.empresa.PossuiFuncionalidade(Funcionalidade.Pedido);
+                Global.usuarioLogado.empresa.PossuiFuncionalidade(Dominio.Funcionalidade.Pedido);
 
             btnVenda.Visible =
-                Global.usuarioLogado.empresa.PossuiFuncionalidade(Funcionalidade.Orcamento);
+                Global.usuarioLogado.empresa.PossuiFuncionalidade(Dominio.Funcionalidade.Orcamento);
 
             btnEntregas.Visible =
-                Global.usuarioLogado.empresa.PossuiFuncionalidade(Funcionalidade.Entrega);
+                Global.usuarioLogado.empresa.PossuiFuncionalidade(Dominio.Funcionalidade.Entrega);
 
             btnVisitas.Visible =
-                Global.usuarioLogado.empresa.PossuiFuncionalidade(Funcionalidade.Visitas);
+                Global.usuarioLogado.empresa.PossuiFuncionalidade(Dominio.Funcionalidade.Visitas);
 
             btnFeedback.Visible =
-                Global.usuarioLogado.empresa.PossuiFuncionalidade(Funcionalidade.Feedback);
+                Global.usuarioLogado.empresa.PossuiFuncionalidade(Dominio.Funcionalidade.Feedback);
 
-            btnLogOff.Visible = Global.usuarioLogado.empresa.PossuiFuncionalidade(Funcionalidade.Logoff);
+            btnLogOff.Visible = Global.usuarioLogado.empresa.PossuiFuncionalidade(Dominio.Funcionalidade.Logoff);
 
             mnuMovimentacao.Visible =
-                Global.usuarioLogado.empresa.PossuiFuncionalidade(Funcionalidade.Movimentacao);
+                Global.usuarioLogado.empresa.PossuiFuncionalidade(Dominio.Funcionalidade.Movimentacao);
 
             mnuFerramentas.Visible =
-                Global.usuarioLogado.empresa.PossuiFuncionalidade(Funcionalidade.Ferramenta);
+                Global.usuarioLogado.empresa.PossuiFuncionalidade(Dominio.Funcionalidade.Ferramenta);
 
             mnuAjuda.Visible =
-                Global.usuarioLogado.empresa.PossuiFuncionalidade(Funcionalidade.Ajuda);
+                Global.usuarioLogado.empresa.PossuiFuncionalidade(Dominio.Funcionalidade.Ajuda);
 
             meusDadosToolStripMenuItem.Visible =
-                Global.usuarioLogado.empresa.PossuiFuncionalidade(Funcionalidade.MeusDados);
+                Global.usuarioLogado.empresa.PossuiFuncionalidade(Dominio.Funcionalidade.MeusDados);
 
             empresaToolStripMenuItem.Visible =
-                Global.usuarioLogado.empresa.PossuiFuncionalidade(Funcionalidade.Empresa);
+                Global.usuarioLogado.empresa.PossuiFuncionalidade(Dominio.Funcionalidade.Empresa);
 
             usuáriosToolStripMenuItem.Visible =
-                Global.usuarioLogado.empresa.PossuiFuncionalidade(Funcionalidade.Usuarios);
+                Global.usuarioLogado.empresa.PossuiFuncionalidade(Dominio.Funcionalidade.Usuarios);
 
             mnuClientes.Visible =
-                Global.usuarioLogado.empresa.PossuiFuncionalidade(Funcionalidade.Cliente);
+                Global.usuarioLogado.empresa.PossuiFuncionalidade(Dominio.Funcionalidade.Cliente);
 
             mnuProdutosAcessorios.Visible =
-                Global.usuarioLogado.empresa.PossuiFuncionalidade(Funcionalidade.Produtos);
+                Global.usuarioLogado.empresa.PossuiFuncionalidade(Dominio.Funcionalidade.Produtos);
 
             entregasToolStripMenuItem.Visible =
-                Global.usuarioLogado.empresa.PossuiFuncionalidade(Funcionalidade.Entrega);
+                Global.usuarioLogado.empresa.PossuiFuncionalidade(Dominio.Funcionalidade.Entrega);
 
             visitasToolStripMenuItem.Visible =
-                Global.usuarioLogado.empresa.PossuiFuncionalidade(Funcionalidade.Visitas);
+                Global.usuarioLogado.empresa.PossuiFuncionalidade(Dominio.Funcionalidade.Visitas);
             
             btnFinanceiro.Visible =
-                Global.usuarioLogado.empresa.PossuiFuncionalidade(Funcionalidade.Financeiro);
+                Global.usuarioLogado.empresa.PossuiFuncionalidade(Dominio.Funcionalidade.Financeiro);
 
             financeiroToolStripMenuItem.Visible =
-                Global.usuarioLogado.empresa.PossuiFuncionalidade(Funcionalidade.Financeiro);
+                Global.usuarioLogado.empresa.PossuiFuncionalidade(Dominio.Funcionalidade.Financeiro);
 
             btnParcelaEmAberto.Visible =
-                Global.usuarioLogado.empresa.PossuiFuncionalidade(Funcionalidade.Financeiro);
+                Global.usuarioLogado.empresa.PossuiFuncionalidade(Dominio.Funcionalidade.Financeiro);
 
             btnInsumos.Visible = false;
             toolStripSeparator2.Visible = false;

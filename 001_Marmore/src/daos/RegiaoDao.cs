@@ -1,5 +1,4 @@
 using Marmoraria.dao;
-using Marmoraria.ext.Controls;
 using model;
 using Newtonsoft.Json;
 using System;

@@ -1,6 +1,5 @@
 using Guna.UI2.WinForms;
 using Marmoraria.dao.Dominio;
-using Marmoraria.dao.Dominio.Dominio;
 using Marmore.daos;
 using Marmore.forms.cruds;
 using Marmore.Properties;
@@ -223,9 +222,9 @@ namespace Marmore.forms
         EmpresaDao.UpdateAssistenteFinalizado(new Empresa()
         {
           id = frmPrincipal.Global.usuarioLogado.id_empresa,
-          b_finalizou_assistente = new bool?(true)
+          b_finalizou_assistente = true
         });
-        frmPrincipal.Global.usuarioLogado.empresa.b_finalizou_assistente = new bool?(true);
+        frmPrincipal.Global.usuarioLogado.empresa.b_finalizou_assistente = true;
         this.Close();
       }
     }
@@ -300,7 +299,7 @@ namespace Marmore.forms
       List<Produto> produtoList = ProdutoDao.ListaProdutos(new Marmoraria.dao.Filtro.ProdutoFiltro()
       {
         id_empresa = frmPrincipal.Global.usuarioLogado.id_empresa,
-        s_tipo = Produto.Tipo.Pedra
+        s_tipo = Dominio.Produto.Tipo.Pedra
       });
       if (produtoList == null || produtoList.Count <= 0)
       {
@@ -329,13 +328,13 @@ namespace Marmore.forms
 
     private void tbAcessoriosEscolha_Enter(object sender, EventArgs e)
     {
-      new frmCadastraProduto(Produto.Tipo.Acessorio).ShowDialog();
+      new frmCadastraProduto(Dominio.Produto.Tipo.Acessorio).ShowDialog();
       this.Proximo();
     }
 
     private void tbAcabamentosEscolha_Enter(object sender, EventArgs e)
     {
-      new frmCadastraProduto(Produto.Tipo.Acabamento).ShowDialog();
+      new frmCadastraProduto(Dominio.Produto.Tipo.Acabamento).ShowDialog();
       this.Proximo();
     }
 

@@ -3,7 +3,7 @@ using System.Collections.Generic;
 using Marmoraria.dao.Filtro;
 using Marmoraria.dao;
 using Newtonsoft.Json;
-using frmPrincipal;
+using static Marmore.frmPrincipal;
 
 namespace Marmore.daos
 {

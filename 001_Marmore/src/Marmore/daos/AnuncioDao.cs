@@ -5,7 +5,7 @@ using System.Collections.Generic;
 using System.Globalization;
 using System.Net.Http;
 using System.Net.Mime;
-using static frmPrincipal.Global;
+using static Marmore.frmPrincipal.Global;
 
 namespace Marmore.daos
 {

@@ -2,11 +2,9 @@ using System;
 using System.Collections.Generic;
 using Marmoraria.dao;
 using Marmoraria.dao.Filtro;
-using Marmore.business.swap;
 using Newtonsoft.Json;
 using Newtonsoft.Json.Serialization;
 using model;
-using Marmore.business;
 
 namespace Marmore.daos {
     public static class EmpresaDao {

@@ -1,4 +1,3 @@
-using Marmore.business.swap;
 using Marmoraria.dao;
 using Marmoraria.dao.Filtro;
 using Newtonsoft.Json;

@@ -2,7 +2,6 @@ using System;
 using System.Collections.Generic;
 using Marmoraria.dao;
 using Marmoraria.dao.Filtro;
-using Marmore.business.swap;
 using Newtonsoft.Json;
 
 namespace Marmore.daos

@@ -2,7 +2,6 @@ using AutoUpdaterDotNET;
 using Marmore.daos;
 using Marmore.helpers;
 using Marmoraria.dao.Dominio;
-using Marmoraria.dao.Dominio.Dominio.Usuario;
 using model.Customizado;
 using System;
 using System.Collections.Generic;
@@ -167,7 +166,7 @@ namespace Marmore.forms
             request.configuracoes = configuracoes;
             request.id_usuario = frmPrincipal.Global.usuarioLogado.id;
             request.s_tela = this.Name;
-            request.s_tipo_configuracao = Configuracao.Tipo.FiltroTela;
+            request.s_tipo_configuracao = Dominio.Usuario.Configuracao.Tipo.FiltroTela;
             frmPrincipal.Global.usuarioLogado.configuracoes = configuracoes;
             UsuarioDao.AtualizarConfiguracao(request);
         }

@@ -12,7 +12,6 @@ using System;
 using System.Linq;
 using System.Windows.Forms;
 
-using Marmoraria.dao.Dominio.Financeiro;
 
 namespace Marmore.forms {
     public partial class frmPedidoNovo : Form {

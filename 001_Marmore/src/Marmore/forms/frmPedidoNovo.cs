@@ -2,11 +2,8 @@ using AutoUpdaterDotNET;
 using KellermanSoftware.CompareNetObjects;
 using Marmoraria.dao;
 using Marmore.daos;
-using Marmore.Data.Opcao;
 using Marmore.helpers;
-using Marmore.model;
-using Marmore.pdfs;
-using Marmore.relatorios;
+using model;
 using System;
 using System.Collections.Generic;
 using System.Drawing;
@@ -164,7 +161,7 @@ namespace Marmore.forms
                     return false;
                 }
 
-                pedido.id_cliente = ((Marmore.model.Customizado.ComboboxItem)cmbCliente.SelectedItem).Value;
+                pedido.id_cliente = ((model.Customizado.ComboboxItem)cmbCliente.SelectedItem).Value;
 
                 _logger.Info("Salvando pedido...para pedido já existente: " + pedido.id);
 
@@ -208,7 +205,7 @@ namespace Marmore.forms
             {
                 if (cmbCliente.SelectedItem != null)
                 {
-                    pedido.id_cliente = ((Marmore.model.Customizado.ComboboxItem)cmbCliente.SelectedItem).Value;
+                    pedido.id_cliente = ((model.Customizado.ComboboxItem)cmbCliente.SelectedItem).Value;
                 }
                 else if (Marmore.helpers.Utils.showQuestion(cmbCliente.Text + " não existe, deseja fazer o cadastro?"))
                 {
@@ -534,7 +531,7 @@ namespace Marmore.forms
             btnWhatsapp.Visible = false;
             if (cmbCliente.SelectedItem != null)
             {
-                long idCliente = ((Marmore.model.Customizado.ComboboxItem)cmbCliente.SelectedItem).Value;
+                long idCliente = ((model.Customizado.ComboboxItem)cmbCliente.SelectedItem).Value;
                 if (idCliente > 0)
                 {
                     var clienteSelecionado = ClienteDao.GetById(idCliente);

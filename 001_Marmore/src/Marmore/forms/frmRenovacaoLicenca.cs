@@ -1,7 +1,6 @@
 using Marmore.daos;
 using Marmore.helpers;
 using Marmoraria.dao;
-using Message;
 using System;
 using System.Collections.Generic;
 using System.Drawing;
@@ -25,7 +24,7 @@ namespace Marmore.forms
 		private static readonly CultureInfo ptBR = new CultureInfo( "pt-BR" );
 
 		private readonly Licenca licencaAtual;
-		private Marmore.model.Customizado.PixRenovacao pixAtual;
+		private model.Customizado.PixRenovacao pixAtual;
 		private bool consultando;
 
 		public Licenca LicencaAtualizada { get; private set; }
@@ -250,7 +249,7 @@ namespace Marmore.forms
 				ApiResponse response = await Task.Run( () => RenovacaoDao.ConsultarPix( this.pixAtual.id ) );
 				if ( !response.Success ) return;
 
-				Marmore.model.Customizado.PixRenovacao pix = (Marmore.model.Customizado.PixRenovacao) response.data;
+				model.Customizado.PixRenovacao pix = (model.Customizado.PixRenovacao) response.data;
 				if ( pix.s_status == "pago" )
 				{
 					this.pagamentoConfirmado( pix );
@@ -281,7 +280,7 @@ namespace Marmore.forms
 		}
 
 		/// <summary> Pagamento confirmado: atualiza a licença e encerra a tela com sucesso. </summary>
-		private void pagamentoConfirmado( Marmore.model.Customizado.PixRenovacao pix )
+		private void pagamentoConfirmado( model.Customizado.PixRenovacao pix )
 		{
 			this.tmrStatus.Enabled = false;
 			this.LicencaAtualizada = pix.licenca;

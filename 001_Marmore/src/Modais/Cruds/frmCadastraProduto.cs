@@ -1,6 +1,6 @@
 using Guna.UI2.WinForms;
 using Marmoraria.dao;
-using Marmoraria.dao.Dominio.Dominio.Usuario;
+using Marmoraria.dao.Dominio;
 using Marmoraria.dao.Filtro;
 using Marmore.daos;
 using Marmore.helpers;

@@ -10,7 +10,7 @@ using System.Windows.Forms;
 
 using Marmore;
 using Marmore.forms;
-using Marmoraria.dao.Dominio.Dominio;
+using Marmoraria.dao.Dominio;
 using System.Data;
 using System.Diagnostics;
 using System.Drawing;
@@ -340,7 +340,7 @@ namespace Marmore.forms
                 #region LOOP_LISTA_ACESSORIOS
                 if (pedido.itens != null)
                 {
-                    var listaAcessorios = pedido.itens.Where(w => w.s_tipo == Produto.Tipo.Acessorio).ToList();
+                    var listaAcessorios = pedido.itens.Where(w => w.s_tipo == Dominio.Produto.Tipo.Acessorio).ToList();
                     if (listaAcessorios != null && listaAcessorios.Count > 0)
                     {
                         template = template.Replace("[B_IMPRIMIR_ACESSORIOS]", "flex");
@@ -452,7 +452,7 @@ namespace Marmore.forms
                 if (pedido.itens != null)
                 {
                     //Verificando se existe peças também
-                    var listaPedraAmbiente = pedido.itens.Where(w => w.s_tipo == Produto.Tipo.Pedra).OrderBy(w => w.n_ordem).ThenBy(w => w.id).ToList();
+                    var listaPedraAmbiente = pedido.itens.Where(w => w.s_tipo == Dominio.Produto.Tipo.Pedra).OrderBy(w => w.n_ordem).ThenBy(w => w.id).ToList();
                     if (listaPedraAmbiente != null && listaPedraAmbiente.Count > 0)
                     {
                         foreach (var _ambientePedra in listaPedraAmbiente)
@@ -890,7 +890,7 @@ namespace Marmore.forms
                 #region LOOP_LISTA_ACESSORIOS
                 if (pedido.itens != null)
                 {
-                    var listaAcessorios = pedido.itens.Where(w => w.s_tipo == Produto.Tipo.Acessorio).ToList();
+                    var listaAcessorios = pedido.itens.Where(w => w.s_tipo == Dominio.Produto.Tipo.Acessorio).ToList();
                     if (listaAcessorios != null && listaAcessorios.Count > 0)
                     {
                         var templateAcessorio = File.ReadAllText(Path.Combine(Application.StartupPath, "Template", "loop_acessorios.html"));
@@ -984,7 +984,7 @@ namespace Marmore.forms
                 if (pedido.itens != null)
                 {
                     //Verificando se existe peças também
-                    var listaPedraAmbiente = pedido.itens.Where(w => w.s_tipo == Produto.Tipo.Pedra).OrderBy(w => w.n_ordem).ThenBy(w => w.id).ToList();
+                    var listaPedraAmbiente = pedido.itens.Where(w => w.s_tipo == Dominio.Produto.Tipo.Pedra).OrderBy(w => w.n_ordem).ThenBy(w => w.id).ToList();
                     if (listaPedraAmbiente != null && listaPedraAmbiente.Count > 0)
                     {
                         foreach (var _ambientePedra in listaPedraAmbiente)
@@ -1448,7 +1448,7 @@ namespace Marmore.forms
                 #region LOOP_LISTA_PEDRAS
                 if (pedido.itens != null)
                 {
-                    var listaPecasPedidoSimplificadoPecas = pedido.itens.Where(w => w.s_tipo == Produto.Tipo.Pedra).OrderBy(w => w.n_ordem).ThenBy(w => w.id).ToList();
+                    var listaPecasPedidoSimplificadoPecas = pedido.itens.Where(w => w.s_tipo == Dominio.Produto.Tipo.Pedra).OrderBy(w => w.n_ordem).ThenBy(w => w.id).ToList();
                     if (listaPecasPedidoSimplificadoPecas != null && listaPecasPedidoSimplificadoPecas.Count > 0)
                     {
                         var templateLoopGroup = File.ReadAllText(Path.Combine(Application.StartupPath, "Template", "loop_pedras.html"));
@@ -1590,7 +1590,7 @@ namespace Marmore.forms
                 if (pedido.itens != null)
                 {
                     #region LOOP_LISTA_ACESSORIOS
-                    var listaAcessorios = pedido.itens.Where(w => w.s_tipo == Produto.Tipo.Acessorio).ToList();
+                    var listaAcessorios = pedido.itens.Where(w => w.s_tipo == Dominio.Produto.Tipo.Acessorio).ToList();
                     if (listaAcessorios != null && listaAcessorios.Count > 0)
                     {
                         var templateAcessorio = File.ReadAllText(Path.Combine(Application.StartupPath, "Template", "loop_acessorios.html"));
@@ -1702,7 +1702,7 @@ namespace Marmore.forms
 
                 if (pedido.itens != null)
                 {
-                    var listaPedraAmbientePecas = pedido.itens.Where(w => w.s_tipo == Produto.Tipo.Pedra).OrderBy(w => w.n_ordem).ThenBy(w => w.id).ToList();
+                    var listaPedraAmbientePecas = pedido.itens.Where(w => w.s_tipo == Dominio.Produto.Tipo.Pedra).OrderBy(w => w.n_ordem).ThenBy(w => w.id).ToList();
                     if (listaPedraAmbientePecas != null && listaPedraAmbientePecas.Count > 0)
                     {
                        
@@ -1880,7 +1880,7 @@ namespace Marmore.forms
                         if (folderBrowserDialog1.ShowDialog() == DialogResult.OK)
                         {
                             path = folderBrowserDialog1.FileName;
-                            Utils.SetUserAppConfig(frmPrincipal.Global.usuarioLogado.id, Configuracao.CaminhoPdf, Path.GetDirectoryName(path));
+                            Utils.SetUserAppConfig(frmPrincipal.Global.usuarioLogado.id, Dominio.Configuracao.CaminhoPdf, Path.GetDirectoryName(path));
                             frmPrincipal.Global.usuarioLogado.empresa.s_path_padrao_salvar_orcamento = Path.GetDirectoryName(path);
                         }
                         else

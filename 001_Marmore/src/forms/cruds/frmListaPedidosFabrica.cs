@@ -1,12 +1,6 @@
-using Marmoraria.dao.Controller;
-using Marmoraria.dao.Controllers;
 using Marmoraria.dao.Dominio;
-using Marmoraria.dao.Dominio.Dominio;
 using Marmoraria.dao.Filtro;
-using Marmoraria.dao.Repository;
-using Marmore.global.Printer;
 using Marmore.helpers;
-using Marmore.main.filters;
 using System;
 using System.Collections.Generic;
 using System.Drawing;
@@ -15,7 +9,6 @@ using System.Windows.Forms;
 using Marmore.daos;
 using System.Drawing.Imaging;
 using model;
-using Marmore.restHelper;
 using model.Customizado;
 
 namespace Marmore.forms.cruds

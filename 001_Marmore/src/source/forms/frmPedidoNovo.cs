@@ -4,14 +4,7 @@ using System.ComponentModel;
 using System.Drawing;
 using System.Windows.Forms;
 using AutoUpdaterDotNET;
-using Marmore.Classes;
-using Marmore.Classes.Database;
-using Marmore.Controller;
-using Marmore.Models;
-using Marmore.Models.Forms;
 using Marmore.user_controls;
-using Marmore.vendas;
-using Marmore.Widgets;
 using Newtonsoft.Json;
 using NLog;
 

@@ -1,13 +1,11 @@
-using Marmoraria.dao.Dominio.Dominio;
+using Marmoraria.dao.Dominio;
 using Marmore.helpers;
 using System;
 using System.Collections.Generic;
 using System.Windows.Forms;
-using Marmoraria.dao.Dominio.Dominio.Criteria;
 using System.Linq;
 using model;
 using Marmoraria.dao;
-using Marmoraria.dao.Dominio.Dominio.Projections.Custom;
 using Marmore.daos;
 
 namespace Marmore.forms.cruds
@@ -89,27 +87,27 @@ namespace Marmore.forms.cruds
                 filtro.s_descricao = txtPedra.Text;
 
             if (chkNacional.Checked)
-                filtro.l_s_origem.Add(Produto.OrigemPedra.Nacional);
+                filtro.l_s_origem.Add(Dominio.Produto.OrigemPedra.Nacional);
             if (chkImportado.Checked)
-                filtro.l_s_origem.Add(Produto.OrigemPedra.Importada);
+                filtro.l_s_origem.Add(Dominio.Produto.OrigemPedra.Importada);
 
             if (chkLamina.Checked)
-                filtro.l_s_tipo_pedra.Add(Produto.TipoPedra.Lamina);
+                filtro.l_s_tipo_pedra.Add(Dominio.Produto.TipoPedra.Lamina);
             if (chkMarmore.Checked)
-                filtro.l_s_tipo_pedra.Add(Produto.TipoPedra.Marmore);
+                filtro.l_s_tipo_pedra.Add(Dominio.Produto.TipoPedra.Marmore);
             if (chkQuartzo.Checked)
-                filtro.l_s_tipo_pedra.Add(Produto.TipoPedra.Quartzo);
+                filtro.l_s_tipo_pedra.Add(Dominio.Produto.TipoPedra.Quartzo);
             if (chkGranito.Checked)
-                filtro.l_s_tipo_pedra.Add(Produto.TipoPedra.Granito);
+                filtro.l_s_tipo_pedra.Add(Dominio.Produto.TipoPedra.Granito);
             if (chkPrime.Checked)
-                filtro.l_s_tipo_pedra.Add(Produto.TipoPedra.Prime);
+                filtro.l_s_tipo_pedra.Add(Dominio.Produto.TipoPedra.Prime);
 
             if (chkDekton.Checked)
-                filtro.l_s_marca.Add(Produto.MarcaPedra.Dekton);
+                filtro.l_s_marca.Add(Dominio.Produto.MarcaPedra.Dekton);
             if (chkSilestone.Checked)
-                filtro.l_s_marca.Add(Produto.MarcaPedra.Silestone);
+                filtro.l_s_marca.Add(Dominio.Produto.MarcaPedra.Silestone);
             if (chkOutras.Checked)
-                filtro.l_s_marca.Add(Produto.MarcaPedra.Generica);
+                filtro.l_s_marca.Add(Dominio.Produto.MarcaPedra.Generica);
 
             listaProdutos = ProdutoDao.ListaProdutosDisponiveis(filtro);
         }

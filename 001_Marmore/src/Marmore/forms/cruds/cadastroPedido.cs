@@ -2,9 +2,9 @@ using Guna.UI2.WinForms;
 using KellermanSoftware.CompareNetObjects;
 using Marmore.daos;
 using Marmore.helpers;
-using Marmore.model;
+using model;
 using Marmoraria.dao;
-using Marmoraria.dao.Dominio.Dominio;
+using Marmoraria.dao.Dominio;
 using Marmoraria.dao.Filtro;
 using Newtonsoft.Json;
 using System;
@@ -374,7 +374,7 @@ namespace Marmore.forms.cruds
 
         private void btnNovo_Click(object sender, EventArgs e)
         {
-            new frmPedidoNovo(0L, (DataRow)null, (DataSet)null).ShowDialog();
+            new frmPedidoNovo(0L).ShowDialog();
             this.atualizar();
         }
 
@@ -388,7 +388,7 @@ namespace Marmore.forms.cruds
         {
             if (this.lvDados.SelectedItems.Count <= 0)
                 return;
-            new frmPedidoNovo(((Pedido)this.lvDados.SelectedItems[0].Tag).id, (DataRow)null, (DataSet)null).ShowDialog();
+            new frmPedidoNovo(((Pedido)this.lvDados.SelectedItems[0].Tag).id).ShowDialog();
         }
 
         private void btnRemover_Click(object sender, EventArgs e)
@@ -532,7 +532,7 @@ namespace Marmore.forms.cruds
             Pedido tag = (Pedido)this.lvDados.SelectedItems[0].Tag;
             if (!Utils.showQuestion("Confirma voltar Pedido: '#" + tag.id.ToString().PadLeft(5, '0') + "' p/ PO?"))
                 return;
-            if (Marmore.frmPrincipal.Global.usuarioLogado.s_tipo == Usuario.Tipo.AdministradorLoja)
+            if (Marmore.frmPrincipal.Global.usuarioLogado.s_tipo == Dominio.Usuario.Tipo.AdministradorLoja)
             {
                 ApiResponse apiResponse = PedidoDao.TransformarEmPO(tag.id);
                 if (apiResponse.Success)
@@ -544,7 +544,7 @@ namespace Marmore.forms.cruds
                     Utils.showError(apiResponse.ErrorList.FirstOrDefault<string>());
             }
             else
-                Utils.showError("Apenas usuário do tipo '" + Usuario.TipoDescricao.Descricoes[Usuario.Tipo.AdministradorLoja] + "' tem acesso a essa funcionalidade. Seu tipo é: '" + Usuario.TipoDescricao.Descricoes[frmPrincipal.Global.usuarioLogado.s_tipo] + "'");
+                Utils.showError("Apenas usuário do tipo '" + Dominio.Usuario.TipoDescricao.Descricoes[Dominio.Usuario.Tipo.AdministradorLoja] + "' tem acesso a essa funcionalidade. Seu tipo é: '" + Dominio.Usuario.TipoDescricao.Descricoes[frmPrincipal.Global.usuarioLogado.s_tipo] + "'");
         }
 
         private void cancelarPedidoToolStripMenuItem_Click(object sender, EventArgs e)
@@ -556,13 +556,13 @@ namespace Marmore.forms.cruds
                 Utils.showError("Apenas Pedido de Orçamento pode ser cancelado");
                 return;
             }
-            if (frmPrincipal.Global.usuarioLogado.s_tipo == Usuario.Tipo.AdministradorLoja)
+            if (frmPrincipal.Global.usuarioLogado.s_tipo == Dominio.Usuario.Tipo.AdministradorLoja)
             {
                 frmPedidoCancelar frmPedidoCancelar = new frmPedidoCancelar(tag);
                 if (DialogResult.OK == frmPedidoCancelar.ShowDialog()) this.atualizar();
             }
             else
-                Utils.showError("Apenas usuário do tipo '" + Usuario.TipoDescricao.Descricoes[Usuario.Tipo.AdministradorLoja] + "' tem acesso a essa funcionalidade. Seu tipo é: '" + Usuario.TipoDescricao.Descricoes[frmPrincipal.Global.usuarioLogado.s_tipo] + "'");
+                Utils.showError("Apenas usuário do tipo '" + Dominio.Usuario.TipoDescricao.Descricoes[Dominio.Usuario.Tipo.AdministradorLoja] + "' tem acesso a essa funcionalidade. Seu tipo é: '" + Dominio.Usuario.TipoDescricao.Descricoes[frmPrincipal.Global.usuarioLogado.s_tipo] + "'");
         }
 
         private void chkPedidoCancelado_CheckedChanged(object sender, EventArgs e) { this.atualizar(); }

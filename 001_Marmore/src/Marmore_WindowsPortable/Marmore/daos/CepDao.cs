@@ -1,6 +1,7 @@
 using model;
 using Newtonsoft.Json;
 using System;
+using System.Configuration;
 
 namespace Marmore.daos
 {
@@ -8,7 +9,7 @@ namespace Marmore.daos
     {   
         public static CepResponse GetCep(string cep)
         {
-            string uri = "http://cep.republicavirtual.com.br/web_cep.php?formato=json&cep=" + Uri.EscapeDataString(cep);
+            string uri = (ConfigurationManager.AppSettings["CepServiceURL"] ?? "http://cep.republicavirtual.com.br/") + "web_cep.php?formato=json&cep=" + Uri.EscapeDataString(cep);
             var result = ApiClient.Get(uri);
             if (result.IsSuccessful)
             {

@@ -5,13 +5,11 @@ using System.Drawing;
 using System.Linq;
 using System.Text;
 using System.Windows.Forms;
-using Marmore.model.Filtro;
+using model.Filtro;
 using Marmoraria.dao;
 using Marmore.helpers;
 using Marmore.daos;
 using Marmore.forms.cruds;
-using Marmore.forms.reports;
-using Marmore.model.helpers;
 using System.IO;
 using System.Configuration;
 

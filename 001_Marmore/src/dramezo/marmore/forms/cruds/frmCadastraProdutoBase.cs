@@ -1,5 +1,4 @@
 using Marmoraria.dao.Dominio;
-using Marmore.returns;
 using Marmore.daos;
 using Marmore.helpers;
 using System;
@@ -14,7 +13,7 @@ namespace Marmore.forms.cruds
 {
     public partial class frmCadastraProdutoBase : Form
     {
-        List<Marmoraria.dao.Dominio.ProdutoBase> listaProdutos;
+        List<ProdutoBase> listaProdutos;
         private Control mainControl;
         private string ordenacao;
         private ListViewItem lastSelectedItem;
@@ -66,7 +65,7 @@ namespace Marmore.forms.cruds
         {
             var produtoFiltro = new Marmoraria.dao.Filtro.ProdutoBaseDisponivelFiltro();
 
-            produtoFiltro.id_empresa = Marmore.forms.frmPrincipal.Global.usuarioLogado.id_empresa;
+            produtoFiltro.id_empresa = Marmore.frmPrincipal.Global.usuarioLogado.id_empresa;
 
             produtoFiltro.l_s_origem = new List<String>();
             produtoFiltro.l_s_tipo_pedra = new List<String>();
@@ -246,13 +245,13 @@ namespace Marmore.forms.cruds
 
         private void btnOK_Click(object sender, EventArgs e)
         {
-            List<Marmoraria.dao.Dominio.ProdutoBase> listaProdutos = new List<Marmoraria.dao.Dominio.ProdutoBase>();
+            List<ProdutoBase> listaProdutos = new List<ProdutoBase>();
 
             foreach (ListViewItem item in lvDados.Items)
             {
                 if (item.Checked == true)
                 {
-                    listaProdutos.Add((Marmoraria.dao.Dominio.ProdutoBase)item.Tag);
+                    listaProdutos.Add((ProdutoBase)item.Tag);
                 }
             }
 

@@ -154,7 +154,7 @@ namespace Marmore.forms.cruds
                 f.l_s_usos.Add("M");
             }
 
-            f.id_empresa = Marmore.forms.frmPrincipal.Global.usuarioLogado.id_empresa;
+            f.id_empresa = Marmore.frmPrincipal.Global.usuarioLogado.id_empresa;
             f.b_ativo = true;
 
             this.listaProdutos = ProdutoCargaDao.ListaProdutos(f);
@@ -165,7 +165,7 @@ namespace Marmore.forms.cruds
         {
             var l_u = new List<UsuarioConfiguracao>();
             UsuarioConfiguracao u = new UsuarioConfiguracao();
-            u.id_usuario = Marmore.forms.frmPrincipal.Global.usuarioLogado.id;
+            u.id_usuario = Marmore.frmPrincipal.Global.usuarioLogado.id;
             u.s_tela = this.Name;
             u.s_filtro = this.chkAcabamento.Name;
             u.s_valor = this.chkAcabamento.Checked.ToString();
@@ -174,7 +174,7 @@ namespace Marmore.forms.cruds
             l_u.Add(u);
 
             u = new UsuarioConfiguracao();
-            u.id_usuario = Marmore.forms.frmPrincipal.Global.usuarioLogado.id;
+            u.id_usuario = Marmore.frmPrincipal.Global.usuarioLogado.id;
             u.s_tela = this.Name;
             u.s_valor = this.chkAcessorio.Checked.ToString();
             u.s_filtro = this.chkAcessorio.Name;
@@ -183,7 +183,7 @@ namespace Marmore.forms.cruds
             l_u.Add(u);
 
             u = new UsuarioConfiguracao();
-            u.id_usuario = Marmore.forms.frmPrincipal.Global.usuarioLogado.id;
+            u.id_usuario = Marmore.frmPrincipal.Global.usuarioLogado.id;
             u.s_tela = this.Name;
             u.s_filtro = this.chkPedra.Name;
             u.s_valor = this.chkPedra.Checked.ToString();
@@ -193,23 +193,23 @@ namespace Marmore.forms.cruds
 
             var usa = new model.Customizado.UsuarioConfiguracaoAtualizar();
             usa.configuracoes = l_u;
-            usa.id_usuario = Marmore.forms.frmPrincipal.Global.usuarioLogado.id;
+            usa.id_usuario = Marmore.frmPrincipal.Global.usuarioLogado.id;
             usa.s_tela = this.Name;
             usa.s_tipo_configuracao = Marmoraria.dao.Dominio.Dominio.Usuario.Configuracao.Tipo.FiltroTela;
 
-            Marmore.forms.frmPrincipal.Global.usuarioLogado.configuracoes = l_u;
+            Marmore.frmPrincipal.Global.usuarioLogado.configuracoes = l_u;
             bool success = UsuarioDao.AtualizarConfiguracao(usa).Success;
         }
 
         private void carregarConfiguracoes_checkBox()
         {
-            if (Marmore.forms.frmPrincipal.Global.usuarioLogado.configuracoes == null)
+            if (Marmore.frmPrincipal.Global.usuarioLogado.configuracoes == null)
             {
                 return;
             }
 
-            var uconf = Marmore.forms.frmPrincipal.Global.usuarioLogado.configuracoes
-                .Where(w => w.id_usuario == Marmore.forms.frmPrincipal.Global.usuarioLogado.id && w.s_tela == this.Name && w.s_filtro == this.chkAcabamento.Name)
+            var uconf = Marmore.frmPrincipal.Global.usuarioLogado.configuracoes
+                .Where(w => w.id_usuario == Marmore.frmPrincipal.Global.usuarioLogado.id && w.s_tela == this.Name && w.s_filtro == this.chkAcabamento.Name)
                 .FirstOrDefault();
 
             if (uconf != null)
@@ -225,8 +225,8 @@ namespace Marmore.forms.cruds
 
             }
 
-            uconf = Marmore.forms.frmPrincipal.Global.usuarioLogado.configuracoes
-                .Where(w => w.id_usuario == Marmore.forms.frmPrincipal.Global.usuarioLogado.id && w.s_tela == this.Name && w.s_filtro == this.chkAcessorio.Name)
+            uconf = Marmore.frmPrincipal.Global.usuarioLogado.configuracoes
+                .Where(w => w.id_usuario == Marmore.frmPrincipal.Global.usuarioLogado.id && w.s_tela == this.Name && w.s_filtro == this.chkAcessorio.Name)
                 .FirstOrDefault();
 
             if (uconf != null)
@@ -242,8 +242,8 @@ namespace Marmore.forms.cruds
 
             }
 
-            uconf = Marmore.forms.frmPrincipal.Global.usuarioLogado.configuracoes
-                .Where(w => w.id_usuario == Marmore.forms.frmPrincipal.Global.usuarioLogado.id && w.s_tela == this.Name && w.s_filtro == this.chkPedra.Name)
+            uconf = Marmore.frmPrincipal.Global.usuarioLogado.configuracoes
+                .Where(w => w.id_usuario == Marmore.frmPrincipal.Global.usuarioLogado.id && w.s_tela == this.Name && w.s_filtro == this.chkPedra.Name)
                 .FirstOrDefault();
 
             if (uconf != null)
@@ -298,7 +298,7 @@ namespace Marmore.forms.cruds
         {
             if (this.MdiParent != null)
             {
-                ((Marmore.forms.frmPrincipal)this.MdiParent).mdiChidlClosed((string)this.Tag);
+                ((Marmore.frmPrincipal)this.MdiParent).mdiChidlClosed((string)this.Tag);
             }
         }
 

@@ -1,0 +1,23 @@
+using Marmoraria.dao;
+using model;
+using model.Customizado;
+using System;
+using System.Collections.Generic;
+using System.Windows.Forms;
+
+namespace Marmore.forms.cruds
+{
+    public partial class frmCadastraUsuario : Form
+    {
+        public frmCadastraUsuario()
+        {
+            InitializeComponent();
+        }
+
+        private void frmCadastraUsuario_FormClosed(object sender, FormClosedEventArgs e)
+        {
+            if (this.MdiParent != null)
+                ((frmPrincipal)this.MdiParent).mdiChidlClosed((string)this.Tag);
+        }
+    }
+}

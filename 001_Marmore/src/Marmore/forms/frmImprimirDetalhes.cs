@@ -1,0 +1,19 @@
+using Marmoraria.dao;
+using model;
+using model.Customizado;
+using System;
+using System.Collections.Generic;
+using System.Windows.Forms;
+
+namespace Marmore.forms
+{
+    public partial class frmImprimirDetalhes : Form
+    {
+        public OpcoesGeracaoContrato opcoes;
+
+        public frmImprimirDetalhes()
+        {
+            InitializeComponent();
+        }
+    }
+}

@@ -1,0 +1,17 @@
+using Marmoraria.dao;
+using model;
+using model.Customizado;
+using System;
+using System.Collections.Generic;
+using System.Windows.Forms;
+
+namespace Marmore.forms
+{
+    public partial class frmSimulaParcelamento : Form
+    {
+        public frmSimulaParcelamento(Pedido pedido)
+        {
+            InitializeComponent();
+        }
+    }
+}

@@ -1,0 +1,19 @@
+using Marmoraria.dao;
+using model;
+using model.Customizado;
+using System;
+using System.Collections.Generic;
+using System.Windows.Forms;
+
+namespace Marmore.forms
+{
+    public partial class frmUnirPedidoEscolher : Form
+    {
+        public long id_pedido;
+
+        public frmUnirPedidoEscolher()
+        {
+            InitializeComponent();
+        }
+    }
+}
