@@ -1,8 +1,5 @@
-using Marmoraria.dao;
-using model;
-using model.Customizado;
 using System;
-using System.Collections.Generic;
+using System.Reflection;
 using System.Windows.Forms;
 
 namespace Marmore.forms
@@ -12,6 +9,14 @@ namespace Marmore.forms
         public frmSobre()
         {
             InitializeComponent();
+            AssemblyName programa = Assembly.GetExecutingAssembly().GetName();
+            lblNome.Text = programa.Name;
+            lblVersao.Text = "Versão " + programa.Version;
+        }
+
+        private void btnOK_Click(object sender, EventArgs e)
+        {
+            Close();
         }
     }
 }
