@@ -316,26 +316,23 @@ namespace Marmore.forms
 
     private void tbDadosDaLojaPreenchimento_Enter(object sender, EventArgs e)
     {
-      new frmCadastraEmpresa().ShowDialog();
-      this.Proximo();
+      // run after the tab change: Mono raises Enter before the page is shown
+      this.BeginInvoke((Action) (() => { new frmCadastraEmpresa().ShowDialog(); this.Proximo(); }));
     }
 
     private void tbPedrasEscolha_Enter(object sender, EventArgs e)
     {
-      new frmCadastraProdutoBase().ShowDialog();
-      this.Proximo();
+      this.BeginInvoke((Action) (() => { new frmCadastraProdutoBase().ShowDialog(); this.Proximo(); }));
     }
 
     private void tbAcessoriosEscolha_Enter(object sender, EventArgs e)
     {
-      new frmCadastraProduto(Dominio.Produto.Tipo.Acessorio).ShowDialog();
-      this.Proximo();
+      this.BeginInvoke((Action) (() => { new frmCadastraProduto(Dominio.Produto.Tipo.Acessorio).ShowDialog(); this.Proximo(); }));
     }
 
     private void tbAcabamentosEscolha_Enter(object sender, EventArgs e)
     {
-      new frmCadastraProduto(Dominio.Produto.Tipo.Acabamento).ShowDialog();
-      this.Proximo();
+      this.BeginInvoke((Action) (() => { new frmCadastraProduto(Dominio.Produto.Tipo.Acabamento).ShowDialog(); this.Proximo(); }));
     }
 
     private void frmAssistenteDeUso_Load(object sender, EventArgs e)

@@ -174,8 +174,8 @@ namespace Marmore.forms.cruds
             // 
             // rbCPF
             // 
-            this.rbCPF.AutoSize = true;
-            this.rbCPF.Location = new System.Drawing.Point(460, 22);
+            this.rbCPF.Location = new System.Drawing.Point(460, 20);
+            this.rbCPF.Size = new System.Drawing.Size(55, 22);
             this.rbCPF.Text = "CPF";
             this.rbCPF.Name = "rbCPF";
             this.rbCPF.TabIndex = 2;
@@ -183,9 +183,9 @@ namespace Marmore.forms.cruds
             // 
             // rbCNPJ
             // 
-            this.rbCNPJ.AutoSize = true;
             this.rbCNPJ.Checked = true;
-            this.rbCNPJ.Location = new System.Drawing.Point(520, 22);
+            this.rbCNPJ.Location = new System.Drawing.Point(520, 20);
+            this.rbCNPJ.Size = new System.Drawing.Size(65, 22);
             this.rbCNPJ.TabStop = true;
             this.rbCNPJ.Text = "CNPJ";
             this.rbCNPJ.Name = "rbCNPJ";
