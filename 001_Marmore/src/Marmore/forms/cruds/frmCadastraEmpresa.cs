@@ -202,7 +202,7 @@ namespace Marmore.forms.cruds
             if (res != null && res.resultado == "1")
             {
                 cmbEstado.Text = res.uf;
-                txtEndereco.Text = res.logradouro;
+                txtEndereco.Text = (res.tipo_logradouro + " " + res.logradouro).Trim();
                 txtBairro.Text = res.bairro;
                 txtCidade.Text = res.cidade;
             }
