@@ -65,6 +65,19 @@ namespace Marmore.Tests
             }
         }
 
+        [Fact]
+        public void Empresa_sem_nome_ou_com_valor_de_instalacao_invalido_nao_e_salva()
+        {
+            EntrarComoMarmoraria();
+            var frm = AbrirEmpresa();
+            Campo<TextBox>(frm, "txtNome").Text = " ";
+            Assert.Equal("Informe o nome da empresa.", Chamar(frm, "salvar"));
+            Campo<TextBox>(frm, "txtNome").Text = "Outra";
+            Campo<TextBox>(frm, "txtValorMinimoInstalacao").Text = "abc";
+            Assert.Equal("Informe valores de instalação válidos.", Chamar(frm, "salvar"));
+            Assert.NotEqual("Outra", api.Server.Store.Obter<Empresa>(1).s_nome);
+        }
+
         private static frmCadastraUsuario AbrirUsuarios()
         {
             var frm = new frmCadastraUsuario();
@@ -170,11 +183,13 @@ namespace Marmore.Tests
         public void Assistente_aponta_dados_faltando_e_o_ultimo_passo_o_marca_finalizado()
         {
             EntrarComoMarmoraria();
+            var antes = api.Server.Store.Obter<Empresa>(1);
             try
             {
+                api.Server.Store.Alterar<Empresa>(1, e => e.s_path_logo = null);
                 var frm = new frmAssistenteDeUso();
                 Chamar(frm, "AnalisarDadosLoja");
-                Assert.StartsWith("Veriquei", Campo<Label>(frm, "lblResultadoAnalise").Text); // the seed company has no logo
+                Assert.StartsWith("Veriquei", Campo<Label>(frm, "lblResultadoAnalise").Text);
                 var abas = Campo<TabControl>(frm, "tbAssistente");
                 abas.SelectedTab = Campo<TabPage>(frm, "tbConclusao");
                 Chamar(frm, "Proximo");
@@ -183,7 +198,7 @@ namespace Marmore.Tests
             }
             finally
             {
-                api.Server.Store.Alterar<Empresa>(1, e => e.b_finalizou_assistente = false);
+                api.Server.Store.Atualizar(antes);
                 EntrarComoMarmoraria();
             }
         }
