@@ -24,9 +24,12 @@ namespace MarmorariaApi
         private List<PedrasMaisVendidas> MaisVendidos(Requisicao r, string tipo)
         {
             var f = r.Corpo<RelatorioFiltro>();
-            var pedidos = PedidosDoRelatorio(r, f).Where(p => p.s_status == D.Pedido.Status.PV).ToList();
+            long idEmpresa = EmpresaDoFiltro(r, f.id_empresa);
+            // sold in the period: by the sale date (d_data_pv)
+            var pedidos = Store.Lista<Pedido>(p => p.id_empresa == idEmpresa && p.s_status == D.Pedido.Status.PV
+                && Store.NoPeriodo(p.d_data_pv ?? p.d_data_po, f.d_data_inicio, f.d_data_fim));
             var produtos = Store.Lista<Produto>(p => p.s_tipo == tipo).ToDictionary(p => p.id);
-            var unidade = Store.Primeiro<EmpresaConfiguracao>(c => c.id_empresa == EmpresaDoFiltro(r, f.id_empresa))?.s_unidade_calculadora;
+            var unidade = Store.Primeiro<EmpresaConfiguracao>(c => c.id_empresa == idEmpresa)?.s_unidade_calculadora;
             var pecas = Store.Lista<PedidoItemPeca>().ToLookup(x => x.id_pedido_item);
             decimal fator(PedidoItem i) => D.Empresa.FatorUnidadeCalculadoraPecas.Fator.TryGetValue(i.s_unidade_calculadora_pecas ?? unidade ?? "", out var fa) ? fa : 100m;
             var linhas = new List<PedrasMaisVendidas>();
@@ -59,7 +62,7 @@ namespace MarmorariaApi
                 .ThenByDescending(l => l.n_total_valor_venda).ToList();
         }
 
-        // TO COMPLETE (reports developer): these answer now because the dashboard calls them when it opens.
+        /// <summary>Dashboard figures, all computed from the company's stored orders (period on d_data_po, inclusive).</summary>
         private void RegistrarRelatorio()
         {
             Rota("POST", "relatorio/TotaisPorStatus", r =>
