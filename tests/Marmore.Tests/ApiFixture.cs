@@ -23,12 +23,14 @@ namespace Marmore.Tests
         {
             string porta = Environment.GetEnvironmentVariable("MARMORE_TEST_PORT") ?? "5091";
             BaseUrl = "http://127.0.0.1:" + porta + "/";
+            Server = new ApiServer(BaseUrl);
+            Server.Start();
+            // Mono swaps the configuration system when the stand-in first answers (System.Web): answer once, then set.
+            new System.Net.WebClient().DownloadString(BaseUrl + "web_cep.php?cep=0");
             var settings = ConfigurationManager.AppSettings;
             typeof(NameObjectCollectionBase).GetProperty("IsReadOnly", BindingFlags.NonPublic | BindingFlags.Instance).SetValue(settings, false);
             settings.Set("BackendBaseApiURL", BaseUrl);
             settings.Set("CepServiceURL", BaseUrl);
-            Server = new ApiServer(BaseUrl);
-            Server.Start();
         }
 
         /// <summary>Logs in through the program's own login window, as the user does.</summary>
