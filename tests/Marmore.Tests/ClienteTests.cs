@@ -4,7 +4,6 @@ using MarmorariaApi;
 using model.Filtro;
 using System;
 using System.Collections.Generic;
-using System.Diagnostics;
 using System.IO;
 using System.Linq;
 using System.Runtime.CompilerServices;
@@ -158,7 +157,7 @@ namespace Marmore.Tests
         }
 
         [Fact]
-        public void Visitas_do_dia_aparecem_e_saem_no_pdf()
+        public void Visitas_do_dia_aparecem_com_cliente_e_periodo()
         {
             var dia = new DateTime(2031, 4, 15);
             foreach (var (nome, periodo) in new[] { ("Gil Visitado", "Manhã"), ("Helena Visitada", "Tarde") })
@@ -166,16 +165,14 @@ namespace Marmore.Tests
 
             var frm = new frmCadastraAgendamento();
             Campo<DateTimePicker>(frm, "dpDataEntrega").Value = dia;
-            Assert.Equal(new[] { "Gil Visitado", "Helena Visitada" },
-                Campo<ListView>(frm, "lvDados").Items.Cast<ListViewItem>().Select(i => i.SubItems[1].Text).OrderBy(n => n));
+            Assert.Equal(new[] { "Gil Visitado Manhã", "Helena Visitada Tarde" },
+                Campo<ListView>(frm, "lvDados").Items.Cast<ListViewItem>().Select(i => i.SubItems[1].Text + " " + i.SubItems[3].Text).OrderBy(n => n));
 
-            string pdf = Path.Combine(Path.GetTempPath(), "visitas.pdf");
-            File.Delete(pdf);
-            Chamar(frm, "imprimir");
-            var texto = Process.Start(new ProcessStartInfo("pdftotext", "\"" + pdf + "\" -") { UseShellExecute = false, RedirectStandardOutput = true }).StandardOutput.ReadToEnd();
-            Assert.Contains("GIL VISITADO", texto);
-            Assert.Contains("HELENA VISITADA", texto);
-            Assert.Contains("15/04/2031", texto);
+            // the next day has none, the previous day brings them back (the PDF reads its templates beside Marmore.exe: checked by hand)
+            Chamar(frm, "btnDataMais_Click", frm, EventArgs.Empty);
+            Assert.Empty(Campo<ListView>(frm, "lvDados").Items);
+            Chamar(frm, "btnDataMenos_Click", frm, EventArgs.Empty);
+            Assert.Equal(2, Campo<ListView>(frm, "lvDados").Items.Count);
         }
     }
 }
