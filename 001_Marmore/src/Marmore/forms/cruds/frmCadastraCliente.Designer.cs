@@ -56,6 +56,9 @@ namespace Marmore.forms.cruds
             this.txtTelefone2 = new System.Windows.Forms.TextBox();
             this.lblTelefone3 = new System.Windows.Forms.Label();
             this.txtTelefone3 = new System.Windows.Forms.TextBox();
+            this.btnSalvar = new System.Windows.Forms.Button();
+            this.btnCancelar = new System.Windows.Forms.Button();
+            this.lblStatus = new System.Windows.Forms.Label();
             this.grpEndereco = new System.Windows.Forms.GroupBox();
             this.lblCEP = new System.Windows.Forms.Label();
             this.txtCEP = new System.Windows.Forms.TextBox();
@@ -100,9 +103,6 @@ namespace Marmore.forms.cruds
             this.btnEndNovo = new System.Windows.Forms.Button();
             this.btnEndSalvar = new System.Windows.Forms.Button();
             this.btnEndRemover = new System.Windows.Forms.Button();
-            this.btnSalvar = new System.Windows.Forms.Button();
-            this.btnCancelar = new System.Windows.Forms.Button();
-            this.lblStatus = new System.Windows.Forms.Label();
             this.tbctrlDados.SuspendLayout();
             this.tbpgListaConsulta.SuspendLayout();
             this.grpbxFiltros.SuspendLayout();
@@ -120,7 +120,7 @@ namespace Marmore.forms.cruds
             this.tbctrlDados.Appearance = System.Windows.Forms.TabAppearance.FlatButtons;
             this.tbctrlDados.Location = new System.Drawing.Point(0, 0);
             this.tbctrlDados.SelectedIndex = 0;
-            this.tbctrlDados.Size = new System.Drawing.Size(1000, 640);
+            this.tbctrlDados.Size = new System.Drawing.Size(1000, 470);
             this.tbctrlDados.Name = "tbctrlDados";
             // 
             // tbpgListaConsulta
@@ -135,7 +135,7 @@ namespace Marmore.forms.cruds
             this.tbpgListaConsulta.BackColor = System.Drawing.Color.White;
             this.tbpgListaConsulta.Location = new System.Drawing.Point(4, 29);
             this.tbpgListaConsulta.Padding = new System.Windows.Forms.Padding(3);
-            this.tbpgListaConsulta.Size = new System.Drawing.Size(992, 607);
+            this.tbpgListaConsulta.Size = new System.Drawing.Size(992, 437);
             this.tbpgListaConsulta.Text = "Lista e Consulta";
             this.tbpgListaConsulta.Name = "tbpgListaConsulta";
             // 
@@ -177,7 +177,7 @@ namespace Marmore.forms.cruds
             this.lvDados.HideSelection = false;
             this.lvDados.Location = new System.Drawing.Point(9, 85);
             this.lvDados.MultiSelect = false;
-            this.lvDados.Size = new System.Drawing.Size(974, 460);
+            this.lvDados.Size = new System.Drawing.Size(974, 295);
             this.lvDados.UseCompatibleStateImageBehavior = false;
             this.lvDados.View = System.Windows.Forms.View.Details;
             this.lvDados.Name = "lvDados";
@@ -217,7 +217,7 @@ namespace Marmore.forms.cruds
             // btnNovo
             // 
             this.btnNovo.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Bottom | System.Windows.Forms.AnchorStyles.Left)));
-            this.btnNovo.Location = new System.Drawing.Point(9, 555);
+            this.btnNovo.Location = new System.Drawing.Point(9, 392);
             this.btnNovo.Size = new System.Drawing.Size(121, 38);
             this.btnNovo.Text = "Novo";
             this.btnNovo.UseVisualStyleBackColor = true;
@@ -227,7 +227,7 @@ namespace Marmore.forms.cruds
             // btnEditar
             // 
             this.btnEditar.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Bottom | System.Windows.Forms.AnchorStyles.Left)));
-            this.btnEditar.Location = new System.Drawing.Point(136, 555);
+            this.btnEditar.Location = new System.Drawing.Point(136, 392);
             this.btnEditar.Size = new System.Drawing.Size(121, 38);
             this.btnEditar.Text = "Editar";
             this.btnEditar.UseVisualStyleBackColor = true;
@@ -237,7 +237,7 @@ namespace Marmore.forms.cruds
             // btnRemover
             // 
             this.btnRemover.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Bottom | System.Windows.Forms.AnchorStyles.Left)));
-            this.btnRemover.Location = new System.Drawing.Point(263, 555);
+            this.btnRemover.Location = new System.Drawing.Point(263, 392);
             this.btnRemover.Size = new System.Drawing.Size(121, 38);
             this.btnRemover.Text = "Remover";
             this.btnRemover.UseVisualStyleBackColor = true;
@@ -247,7 +247,7 @@ namespace Marmore.forms.cruds
             // btnAtualizar
             // 
             this.btnAtualizar.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Bottom | System.Windows.Forms.AnchorStyles.Left)));
-            this.btnAtualizar.Location = new System.Drawing.Point(390, 555);
+            this.btnAtualizar.Location = new System.Drawing.Point(390, 392);
             this.btnAtualizar.Size = new System.Drawing.Size(121, 38);
             this.btnAtualizar.Text = "Atualizar";
             this.btnAtualizar.UseVisualStyleBackColor = true;
@@ -257,7 +257,7 @@ namespace Marmore.forms.cruds
             // btnSair
             // 
             this.btnSair.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Bottom | System.Windows.Forms.AnchorStyles.Right)));
-            this.btnSair.Location = new System.Drawing.Point(862, 555);
+            this.btnSair.Location = new System.Drawing.Point(862, 392);
             this.btnSair.Size = new System.Drawing.Size(121, 38);
             this.btnSair.Text = "Sair";
             this.btnSair.UseVisualStyleBackColor = true;
@@ -267,15 +267,15 @@ namespace Marmore.forms.cruds
             // tbpgDetalhes
             // 
             this.tbpgDetalhes.Controls.Add(this.grpDados);
-            this.tbpgDetalhes.Controls.Add(this.grpEndereco);
-            this.tbpgDetalhes.Controls.Add(this.grpEnderecos);
             this.tbpgDetalhes.Controls.Add(this.btnSalvar);
             this.tbpgDetalhes.Controls.Add(this.btnCancelar);
             this.tbpgDetalhes.Controls.Add(this.lblStatus);
+            this.tbpgDetalhes.Controls.Add(this.grpEndereco);
+            this.tbpgDetalhes.Controls.Add(this.grpEnderecos);
             this.tbpgDetalhes.BackColor = System.Drawing.Color.White;
             this.tbpgDetalhes.Location = new System.Drawing.Point(4, 29);
             this.tbpgDetalhes.Padding = new System.Windows.Forms.Padding(3);
-            this.tbpgDetalhes.Size = new System.Drawing.Size(992, 607);
+            this.tbpgDetalhes.Size = new System.Drawing.Size(992, 437);
             this.tbpgDetalhes.Text = "Detalhes";
             this.tbpgDetalhes.Name = "tbpgDetalhes";
             // 
@@ -301,8 +301,8 @@ namespace Marmore.forms.cruds
             this.grpDados.Controls.Add(this.txtTelefone2);
             this.grpDados.Controls.Add(this.lblTelefone3);
             this.grpDados.Controls.Add(this.txtTelefone3);
-            this.grpDados.Location = new System.Drawing.Point(8, 6);
-            this.grpDados.Size = new System.Drawing.Size(975, 150);
+            this.grpDados.Location = new System.Drawing.Point(8, 4);
+            this.grpDados.Size = new System.Drawing.Size(840, 134);
             this.grpDados.TabStop = false;
             this.grpDados.Text = "Dados do Cliente";
             this.grpDados.Name = "grpDados";
@@ -311,7 +311,7 @@ namespace Marmore.forms.cruds
             // 
             this.rbPF.AutoSize = true;
             this.rbPF.Checked = true;
-            this.rbPF.Location = new System.Drawing.Point(17, 22);
+            this.rbPF.Location = new System.Drawing.Point(17, 16);
             this.rbPF.TabStop = true;
             this.rbPF.Text = "Pessoa Física";
             this.rbPF.Name = "rbPF";
@@ -320,126 +320,151 @@ namespace Marmore.forms.cruds
             // rbPJ
             // 
             this.rbPJ.AutoSize = true;
-            this.rbPJ.Location = new System.Drawing.Point(140, 22);
+            this.rbPJ.Location = new System.Drawing.Point(140, 16);
             this.rbPJ.Text = "Pessoa Jurídica";
             this.rbPJ.Name = "rbPJ";
             // 
             // lblCpfCnpj
             // 
             this.lblCpfCnpj.AutoSize = true;
-            this.lblCpfCnpj.Location = new System.Drawing.Point(14, 50);
+            this.lblCpfCnpj.Location = new System.Drawing.Point(14, 40);
             this.lblCpfCnpj.Text = "CPF";
             this.lblCpfCnpj.Name = "lblCpfCnpj";
             // 
             // txtCpfCnpj
             // 
-            this.txtCpfCnpj.Location = new System.Drawing.Point(17, 68);
+            this.txtCpfCnpj.Location = new System.Drawing.Point(17, 57);
             this.txtCpfCnpj.Size = new System.Drawing.Size(180, 25);
             this.txtCpfCnpj.Name = "txtCpfCnpj";
             // 
             // lblRg
             // 
             this.lblRg.AutoSize = true;
-            this.lblRg.Location = new System.Drawing.Point(210, 50);
+            this.lblRg.Location = new System.Drawing.Point(207, 40);
             this.lblRg.Text = "RG";
             this.lblRg.Name = "lblRg";
             // 
             // txtRg
             // 
-            this.txtRg.Location = new System.Drawing.Point(213, 68);
-            this.txtRg.Size = new System.Drawing.Size(160, 25);
+            this.txtRg.Location = new System.Drawing.Point(210, 57);
+            this.txtRg.Size = new System.Drawing.Size(150, 25);
             this.txtRg.Name = "txtRg";
             // 
             // lblInscricaoEstadual
             // 
             this.lblInscricaoEstadual.AutoSize = true;
-            this.lblInscricaoEstadual.Location = new System.Drawing.Point(210, 50);
+            this.lblInscricaoEstadual.Location = new System.Drawing.Point(207, 40);
             this.lblInscricaoEstadual.Text = "Inscrição Estadual";
             this.lblInscricaoEstadual.Name = "lblInscricaoEstadual";
             // 
             // txtInscricaoEstadual
             // 
-            this.txtInscricaoEstadual.Location = new System.Drawing.Point(213, 68);
-            this.txtInscricaoEstadual.Size = new System.Drawing.Size(160, 25);
+            this.txtInscricaoEstadual.Location = new System.Drawing.Point(210, 57);
+            this.txtInscricaoEstadual.Size = new System.Drawing.Size(150, 25);
             this.txtInscricaoEstadual.Name = "txtInscricaoEstadual";
             // 
             // lblInscricaoMunicipal
             // 
             this.lblInscricaoMunicipal.AutoSize = true;
-            this.lblInscricaoMunicipal.Location = new System.Drawing.Point(385, 50);
+            this.lblInscricaoMunicipal.Location = new System.Drawing.Point(369, 40);
             this.lblInscricaoMunicipal.Text = "Inscrição Municipal";
             this.lblInscricaoMunicipal.Name = "lblInscricaoMunicipal";
             // 
             // txtInscricaoMunicipal
             // 
-            this.txtInscricaoMunicipal.Location = new System.Drawing.Point(388, 68);
-            this.txtInscricaoMunicipal.Size = new System.Drawing.Size(160, 25);
+            this.txtInscricaoMunicipal.Location = new System.Drawing.Point(372, 57);
+            this.txtInscricaoMunicipal.Size = new System.Drawing.Size(150, 25);
             this.txtInscricaoMunicipal.Name = "txtInscricaoMunicipal";
             // 
             // lblNome
             // 
             this.lblNome.AutoSize = true;
-            this.lblNome.Location = new System.Drawing.Point(560, 50);
+            this.lblNome.Location = new System.Drawing.Point(531, 40);
             this.lblNome.Text = "Nome *";
             this.lblNome.Name = "lblNome";
             // 
             // txtNome
             // 
-            this.txtNome.Location = new System.Drawing.Point(563, 68);
-            this.txtNome.Size = new System.Drawing.Size(395, 25);
+            this.txtNome.Location = new System.Drawing.Point(534, 57);
+            this.txtNome.Size = new System.Drawing.Size(295, 25);
             this.txtNome.Name = "txtNome";
             // 
             // lblEmail
             // 
             this.lblEmail.AutoSize = true;
-            this.lblEmail.Location = new System.Drawing.Point(14, 98);
+            this.lblEmail.Location = new System.Drawing.Point(14, 84);
             this.lblEmail.Text = "E-mail";
             this.lblEmail.Name = "lblEmail";
             // 
             // txtEmail
             // 
-            this.txtEmail.Location = new System.Drawing.Point(17, 116);
-            this.txtEmail.Size = new System.Drawing.Size(356, 25);
+            this.txtEmail.Location = new System.Drawing.Point(17, 101);
+            this.txtEmail.Size = new System.Drawing.Size(300, 25);
             this.txtEmail.Name = "txtEmail";
             // 
             // lblCelular
             // 
             this.lblCelular.AutoSize = true;
-            this.lblCelular.Location = new System.Drawing.Point(385, 98);
+            this.lblCelular.Location = new System.Drawing.Point(327, 84);
             this.lblCelular.Text = "Celular";
             this.lblCelular.Name = "lblCelular";
             // 
             // txtCelular
             // 
-            this.txtCelular.Location = new System.Drawing.Point(388, 116);
-            this.txtCelular.Size = new System.Drawing.Size(180, 25);
+            this.txtCelular.Location = new System.Drawing.Point(330, 101);
+            this.txtCelular.Size = new System.Drawing.Size(160, 25);
             this.txtCelular.Name = "txtCelular";
             // 
             // lblTelefone2
             // 
             this.lblTelefone2.AutoSize = true;
-            this.lblTelefone2.Location = new System.Drawing.Point(580, 98);
+            this.lblTelefone2.Location = new System.Drawing.Point(499, 84);
             this.lblTelefone2.Text = "Telefone 2";
             this.lblTelefone2.Name = "lblTelefone2";
             // 
             // txtTelefone2
             // 
-            this.txtTelefone2.Location = new System.Drawing.Point(583, 116);
-            this.txtTelefone2.Size = new System.Drawing.Size(180, 25);
+            this.txtTelefone2.Location = new System.Drawing.Point(502, 101);
+            this.txtTelefone2.Size = new System.Drawing.Size(160, 25);
             this.txtTelefone2.Name = "txtTelefone2";
             // 
             // lblTelefone3
             // 
             this.lblTelefone3.AutoSize = true;
-            this.lblTelefone3.Location = new System.Drawing.Point(775, 98);
+            this.lblTelefone3.Location = new System.Drawing.Point(671, 84);
             this.lblTelefone3.Text = "Telefone 3";
             this.lblTelefone3.Name = "lblTelefone3";
             // 
             // txtTelefone3
             // 
-            this.txtTelefone3.Location = new System.Drawing.Point(778, 116);
-            this.txtTelefone3.Size = new System.Drawing.Size(180, 25);
+            this.txtTelefone3.Location = new System.Drawing.Point(674, 101);
+            this.txtTelefone3.Size = new System.Drawing.Size(155, 25);
             this.txtTelefone3.Name = "txtTelefone3";
+            // 
+            // btnSalvar
+            // 
+            this.btnSalvar.Location = new System.Drawing.Point(860, 12);
+            this.btnSalvar.Size = new System.Drawing.Size(121, 38);
+            this.btnSalvar.Text = "Salvar";
+            this.btnSalvar.UseVisualStyleBackColor = true;
+            this.btnSalvar.Name = "btnSalvar";
+            this.btnSalvar.Click += new System.EventHandler(this.btnSalvar_Click);
+            // 
+            // btnCancelar
+            // 
+            this.btnCancelar.Location = new System.Drawing.Point(860, 56);
+            this.btnCancelar.Size = new System.Drawing.Size(121, 38);
+            this.btnCancelar.Text = "Voltar";
+            this.btnCancelar.UseVisualStyleBackColor = true;
+            this.btnCancelar.Name = "btnCancelar";
+            this.btnCancelar.Click += new System.EventHandler(this.btnCancelar_Click);
+            // 
+            // lblStatus
+            // 
+            this.lblStatus.AutoSize = true;
+            this.lblStatus.Location = new System.Drawing.Point(860, 104);
+            this.lblStatus.Text = "";
+            this.lblStatus.Name = "lblStatus";
             // 
             // grpEndereco
             // 
@@ -457,8 +482,8 @@ namespace Marmore.forms.cruds
             this.grpEndereco.Controls.Add(this.txtCidade);
             this.grpEndereco.Controls.Add(this.lblEstado);
             this.grpEndereco.Controls.Add(this.cmbEstado);
-            this.grpEndereco.Location = new System.Drawing.Point(8, 160);
-            this.grpEndereco.Size = new System.Drawing.Size(975, 112);
+            this.grpEndereco.Location = new System.Drawing.Point(8, 140);
+            this.grpEndereco.Size = new System.Drawing.Size(975, 108);
             this.grpEndereco.TabStop = false;
             this.grpEndereco.Text = "Endereço";
             this.grpEndereco.Name = "grpEndereco";
@@ -466,13 +491,13 @@ namespace Marmore.forms.cruds
             // lblCEP
             // 
             this.lblCEP.AutoSize = true;
-            this.lblCEP.Location = new System.Drawing.Point(14, 20);
+            this.lblCEP.Location = new System.Drawing.Point(14, 16);
             this.lblCEP.Text = "CEP";
             this.lblCEP.Name = "lblCEP";
             // 
             // txtCEP
             // 
-            this.txtCEP.Location = new System.Drawing.Point(17, 38);
+            this.txtCEP.Location = new System.Drawing.Point(17, 33);
             this.txtCEP.Size = new System.Drawing.Size(110, 25);
             this.txtCEP.Name = "txtCEP";
             this.txtCEP.Leave += new System.EventHandler(this.txtCEP_Leave);
@@ -480,72 +505,72 @@ namespace Marmore.forms.cruds
             // lblLogradouro
             // 
             this.lblLogradouro.AutoSize = true;
-            this.lblLogradouro.Location = new System.Drawing.Point(140, 20);
+            this.lblLogradouro.Location = new System.Drawing.Point(140, 16);
             this.lblLogradouro.Text = "Logradouro";
             this.lblLogradouro.Name = "lblLogradouro";
             // 
             // txtLogradouro
             // 
-            this.txtLogradouro.Location = new System.Drawing.Point(143, 38);
+            this.txtLogradouro.Location = new System.Drawing.Point(143, 33);
             this.txtLogradouro.Size = new System.Drawing.Size(430, 25);
             this.txtLogradouro.Name = "txtLogradouro";
             // 
             // lblNumero
             // 
             this.lblNumero.AutoSize = true;
-            this.lblNumero.Location = new System.Drawing.Point(585, 20);
+            this.lblNumero.Location = new System.Drawing.Point(585, 16);
             this.lblNumero.Text = "Número";
             this.lblNumero.Name = "lblNumero";
             // 
             // txtNumero
             // 
-            this.txtNumero.Location = new System.Drawing.Point(588, 38);
+            this.txtNumero.Location = new System.Drawing.Point(588, 33);
             this.txtNumero.Size = new System.Drawing.Size(80, 25);
             this.txtNumero.Name = "txtNumero";
             // 
             // lblComplemento
             // 
             this.lblComplemento.AutoSize = true;
-            this.lblComplemento.Location = new System.Drawing.Point(680, 20);
+            this.lblComplemento.Location = new System.Drawing.Point(680, 16);
             this.lblComplemento.Text = "Complemento";
             this.lblComplemento.Name = "lblComplemento";
             // 
             // txtComplemento
             // 
-            this.txtComplemento.Location = new System.Drawing.Point(683, 38);
+            this.txtComplemento.Location = new System.Drawing.Point(683, 33);
             this.txtComplemento.Size = new System.Drawing.Size(275, 25);
             this.txtComplemento.Name = "txtComplemento";
             // 
             // lblBairro
             // 
             this.lblBairro.AutoSize = true;
-            this.lblBairro.Location = new System.Drawing.Point(14, 66);
+            this.lblBairro.Location = new System.Drawing.Point(14, 60);
             this.lblBairro.Text = "Bairro";
             this.lblBairro.Name = "lblBairro";
             // 
             // txtBairro
             // 
-            this.txtBairro.Location = new System.Drawing.Point(17, 84);
+            this.txtBairro.Location = new System.Drawing.Point(17, 77);
             this.txtBairro.Size = new System.Drawing.Size(300, 25);
             this.txtBairro.Name = "txtBairro";
             // 
             // lblCidade
             // 
             this.lblCidade.AutoSize = true;
-            this.lblCidade.Location = new System.Drawing.Point(330, 66);
+            this.lblCidade.Location = new System.Drawing.Point(330, 60);
             this.lblCidade.Text = "Cidade";
             this.lblCidade.Name = "lblCidade";
             // 
             // txtCidade
             // 
-            this.txtCidade.Location = new System.Drawing.Point(333, 84);
+            this.txtCidade.Location = new System.Drawing.Point(333, 77);
             this.txtCidade.Size = new System.Drawing.Size(300, 25);
             this.txtCidade.Name = "txtCidade";
             // 
             // lblEstado
             // 
             this.lblEstado.AutoSize = true;
-            this.lblEstado.Location = new System.Drawing.Point(645, 66);
+            this.lblEstado.Location = new System.Drawing.Point(645, 60);
             this.lblEstado.Text = "UF";
             this.lblEstado.Name = "lblEstado";
             // 
@@ -553,7 +578,7 @@ namespace Marmore.forms.cruds
             // 
             this.cmbEstado.FormattingEnabled = true;
             this.cmbEstado.Items.AddRange(new object[] { "AC", "AL", "AM", "AP", "BA", "CE", "DF", "ES", "GO", "MA", "MG", "MS", "MT", "PA", "PB", "PE", "PI", "PR", "RJ", "RN", "RO", "RR", "RS", "SC", "SE", "SP", "TO" });
-            this.cmbEstado.Location = new System.Drawing.Point(648, 83);
+            this.cmbEstado.Location = new System.Drawing.Point(648, 76);
             this.cmbEstado.Size = new System.Drawing.Size(70, 25);
             this.cmbEstado.Name = "cmbEstado";
             // 
@@ -581,8 +606,8 @@ namespace Marmore.forms.cruds
             this.grpEnderecos.Controls.Add(this.btnEndNovo);
             this.grpEnderecos.Controls.Add(this.btnEndSalvar);
             this.grpEnderecos.Controls.Add(this.btnEndRemover);
-            this.grpEnderecos.Location = new System.Drawing.Point(8, 276);
-            this.grpEnderecos.Size = new System.Drawing.Size(975, 272);
+            this.grpEnderecos.Location = new System.Drawing.Point(8, 250);
+            this.grpEnderecos.Size = new System.Drawing.Size(975, 184);
             this.grpEnderecos.TabStop = false;
             this.grpEnderecos.Text = "Endereços de Entrega";
             this.grpEnderecos.Name = "grpEnderecos";
@@ -598,9 +623,9 @@ namespace Marmore.forms.cruds
             this.e_s_telefone});
             this.lvEnderecos.FullRowSelect = true;
             this.lvEnderecos.HideSelection = false;
-            this.lvEnderecos.Location = new System.Drawing.Point(10, 22);
+            this.lvEnderecos.Location = new System.Drawing.Point(10, 20);
             this.lvEnderecos.MultiSelect = false;
-            this.lvEnderecos.Size = new System.Drawing.Size(955, 118);
+            this.lvEnderecos.Size = new System.Drawing.Size(955, 62);
             this.lvEnderecos.UseCompatibleStateImageBehavior = false;
             this.lvEnderecos.View = System.Windows.Forms.View.Details;
             this.lvEnderecos.Name = "lvEnderecos";
@@ -639,26 +664,26 @@ namespace Marmore.forms.cruds
             // lblEndNome
             // 
             this.lblEndNome.AutoSize = true;
-            this.lblEndNome.Location = new System.Drawing.Point(8, 146);
+            this.lblEndNome.Location = new System.Drawing.Point(8, 88);
             this.lblEndNome.Text = "Nome / Referência";
             this.lblEndNome.Name = "lblEndNome";
             // 
             // txtEndNome
             // 
-            this.txtEndNome.Location = new System.Drawing.Point(10, 164);
+            this.txtEndNome.Location = new System.Drawing.Point(10, 105);
             this.txtEndNome.Size = new System.Drawing.Size(190, 25);
             this.txtEndNome.Name = "txtEndNome";
             // 
             // lblEndCep
             // 
             this.lblEndCep.AutoSize = true;
-            this.lblEndCep.Location = new System.Drawing.Point(210, 146);
+            this.lblEndCep.Location = new System.Drawing.Point(210, 88);
             this.lblEndCep.Text = "CEP";
             this.lblEndCep.Name = "lblEndCep";
             // 
             // txtEndCep
             // 
-            this.txtEndCep.Location = new System.Drawing.Point(212, 164);
+            this.txtEndCep.Location = new System.Drawing.Point(212, 105);
             this.txtEndCep.Size = new System.Drawing.Size(100, 25);
             this.txtEndCep.Name = "txtEndCep";
             this.txtEndCep.Leave += new System.EventHandler(this.txtEndCep_Leave);
@@ -666,72 +691,72 @@ namespace Marmore.forms.cruds
             // lblEndLogradouro
             // 
             this.lblEndLogradouro.AutoSize = true;
-            this.lblEndLogradouro.Location = new System.Drawing.Point(322, 146);
+            this.lblEndLogradouro.Location = new System.Drawing.Point(322, 88);
             this.lblEndLogradouro.Text = "Logradouro";
             this.lblEndLogradouro.Name = "lblEndLogradouro";
             // 
             // txtEndLogradouro
             // 
-            this.txtEndLogradouro.Location = new System.Drawing.Point(324, 164);
+            this.txtEndLogradouro.Location = new System.Drawing.Point(324, 105);
             this.txtEndLogradouro.Size = new System.Drawing.Size(330, 25);
             this.txtEndLogradouro.Name = "txtEndLogradouro";
             // 
             // lblEndNumero
             // 
             this.lblEndNumero.AutoSize = true;
-            this.lblEndNumero.Location = new System.Drawing.Point(664, 146);
+            this.lblEndNumero.Location = new System.Drawing.Point(664, 88);
             this.lblEndNumero.Text = "Número";
             this.lblEndNumero.Name = "lblEndNumero";
             // 
             // txtEndNumero
             // 
-            this.txtEndNumero.Location = new System.Drawing.Point(666, 164);
+            this.txtEndNumero.Location = new System.Drawing.Point(666, 105);
             this.txtEndNumero.Size = new System.Drawing.Size(70, 25);
             this.txtEndNumero.Name = "txtEndNumero";
             // 
             // lblEndComplemento
             // 
             this.lblEndComplemento.AutoSize = true;
-            this.lblEndComplemento.Location = new System.Drawing.Point(746, 146);
+            this.lblEndComplemento.Location = new System.Drawing.Point(746, 88);
             this.lblEndComplemento.Text = "Complemento";
             this.lblEndComplemento.Name = "lblEndComplemento";
             // 
             // txtEndComplemento
             // 
-            this.txtEndComplemento.Location = new System.Drawing.Point(748, 164);
+            this.txtEndComplemento.Location = new System.Drawing.Point(748, 105);
             this.txtEndComplemento.Size = new System.Drawing.Size(217, 25);
             this.txtEndComplemento.Name = "txtEndComplemento";
             // 
             // lblEndBairro
             // 
             this.lblEndBairro.AutoSize = true;
-            this.lblEndBairro.Location = new System.Drawing.Point(8, 192);
+            this.lblEndBairro.Location = new System.Drawing.Point(8, 133);
             this.lblEndBairro.Text = "Bairro";
             this.lblEndBairro.Name = "lblEndBairro";
             // 
             // txtEndBairro
             // 
-            this.txtEndBairro.Location = new System.Drawing.Point(10, 210);
-            this.txtEndBairro.Size = new System.Drawing.Size(220, 25);
+            this.txtEndBairro.Location = new System.Drawing.Point(10, 150);
+            this.txtEndBairro.Size = new System.Drawing.Size(190, 25);
             this.txtEndBairro.Name = "txtEndBairro";
             // 
             // lblEndCidade
             // 
             this.lblEndCidade.AutoSize = true;
-            this.lblEndCidade.Location = new System.Drawing.Point(240, 192);
+            this.lblEndCidade.Location = new System.Drawing.Point(210, 133);
             this.lblEndCidade.Text = "Cidade";
             this.lblEndCidade.Name = "lblEndCidade";
             // 
             // txtEndCidade
             // 
-            this.txtEndCidade.Location = new System.Drawing.Point(242, 210);
-            this.txtEndCidade.Size = new System.Drawing.Size(220, 25);
+            this.txtEndCidade.Location = new System.Drawing.Point(212, 150);
+            this.txtEndCidade.Size = new System.Drawing.Size(190, 25);
             this.txtEndCidade.Name = "txtEndCidade";
             // 
             // lblEndEstado
             // 
             this.lblEndEstado.AutoSize = true;
-            this.lblEndEstado.Location = new System.Drawing.Point(472, 192);
+            this.lblEndEstado.Location = new System.Drawing.Point(412, 133);
             this.lblEndEstado.Text = "UF";
             this.lblEndEstado.Name = "lblEndEstado";
             // 
@@ -739,84 +764,56 @@ namespace Marmore.forms.cruds
             // 
             this.cmbEndEstado.FormattingEnabled = true;
             this.cmbEndEstado.Items.AddRange(new object[] { "AC", "AL", "AM", "AP", "BA", "CE", "DF", "ES", "GO", "MA", "MG", "MS", "MT", "PA", "PB", "PE", "PI", "PR", "RJ", "RN", "RO", "RR", "RS", "SC", "SE", "SP", "TO" });
-            this.cmbEndEstado.Location = new System.Drawing.Point(474, 209);
+            this.cmbEndEstado.Location = new System.Drawing.Point(414, 149);
             this.cmbEndEstado.Size = new System.Drawing.Size(70, 25);
             this.cmbEndEstado.Name = "cmbEndEstado";
             // 
             // lblEndTelefone
             // 
             this.lblEndTelefone.AutoSize = true;
-            this.lblEndTelefone.Location = new System.Drawing.Point(554, 192);
+            this.lblEndTelefone.Location = new System.Drawing.Point(494, 133);
             this.lblEndTelefone.Text = "Telefone";
             this.lblEndTelefone.Name = "lblEndTelefone";
             // 
             // txtEndTelefone
             // 
-            this.txtEndTelefone.Location = new System.Drawing.Point(556, 210);
+            this.txtEndTelefone.Location = new System.Drawing.Point(496, 150);
             this.txtEndTelefone.Size = new System.Drawing.Size(150, 25);
             this.txtEndTelefone.Name = "txtEndTelefone";
             // 
             // btnEndNovo
             // 
-            this.btnEndNovo.Location = new System.Drawing.Point(10, 236);
-            this.btnEndNovo.Size = new System.Drawing.Size(140, 30);
-            this.btnEndNovo.Text = "Novo endereço";
+            this.btnEndNovo.Location = new System.Drawing.Point(666, 148);
+            this.btnEndNovo.Size = new System.Drawing.Size(95, 28);
+            this.btnEndNovo.Text = "Novo";
             this.btnEndNovo.UseVisualStyleBackColor = true;
             this.btnEndNovo.Name = "btnEndNovo";
             this.btnEndNovo.Click += new System.EventHandler(this.btnEndNovo_Click);
             // 
             // btnEndSalvar
             // 
-            this.btnEndSalvar.Location = new System.Drawing.Point(156, 236);
-            this.btnEndSalvar.Size = new System.Drawing.Size(140, 30);
-            this.btnEndSalvar.Text = "Salvar endereço";
+            this.btnEndSalvar.Location = new System.Drawing.Point(768, 148);
+            this.btnEndSalvar.Size = new System.Drawing.Size(95, 28);
+            this.btnEndSalvar.Text = "Salvar";
             this.btnEndSalvar.UseVisualStyleBackColor = true;
             this.btnEndSalvar.Name = "btnEndSalvar";
             this.btnEndSalvar.Click += new System.EventHandler(this.btnEndSalvar_Click);
             // 
             // btnEndRemover
             // 
-            this.btnEndRemover.Location = new System.Drawing.Point(302, 236);
-            this.btnEndRemover.Size = new System.Drawing.Size(140, 30);
-            this.btnEndRemover.Text = "Remover endereço";
+            this.btnEndRemover.Location = new System.Drawing.Point(870, 148);
+            this.btnEndRemover.Size = new System.Drawing.Size(95, 28);
+            this.btnEndRemover.Text = "Remover";
             this.btnEndRemover.UseVisualStyleBackColor = true;
             this.btnEndRemover.Name = "btnEndRemover";
             this.btnEndRemover.Click += new System.EventHandler(this.btnEndRemover_Click);
-            // 
-            // btnSalvar
-            // 
-            this.btnSalvar.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Bottom | System.Windows.Forms.AnchorStyles.Left)));
-            this.btnSalvar.Location = new System.Drawing.Point(9, 555);
-            this.btnSalvar.Size = new System.Drawing.Size(121, 38);
-            this.btnSalvar.Text = "Salvar";
-            this.btnSalvar.UseVisualStyleBackColor = true;
-            this.btnSalvar.Name = "btnSalvar";
-            this.btnSalvar.Click += new System.EventHandler(this.btnSalvar_Click);
-            // 
-            // btnCancelar
-            // 
-            this.btnCancelar.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Bottom | System.Windows.Forms.AnchorStyles.Left)));
-            this.btnCancelar.Location = new System.Drawing.Point(136, 555);
-            this.btnCancelar.Size = new System.Drawing.Size(121, 38);
-            this.btnCancelar.Text = "Voltar";
-            this.btnCancelar.UseVisualStyleBackColor = true;
-            this.btnCancelar.Name = "btnCancelar";
-            this.btnCancelar.Click += new System.EventHandler(this.btnCancelar_Click);
-            // 
-            // lblStatus
-            // 
-            this.lblStatus.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Bottom | System.Windows.Forms.AnchorStyles.Left)));
-            this.lblStatus.AutoSize = true;
-            this.lblStatus.Location = new System.Drawing.Point(270, 566);
-            this.lblStatus.Text = "";
-            this.lblStatus.Name = "lblStatus";
             // 
             // frmCadastraCliente
             // 
             this.AutoScaleDimensions = new System.Drawing.SizeF(7F, 17F);
             this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.Font;
             this.BackColor = System.Drawing.Color.White;
-            this.ClientSize = new System.Drawing.Size(1000, 640);
+            this.ClientSize = new System.Drawing.Size(1000, 470);
             this.Controls.Add(this.tbctrlDados);
             this.Font = new System.Drawing.Font("Segoe UI", 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
             this.FormBorderStyle = System.Windows.Forms.FormBorderStyle.FixedSingle;
@@ -884,6 +881,9 @@ namespace Marmore.forms.cruds
         private System.Windows.Forms.TextBox txtTelefone2;
         private System.Windows.Forms.Label lblTelefone3;
         private System.Windows.Forms.TextBox txtTelefone3;
+        private System.Windows.Forms.Button btnSalvar;
+        private System.Windows.Forms.Button btnCancelar;
+        private System.Windows.Forms.Label lblStatus;
         private System.Windows.Forms.GroupBox grpEndereco;
         private System.Windows.Forms.Label lblCEP;
         private System.Windows.Forms.TextBox txtCEP;
@@ -928,8 +928,5 @@ namespace Marmore.forms.cruds
         private System.Windows.Forms.Button btnEndNovo;
         private System.Windows.Forms.Button btnEndSalvar;
         private System.Windows.Forms.Button btnEndRemover;
-        private System.Windows.Forms.Button btnSalvar;
-        private System.Windows.Forms.Button btnCancelar;
-        private System.Windows.Forms.Label lblStatus;
     }
 }

@@ -92,6 +92,7 @@ namespace Marmore.forms.cruds
             cliente = c;
             rbPJ.Checked = c.s_tipo_pf_pj == Dominio.Cliente.TipoPF_PJ.PessoaJuridica;
             rbPF.Checked = !rbPJ.Checked;
+            rbPF_CheckedChanged(rbPF, EventArgs.Empty);
             txtCpfCnpj.Text = c.s_cpf_cnpj;
             txtRg.Text = c.s_rg;
             txtInscricaoEstadual.Text = c.s_inscricao_estadual;
