@@ -17,16 +17,42 @@ namespace Marmore.forms
 
         private void InitializeComponent()
         {
+            this.picbxImagem = new System.Windows.Forms.PictureBox();
+            ((System.ComponentModel.ISupportInitialize)(this.picbxImagem)).BeginInit();
             this.SuspendLayout();
-            this.AutoScaleDimensions = new System.Drawing.SizeF(6F, 13F);
+            // 
+            // picbxImagem
+            // 
+            this.picbxImagem.BackColor = System.Drawing.Color.FromArgb(((int)(((byte)(40)))), ((int)(((byte)(40)))), ((int)(((byte)(40)))));
+            this.picbxImagem.Dock = System.Windows.Forms.DockStyle.Fill;
+            this.picbxImagem.Location = new System.Drawing.Point(0, 0);
+            this.picbxImagem.Name = "picbxImagem";
+            this.picbxImagem.Size = new System.Drawing.Size(900, 650);
+            this.picbxImagem.SizeMode = System.Windows.Forms.PictureBoxSizeMode.Zoom;
+            this.picbxImagem.TabIndex = 0;
+            this.picbxImagem.TabStop = false;
+            // 
+            // frmVisualizaImagem
+            // 
+            this.AutoScaleDimensions = new System.Drawing.SizeF(7F, 17F);
             this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.Font;
-            this.ClientSize = new System.Drawing.Size(640, 420);
+            this.ClientSize = new System.Drawing.Size(900, 650);
+            this.Controls.Add(this.picbxImagem);
+            this.Font = new System.Drawing.Font("Segoe UI", 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.KeyPreview = true;
+            this.MinimizeBox = false;
             this.Name = "frmVisualizaImagem";
-            this.StartPosition = System.Windows.Forms.FormStartPosition.CenterScreen;
-            this.Text = "Visualizar Imagem";
+            this.ShowInTaskbar = false;
+            this.StartPosition = System.Windows.Forms.FormStartPosition.CenterParent;
+            this.Text = "Visualizar imagem";
+            this.Shown += new System.EventHandler(this.frmVisualizaImagem_Shown);
+            this.KeyPress += new System.Windows.Forms.KeyPressEventHandler(this.frmVisualizaImagem_KeyPress);
+            ((System.ComponentModel.ISupportInitialize)(this.picbxImagem)).EndInit();
             this.ResumeLayout(false);
         }
 
         #endregion
+
+        private System.Windows.Forms.PictureBox picbxImagem;
     }
 }

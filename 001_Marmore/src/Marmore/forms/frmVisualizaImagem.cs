@@ -1,17 +1,43 @@
-using Marmoraria.dao;
-using model;
-using model.Customizado;
+using Marmore.helpers;
 using System;
-using System.Collections.Generic;
 using System.Windows.Forms;
 
 namespace Marmore.forms
 {
+    /// <summary>Mostra uma imagem anexada (arquivo local ou endereço dos arquivos enviados).</summary>
     public partial class frmVisualizaImagem : Form
     {
+        private readonly string erro;
+
         public frmVisualizaImagem(string path)
         {
             InitializeComponent();
+            Text = "Visualizar imagem - " + System.IO.Path.GetFileName(path);
+            try
+            {
+                picbxImagem.Load(path);
+            }
+            catch (Exception ex)
+            {
+                erro = "Não foi possível abrir a imagem: " + ex.Message;
+            }
+        }
+
+        private void frmVisualizaImagem_Shown(object sender, EventArgs e)
+        {
+            if (erro != null)
+            {
+                Utils.showError(erro);
+                Close();
+            }
+        }
+
+        private void frmVisualizaImagem_KeyPress(object sender, KeyPressEventArgs e)
+        {
+            if (e.KeyChar == 27)
+            {
+                Close();
+            }
         }
     }
 }
