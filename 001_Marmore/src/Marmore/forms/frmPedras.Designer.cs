@@ -127,6 +127,7 @@ namespace Marmore.forms
             // lblUnidade
             // 
             this.lblUnidade.AutoSize = true;
+            this.lblUnidade.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.lblUnidade.Location = new System.Drawing.Point(840, 74);
             this.lblUnidade.Name = "lblUnidade";
             this.lblUnidade.TabIndex = 0;
@@ -139,6 +140,7 @@ namespace Marmore.forms
             "MM",
             "CM",
             "MT"});
+            this.cmbUnidade.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.cmbUnidade.Location = new System.Drawing.Point(840, 93);
             this.cmbUnidade.Name = "cmbUnidade";
             this.cmbUnidade.Size = new System.Drawing.Size(90, 25);
@@ -159,6 +161,7 @@ namespace Marmore.forms
             this.pnlCabecalhoPecas.Controls.Add(this.lblColSup);
             this.pnlCabecalhoPecas.Controls.Add(this.lblColAcabamento);
             this.pnlCabecalhoPecas.Controls.Add(this.lblColValor);
+            this.pnlCabecalhoPecas.Anchor = ((System.Windows.Forms.AnchorStyles)(((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Left) | System.Windows.Forms.AnchorStyles.Right)));
             this.pnlCabecalhoPecas.Location = new System.Drawing.Point(12, 130);
             this.pnlCabecalhoPecas.Name = "pnlCabecalhoPecas";
             this.pnlCabecalhoPecas.Size = new System.Drawing.Size(1044, 24);
@@ -268,6 +271,7 @@ namespace Marmore.forms
             this.pnlPecas.AutoScroll = true;
             this.pnlPecas.BackColor = System.Drawing.Color.FromArgb(((int)(((byte)(246)))), ((int)(((byte)(246)))), ((int)(((byte)(246)))));
             this.pnlPecas.FlowDirection = System.Windows.Forms.FlowDirection.TopDown;
+            this.pnlPecas.Anchor = ((System.Windows.Forms.AnchorStyles)(((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Left) | System.Windows.Forms.AnchorStyles.Right)));
             this.pnlPecas.Location = new System.Drawing.Point(12, 154);
             this.pnlPecas.Name = "pnlPecas";
             this.pnlPecas.Size = new System.Drawing.Size(1044, 250);
@@ -298,6 +302,7 @@ namespace Marmore.forms
             // 
             this.grpbxAnexos.Controls.Add(this.btnAdicionarAnexo);
             this.grpbxAnexos.Controls.Add(this.pnlAnexos);
+            this.grpbxAnexos.Anchor = ((System.Windows.Forms.AnchorStyles)(((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Left) | System.Windows.Forms.AnchorStyles.Right)));
             this.grpbxAnexos.Location = new System.Drawing.Point(12, 448);
             this.grpbxAnexos.Name = "grpbxAnexos";
             this.grpbxAnexos.Size = new System.Drawing.Size(1044, 206);
@@ -327,6 +332,7 @@ namespace Marmore.forms
             // 
             // btnOK
             // 
+            this.btnOK.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.btnOK.Location = new System.Drawing.Point(830, 664);
             this.btnOK.Name = "btnOK";
             this.btnOK.Size = new System.Drawing.Size(110, 34);
@@ -337,6 +343,7 @@ namespace Marmore.forms
             // 
             // btnCancelar
             // 
+            this.btnCancelar.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.btnCancelar.Location = new System.Drawing.Point(946, 664);
             this.btnCancelar.Name = "btnCancelar";
             this.btnCancelar.Size = new System.Drawing.Size(110, 34);

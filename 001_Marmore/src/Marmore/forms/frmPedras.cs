@@ -173,9 +173,28 @@ namespace Marmore.forms
             uc.UnidadeCalculadora = item.s_unidade_calculadora_pecas;
             var pecas = item.pecas;
             uc.linkItem(peca, ref pecas, this);
+            if (pnlPecas.Controls.Count == 1) alinhaCabecalho(uc);
             rotulaBotao(uc.Controls["picbxAdicionar"], "+", Color.FromArgb(46, 125, 50));
             rotulaBotao(uc.Controls["picbxRemover"], "X", Color.FromArgb(198, 40, 40));
             pnlPecas.ScrollControlIntoView(uc);
+        }
+
+        /// <summary>A linha de peça escala com a própria fonte: o cabeçalho acompanha as colunas dela e a janela se alarga para caber a linha.</summary>
+        private void alinhaCabecalho(Control uc)
+        {
+            var colunas = new Dictionary<Control, string>
+            {
+                { lblColQtd, "nmupdQuant" }, { lblColComp, "txtComp" }, { lblColLarg, "txtLarg" }, { lblColObs, "txtObs" }, { lblColServico, "chkServico" },
+                { lblColInf, "chkCompRodape" }, { lblColEsq, "chkLargEsq" }, { lblColDir, "chkLargDir" }, { lblColSup, "chkCompTop" },
+                { lblColAcabamento, "cmbAcabamento" }, { lblColValor, "txtValorPeca" }
+            };
+            int falta = uc.Width + uc.Margin.Horizontal + SystemInformation.VerticalScrollBarWidth + 4 - pnlPecas.ClientSize.Width;
+            if (falta > 0) Width += falta;
+            foreach (var coluna in colunas)
+            {
+                var campo = uc.Controls[coluna.Value];
+                coluna.Key.Left = uc.Left + campo.Left + (campo is CheckBox ? campo.Width / 2 - coluna.Key.Width / 2 : 0);
+            }
         }
 
         /// <summary>Os botões "+" e "X" da linha de peça têm imagem em branco: desenha o símbolo sobre eles.</summary>

@@ -24,6 +24,7 @@ namespace Marmore.forms
             // picbxImagem
             // 
             this.picbxImagem.BackColor = System.Drawing.Color.FromArgb(((int)(((byte)(40)))), ((int)(((byte)(40)))), ((int)(((byte)(40)))));
+            this.picbxImagem.Cursor = System.Windows.Forms.Cursors.Hand;
             this.picbxImagem.Dock = System.Windows.Forms.DockStyle.Fill;
             this.picbxImagem.Location = new System.Drawing.Point(0, 0);
             this.picbxImagem.Name = "picbxImagem";
@@ -31,6 +32,7 @@ namespace Marmore.forms
             this.picbxImagem.SizeMode = System.Windows.Forms.PictureBoxSizeMode.Zoom;
             this.picbxImagem.TabIndex = 0;
             this.picbxImagem.TabStop = false;
+            this.picbxImagem.Click += new System.EventHandler(this.picbxImagem_Click);
             // 
             // frmVisualizaImagem
             // 
@@ -44,9 +46,9 @@ namespace Marmore.forms
             this.Name = "frmVisualizaImagem";
             this.ShowInTaskbar = false;
             this.StartPosition = System.Windows.Forms.FormStartPosition.CenterParent;
-            this.Text = "Visualizar imagem";
+            this.Text = "Visualizar imagem (clique para fechar)";
             this.Shown += new System.EventHandler(this.frmVisualizaImagem_Shown);
-            this.KeyPress += new System.Windows.Forms.KeyPressEventHandler(this.frmVisualizaImagem_KeyPress);
+            this.KeyDown += new System.Windows.Forms.KeyEventHandler(this.frmVisualizaImagem_KeyDown);
             ((System.ComponentModel.ISupportInitialize)(this.picbxImagem)).EndInit();
             this.ResumeLayout(false);
         }

@@ -12,7 +12,7 @@ namespace Marmore.forms
         public frmVisualizaImagem(string path)
         {
             InitializeComponent();
-            Text = "Visualizar imagem - " + System.IO.Path.GetFileName(path);
+            Text = "Visualizar imagem - " + System.IO.Path.GetFileName(path) + " (clique para fechar)";
             try
             {
                 picbxImagem.Load(path);
@@ -32,12 +32,17 @@ namespace Marmore.forms
             }
         }
 
-        private void frmVisualizaImagem_KeyPress(object sender, KeyPressEventArgs e)
+        private void frmVisualizaImagem_KeyDown(object sender, KeyEventArgs e)
         {
-            if (e.KeyChar == 27)
+            if (e.KeyCode == Keys.Escape)
             {
                 Close();
             }
+        }
+
+        private void picbxImagem_Click(object sender, EventArgs e)
+        {
+            Close();
         }
     }
 }
