@@ -244,9 +244,9 @@ namespace Marmore.forms
                     Marmore.helpers.Utils.showInformation("Pedido salvo com sucesso");
                     precisaSalvar = false;
                     pedidoOriginal = Marmore.helpers.Utils.DeepClone(pedido);
-                    this.Close();
                     frmPedidoNovo frm = new frmPedidoNovo(((Pedido)res2.data).id);
                     frm.ShowDialog();
+                    this.Close();
                 }
 
 
