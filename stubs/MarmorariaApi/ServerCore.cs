@@ -12,7 +12,6 @@ using System.Net;
 using System.Reflection;
 using System.Text;
 using System.Threading;
-using System.Web;
 
 namespace MarmorariaApi
 {
@@ -42,6 +41,20 @@ namespace MarmorariaApi
     /// <summary>What a route handler gets.</summary>
     public class Requisicao
     {
+        // a query string or form body as name/value pairs (System.Web's parser is not used: under Mono it resets the
+        // host's appSettings when the stand-in runs in-process in the tests)
+        public static NameValueCollection LerQuery(string texto)
+        {
+            var nv = new NameValueCollection();
+            foreach (var par in texto.TrimStart('?').Split(new[] { '&' }, StringSplitOptions.RemoveEmptyEntries))
+            {
+                int i = par.IndexOf('=');
+                string Decodificar(string x) => Uri.UnescapeDataString(x.Replace('+', ' '));
+                nv.Add(Decodificar(i < 0 ? par : par.Substring(0, i)), i < 0 ? "" : Decodificar(par.Substring(i + 1)));
+            }
+            return nv;
+        }
+
         public string Verbo { get; internal set; }
         /// <summary>Path relative to the prefix, without leading/trailing '/'.</summary>
         public string Caminho { get; internal set; }
@@ -112,7 +125,7 @@ namespace MarmorariaApi
             var ct = ContentType ?? "";
             if (ct.StartsWith("application/x-www-form-urlencoded", StringComparison.OrdinalIgnoreCase))
             {
-                var nv = HttpUtility.ParseQueryString(CorpoTexto);
+                var nv = LerQuery(CorpoTexto);
                 foreach (string k in nv.AllKeys.Where(k => k != null)) campos[k] = nv[k];
                 return;
             }
@@ -346,7 +359,7 @@ namespace MarmorariaApi
                 {
                     Verbo = verbo,
                     Caminho = caminho,
-                    Query = HttpUtility.ParseQueryString(ctx.Request.Url.Query ?? ""),
+                    Query = Requisicao.LerQuery(ctx.Request.Url.Query ?? ""),
                     CorpoBytes = corpo,
                     ContentType = ctx.Request.ContentType
                 };
