@@ -8,10 +8,9 @@ namespace MarmorariaApi
 {
     public partial class ApiServer
     {
-        // TO COMPLETE (renewal developer): POST Renovacao/Pix (charge "pendente", never calls out) and
-        // GET Renovacao/Pix/{id} (paid only through a test's in-process call, then the renewed licenca).
-        // Routes under "Renovacao/" answer even when the caller's licence is expired (ApiServer.RotasSemLicenca).
-        // Renovacao/Planos answers now because the renewal screen calls it when it opens.
+        // Billing stand-in: a Pix charge stays "pendente" (it never calls out); only a test's own in-process call to
+        // MarcarPixComoPago turns it "pago" and renews the licence. Routes under "Renovacao/" answer even when the
+        // caller's licence is expired (ApiServer.RotasSemLicenca).
         private void RegistrarRenovacao()
         {
             // the active paid plans for the caller's company, with its own price where set
@@ -41,6 +40,88 @@ namespace MarmorariaApi
                     };
                 }).OrderBy(p => p.n_meses).ToList();
             });
+
+            Rota("POST", "Renovacao/Pix", r =>
+            {
+                var u = r.ExigirUsuario();
+                long idPlano = r.Corpo<GerarPixRequest>().id_plano;
+                var plano = Store.Obter<Plano>(idPlano);
+                if (plano == null || !plano.b_ativo || plano.b_trial) throw new ErroNegocio("Plano não disponível para renovação.");
+                decimal valor = Store.Primeiro<PrecoPlanoEmpresaRegistro>(x => x.id_empresa == u.id_empresa && x.id_plano == idPlano)?.n_valor ?? plano.n_valor;
+                var cobranca = Store.Inserir(new CobrancaPix
+                {
+                    id_empresa = u.id_empresa,
+                    id_plano = idPlano,
+                    s_status = D.LicencaPix.Status.Pendente,
+                    n_valor = valor,
+                    s_plano_descricao = plano.s_descricao,
+                    d_expiracao = DateTime.Now.AddMinutes(30)
+                });
+                cobranca.s_pix_copia_cola = CodigoPix(cobranca);
+                cobranca.s_qr_code_url = Prefixo + "Renovacao/Pix/" + cobranca.id + "/QrCode";
+                return Store.Atualizar(cobranca);
+            });
+
+            Rota("GET", "Renovacao/Pix/{id}", r =>
+            {
+                var cobranca = Store.Obter<CobrancaPix>(r.Id());
+                if (cobranca == null || cobranca.id_empresa != r.ExigirUsuario().id_empresa) throw new ErroNegocio("Cobrança não encontrada.");
+                if (cobranca.s_status == D.LicencaPix.Status.Pendente && cobranca.d_expiracao < DateTime.Now)
+                    cobranca = Store.Alterar<CobrancaPix>(cobranca.id, c => c.s_status = D.LicencaPix.Status.Expirado);
+                if (cobranca.licenca != null) CalcularLicenca(cobranca.licenca, Store.Config);
+                return cobranca;
+            });
+
+            // the charge's image, drawn from its copy-and-paste code (a stand-in picture, not a scannable QR code)
+            Rota("GET", "Renovacao/Pix/{id}/QrCode", r =>
+            {
+                var cobranca = Store.Obter<CobrancaPix>(r.Id()) ?? throw new ErroNegocio("Cobrança não encontrada.");
+                byte[] hash = System.Security.Cryptography.SHA256.Create().ComputeHash(System.Text.Encoding.UTF8.GetBytes(cobranca.s_pix_copia_cola));
+                using (var bmp = new System.Drawing.Bitmap(200, 200))
+                using (var g = System.Drawing.Graphics.FromImage(bmp))
+                using (var ms = new System.IO.MemoryStream())
+                {
+                    g.Clear(System.Drawing.Color.White);
+                    for (int i = 0; i < 20 * 20; i++)
+                        if ((hash[(i / 8) % hash.Length] >> (i % 8) & 1) == 1) g.FillRectangle(System.Drawing.Brushes.Black, (i % 20) * 10, (i / 20) * 10, 10, 10);
+                    bmp.Save(ms, System.Drawing.Imaging.ImageFormat.Png);
+                    return new RespostaBruta { Dados = ms.ToArray(), ContentType = "image/png" };
+                }
+            });
         }
+
+        /// <summary>A test's own in-process call: the charge is paid and the company's licence renewed from the plan,
+        /// the new period starting after the current one ends.</summary>
+        public PixRenovacao MarcarPixComoPago(long idPix)
+        {
+            var cobranca = Store.Obter<CobrancaPix>(idPix);
+            var atual = LicencaDaEmpresa(cobranca.id_empresa);
+            var nova = LicencaDoPlano(Store.Obter<Plano>(cobranca.id_plano), cobranca.id_empresa, atual?.id_revenda ?? 0, 0);
+            DateTime inicio = atual != null && !atual.b_vencida ? atual.d_fim_vigencia.Date.AddDays(1) : DateTime.Today;
+            nova = Store.Alterar<Licenca>(nova.id, l => { l.n_valor = cobranca.n_valor; l.d_inicio_vigencia = inicio; l.d_fim_vigencia = FimVigencia(Store.Obter<Plano>(cobranca.id_plano), inicio); });
+            return Store.Alterar<CobrancaPix>(idPix, c => { c.s_status = D.LicencaPix.Status.Pago; c.licenca = nova; });
+        }
+
+        private static string CodigoPix(CobrancaPix c)
+        {
+            string valor = c.n_valor.ToString("0.00", System.Globalization.CultureInfo.InvariantCulture);
+            string conta = "0014br.gov.bcb.pix01" + ("marmore-" + c.id).Length.ToString("00") + "marmore-" + c.id;
+            string semCrc = "000201" + "26" + conta.Length.ToString("00") + conta + "52040000" + "5303986" + "54" + valor.Length.ToString("00") + valor
+                            + "5802BR" + "5907MARMORE" + "6009SAO PAULO" + "62" + (4 + c.id.ToString().Length).ToString("00") + "05" + c.id.ToString().Length.ToString("00") + c.id + "6304";
+            int crc = 0xFFFF;
+            foreach (byte b in System.Text.Encoding.ASCII.GetBytes(semCrc))
+            {
+                crc ^= b << 8;
+                for (int i = 0; i < 8; i++) crc = (crc & 0x8000) != 0 ? (crc << 1) ^ 0x1021 : crc << 1;
+            }
+            return semCrc + (crc & 0xFFFF).ToString("X4");
+        }
+    }
+
+    /// <summary>A stored Pix charge: the model's PixRenovacao plus the company and plan it belongs to.</summary>
+    public class CobrancaPix : PixRenovacao
+    {
+        public long id_empresa { get; set; }
+        public long id_plano { get; set; }
     }
 }
