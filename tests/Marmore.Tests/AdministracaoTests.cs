@@ -19,6 +19,36 @@ namespace Marmore.Tests
         public AdministracaoTests(ApiFixture api) { this.api = api; }
 
         [Fact]
+        public void Empresa_nova_com_licenca_do_plano_e_preco_personalizado()
+        {
+            EntrarComoAdministracao();
+            var frm = new frmAdmCadastraEmpresa();
+            Chamar(frm, "frmConsultaDadosBase_Load", null, EventArgs.Empty);
+            Chamar(frm, "btnNovo_Click", null, EventArgs.Empty);
+            var plano = LicencaDao.ListaPlanos().First(p => !p.b_trial);
+            var licenca = (Licenca)LicencaDao.NovaLicenca(new Licenca { id_revenda = frmPrincipal.Global.usuarioLogado.id_empresa, id_plano = plano.id }).data;
+            Campo<TextBox>(frm, "txtNome").Text = "Marmoraria Nova Era";
+            Campo<TextBox>(frm, "txtChaveLicenca").Text = licenca.s_licenca;
+            Campo<TextBox>(frm, "txtEmailUsuarioMaster").Text = "novaera@marmore.local";
+            Campo<TextBox>(frm, "txtSenhaUsuarioMaster").Text = "nova123";
+            Chamar(frm, "btnOK_Click", null, EventArgs.Empty);
+
+            var criada = EmpresaDao.ListaEmpresas(new Empresa()).Single(e => e.s_nome == "Marmoraria Nova Era");
+            Assert.Equal(licenca.s_licenca, EmpresaDao.ObtemEmpresa(criada.id).licenca.s_licenca);
+
+            PlanoDao.SalvarPreco(criada.id, plano.id, 99.90m, "desconto");
+            var precos = new frmPrecosPersonalizados(criada);
+            Chamar(precos, "carregar");
+            var linha = Campo<DataGridView>(precos, "dgvPrecos").Rows.Cast<DataGridViewRow>().Single(r => ((PrecoPlanoEmpresa)r.Tag).id_plano == plano.id);
+            Assert.Equal("99,90", linha.Cells[2].Value);
+            PlanoDao.RemoverPreco(criada.id, plano.id);
+            Assert.Null(((List<PrecoPlanoEmpresa>)PlanoDao.PrecosDaEmpresa(criada.id).data).Single(p => p.id_plano == plano.id).n_valor_personalizado);
+
+            ApiFixture.Entrar("novaera@marmore.local", "nova123");
+            Assert.Equal(licenca.d_fim_vigencia, frmPrincipal.Global.usuarioLogado.empresa.licenca.d_fim_vigencia);
+        }
+
+        [Fact]
         public void Plano_novo_e_editado_pelo_detalhe()
         {
             EntrarComoAdministracao();
