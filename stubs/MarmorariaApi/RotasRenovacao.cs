@@ -58,7 +58,7 @@ namespace MarmorariaApi
                     d_expiracao = DateTime.Now.AddMinutes(30)
                 });
                 cobranca.s_pix_copia_cola = CodigoPix(cobranca);
-                cobranca.s_qr_code_url = Prefixo + "Renovacao/Pix/" + cobranca.id + "/QrCode";
+                cobranca.s_qr_code_url = UrlArquivo(SalvarArquivo("pix-" + cobranca.id + ".png", ImagemPix(cobranca.s_pix_copia_cola)));
                 return Store.Atualizar(cobranca);
             });
 
@@ -70,23 +70,6 @@ namespace MarmorariaApi
                     cobranca = Store.Alterar<CobrancaPix>(cobranca.id, c => c.s_status = D.LicencaPix.Status.Expirado);
                 if (cobranca.licenca != null) CalcularLicenca(cobranca.licenca, Store.Config);
                 return cobranca;
-            });
-
-            // the charge's image, drawn from its copy-and-paste code (a stand-in picture, not a scannable QR code)
-            Rota("GET", "Renovacao/Pix/{id}/QrCode", r =>
-            {
-                var cobranca = Store.Obter<CobrancaPix>(r.Id()) ?? throw new ErroNegocio("Cobrança não encontrada.");
-                byte[] hash = System.Security.Cryptography.SHA256.Create().ComputeHash(System.Text.Encoding.UTF8.GetBytes(cobranca.s_pix_copia_cola));
-                using (var bmp = new System.Drawing.Bitmap(200, 200))
-                using (var g = System.Drawing.Graphics.FromImage(bmp))
-                using (var ms = new System.IO.MemoryStream())
-                {
-                    g.Clear(System.Drawing.Color.White);
-                    for (int i = 0; i < 20 * 20; i++)
-                        if ((hash[(i / 8) % hash.Length] >> (i % 8) & 1) == 1) g.FillRectangle(System.Drawing.Brushes.Black, (i % 20) * 10, (i / 20) * 10, 10, 10);
-                    bmp.Save(ms, System.Drawing.Imaging.ImageFormat.Png);
-                    return new RespostaBruta { Dados = ms.ToArray(), ContentType = "image/png" };
-                }
             });
         }
 
@@ -100,6 +83,22 @@ namespace MarmorariaApi
             DateTime inicio = atual != null && !atual.b_vencida ? atual.d_fim_vigencia.Date.AddDays(1) : DateTime.Today;
             nova = Store.Alterar<Licenca>(nova.id, l => { l.n_valor = cobranca.n_valor; l.d_inicio_vigencia = inicio; l.d_fim_vigencia = FimVigencia(Store.Obter<Plano>(cobranca.id_plano), inicio); });
             return Store.Alterar<CobrancaPix>(idPix, c => { c.s_status = D.LicencaPix.Status.Pago; c.licenca = nova; });
+        }
+
+        // the charge's image, drawn from its copy-and-paste code (a stand-in picture, not a scannable QR code)
+        private static byte[] ImagemPix(string codigo)
+        {
+            byte[] hash = System.Security.Cryptography.SHA256.Create().ComputeHash(System.Text.Encoding.UTF8.GetBytes(codigo));
+            using (var bmp = new System.Drawing.Bitmap(200, 200))
+            using (var g = System.Drawing.Graphics.FromImage(bmp))
+            using (var ms = new System.IO.MemoryStream())
+            {
+                g.Clear(System.Drawing.Color.White);
+                for (int i = 0; i < 20 * 20; i++)
+                    if ((hash[(i / 8) % hash.Length] >> (i % 8) & 1) == 1) g.FillRectangle(System.Drawing.Brushes.Black, (i % 20) * 10, (i / 20) * 10, 10, 10);
+                bmp.Save(ms, System.Drawing.Imaging.ImageFormat.Png);
+                return ms.ToArray();
+            }
         }
 
         private static string CodigoPix(CobrancaPix c)
