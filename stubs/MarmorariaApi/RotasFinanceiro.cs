@@ -10,12 +10,166 @@ namespace MarmorariaApi
 {
     public partial class ApiServer
     {
-        // TO COMPLETE (finance developer): CriarConta/AtualizarConta/RemoverConta, ObterConta, categories CRUD,
-        // movements CRUD (C/D/T), ObterExtrato. FinanceiroDao reads the raw body: every answer must be an envelope.
-        // The routes below answer now because screens call them when they open; complete them as needed
-        // (registering the same verb + pattern again replaces a handler).
+        private Conta ContaDaEmpresa(Requisicao r, long id) =>
+            DaEmpresa(r, Store.Obter<Conta>(id), Store.Obter<Conta>(id)?.id_empresa ?? 0, "Conta não encontrada.");
+
+        private Movimentacao PreencherMovimentacao(Movimentacao m)
+        {
+            m.s_conta = Store.Obter<Conta>(m.id_conta)?.s_nome;
+            m.s_conta_destino = m.id_conta_destino.HasValue ? Store.Obter<Conta>(m.id_conta_destino.Value)?.s_nome : null;
+            m.s_categoria = m.id_categoria.HasValue ? Store.Obter<DominioCategoriaMovimentacao>(m.id_categoria.Value)?.s_nome : null;
+            m.s_usuario_responsavel = Store.Obter<Usuario>(m.id_usuario_responsavel)?.s_nome;
+            return m;
+        }
+
+        // checks a movement sent by the client and fills what the server owns
+        private Movimentacao ValidarMovimentacao(Requisicao r, Movimentacao m)
+        {
+            var t = D.Financeiro.TipoMovimentacao.Transferencia;
+            if (m.s_tipo_movimentacao != D.Financeiro.TipoMovimentacao.Entrada && m.s_tipo_movimentacao != D.Financeiro.TipoMovimentacao.Saida && m.s_tipo_movimentacao != t)
+                throw new ErroNegocio("Tipo de movimentação inválido.");
+            if (m.n_valor <= 0) throw new ErroNegocio("O valor deve ser maior que zero.");
+            if (m.id_conta == 0 || Store.Obter<Conta>(m.id_conta)?.id_empresa != r.IdEmpresa) throw new ErroNegocio("Informe a conta.");
+            if (m.s_tipo_movimentacao == t && (!m.id_conta_destino.HasValue || Store.Obter<Conta>(m.id_conta_destino.Value)?.id_empresa != r.IdEmpresa))
+                throw new ErroNegocio("Informe a conta de destino.");
+            if (m.s_tipo_movimentacao == t && m.id_conta_destino == m.id_conta) throw new ErroNegocio("A conta de destino deve ser diferente da conta de origem.");
+            if (m.s_tipo_movimentacao != t) m.id_conta_destino = null;
+            var cat = m.id_categoria.HasValue ? Store.Obter<DominioCategoriaMovimentacao>(m.id_categoria.Value) : null;
+            if (m.id_categoria.HasValue && (cat == null || (cat.id_empresa.HasValue && cat.id_empresa != r.IdEmpresa))) throw new ErroNegocio("Categoria não encontrada.");
+            if (m.d_data == DateTime.MinValue) m.d_data = DateTime.Now;
+            m.id_empresa = r.IdEmpresa;
+            return m;
+        }
+
+        private DominioCategoriaMovimentacao CategoriaPropria(Requisicao r, long id)
+        {
+            var c = Store.ObterOuErro<DominioCategoriaMovimentacao>(id, "Categoria não encontrada.");
+            if (!c.id_empresa.HasValue) throw new ErroNegocio("As categorias comuns não podem ser alteradas.");
+            return DaEmpresa(r, c, c.id_empresa.Value, "Categoria não encontrada.");
+        }
+
         private void RegistrarFinanceiro()
         {
+            // ---------------- contas ----------------
+            Rota("GET", "Financeiro/ObterConta/{id}", r => ContaDaEmpresa(r, r.Id()));
+
+            Rota("POST", "financeiro/CriarConta", r =>
+            {
+                var c = r.Corpo<Conta>();
+                if (string.IsNullOrWhiteSpace(c.s_nome)) throw new ErroNegocio("Informe o nome da conta.");
+                c.id = 0;
+                c.id_empresa = r.IdEmpresa;
+                c.b_ativo = true;
+                return Store.Inserir(c);
+            });
+
+            Rota("POST", "financeiro/AtualizarConta", r =>
+            {
+                var c = r.Corpo<Conta>();
+                var atual = ContaDaEmpresa(r, c.id);
+                if (string.IsNullOrWhiteSpace(c.s_nome)) throw new ErroNegocio("Informe o nome da conta.");
+                c.id_empresa = atual.id_empresa;
+                c.b_ativo = atual.b_ativo;
+                return Store.Atualizar(c);
+            });
+
+            Rota("POST", "financeiro/RemoverConta/{id}", r =>
+            {
+                long id = ContaDaEmpresa(r, r.Id()).id;
+                if (Store.Lista<Movimentacao>(m => m.id_conta == id || m.id_conta_destino == id).Any())
+                    throw new ErroNegocio("A conta possui movimentações e não pode ser removida.");
+                Store.Remover<Conta>(id);
+                return null;
+            });
+
+            // ---------------- categorias ----------------
+            Rota("POST", "financeiro/CriarCategoria", r =>
+            {
+                var c = r.Corpo<DominioCategoriaMovimentacao>();
+                if (string.IsNullOrWhiteSpace(c.s_nome)) throw new ErroNegocio("Informe o nome da categoria.");
+                if (!new[] { "C", "D", "T" }.Contains(c.s_tipo_movimentacao)) throw new ErroNegocio("Informe o tipo da categoria.");
+                c.id = 0;
+                c.id_empresa = r.IdEmpresa;
+                c.b_ativo = true;
+                return Store.Inserir(c);
+            });
+
+            Rota("POST", "financeiro/AtualizarCategoria", r =>
+            {
+                var c = r.Corpo<DominioCategoriaMovimentacao>();
+                var atual = CategoriaPropria(r, c.id);
+                if (string.IsNullOrWhiteSpace(c.s_nome)) throw new ErroNegocio("Informe o nome da categoria.");
+                return Store.Alterar<DominioCategoriaMovimentacao>(atual.id, x => x.s_nome = c.s_nome.Trim());
+            });
+
+            Rota("POST", "financeiro/RemoverCategoria/{id}", r =>
+            {
+                long id = CategoriaPropria(r, r.Id()).id;
+                if (Store.Lista<Movimentacao>(m => m.id_categoria == id).Any())
+                    throw new ErroNegocio("A categoria está em uso por movimentações e não pode ser removida.");
+                Store.Remover<DominioCategoriaMovimentacao>(id);
+                return null;
+            });
+
+            // ---------------- movimentações ----------------
+            Rota("GET", "financeiro/ObterMovimentacao/{id}", r =>
+            {
+                var m = Store.Obter<Movimentacao>(r.Id());
+                return PreencherMovimentacao(DaEmpresa(r, m, m?.id_empresa ?? 0, "Movimentação não encontrada."));
+            });
+
+            Rota("POST", "financeiro/CriarMovimentacao", r =>
+            {
+                var m = ValidarMovimentacao(r, r.Corpo<Movimentacao>());
+                m.id = 0;
+                m.d_data_registro = DateTime.Now;
+                m.id_usuario_responsavel = r.Usuario?.id ?? 0;
+                return PreencherMovimentacao(Store.Inserir(m));
+            });
+
+            Rota("POST", "financeiro/AtualizarMovimentacao", r =>
+            {
+                var m = r.Corpo<Movimentacao>();
+                var atual = Store.Obter<Movimentacao>(m.id);
+                DaEmpresa(r, atual, atual?.id_empresa ?? 0, "Movimentação não encontrada.");
+                ValidarMovimentacao(r, m);
+                m.d_data_registro = atual.d_data_registro;
+                m.id_usuario_responsavel = atual.id_usuario_responsavel;
+                return PreencherMovimentacao(Store.Atualizar(m));
+            });
+
+            Rota("POST", "financeiro/RemoverMovimentacao/{id}", r =>
+            {
+                var m = Store.Obter<Movimentacao>(r.Id());
+                Store.Remover<Movimentacao>(DaEmpresa(r, m, m?.id_empresa ?? 0, "Movimentação não encontrada.").id);
+                return null;
+            });
+
+            // movements of the chosen accounts (all when none) in the period; transfers between two chosen accounts are neither income nor expense
+            Rota("POST", "Financeiro/ObterExtrato", r =>
+            {
+                var req = r.Corpo<ObterExtratoRequest>();
+                long idEmpresa = EmpresaDoFiltro(r, req.id_empresa);
+                var contas = Store.Lista<Conta>(c => c.id_empresa == idEmpresa && (req.l_id_contas == null || req.l_id_contas.Count == 0 || req.l_id_contas.Contains(c.id)));
+                var ids = new HashSet<long>(contas.Select(c => c.id));
+                Func<Movimentacao, decimal> efeito = m => m.s_tipo_movimentacao == D.Financeiro.TipoMovimentacao.Entrada ? (ids.Contains(m.id_conta) ? m.n_valor : 0)
+                    : m.s_tipo_movimentacao == D.Financeiro.TipoMovimentacao.Saida ? (ids.Contains(m.id_conta) ? -m.n_valor : 0)
+                    : (ids.Contains(m.id_conta_destino ?? 0) ? m.n_valor : 0) - (ids.Contains(m.id_conta) ? m.n_valor : 0);
+                var todas = Store.Lista<Movimentacao>(m => m.id_empresa == idEmpresa && (ids.Contains(m.id_conta) || ids.Contains(m.id_conta_destino ?? 0)));
+                var movs = todas.Where(m => Store.NoPeriodo(m.d_data, req.d_data_inicio, req.d_data_fim) && Store.Contem(m.s_descricao, req.s_descricao)
+                                            && Store.NaLista(m.s_tipo_movimentacao, req.l_s_tipo_movimentacao)
+                                            && (!req.id_comissionado.HasValue || m.id_comissionado == req.id_comissionado))
+                    .OrderBy(m => m.d_data).ThenBy(m => m.id).Select(PreencherMovimentacao).ToList();
+                return new Extrato
+                {
+                    movimentacoes = movs,
+                    n_receitas = movs.Select(efeito).Where(v => v > 0).Sum(),
+                    n_gastos = -movs.Select(efeito).Where(v => v < 0).Sum(),
+                    // balance of the accounts at the end of the period
+                    n_saldo = contas.Sum(c => c.n_saldo_inicial) + todas.Where(m => !req.d_data_fim.HasValue || m.d_data.Date <= req.d_data_fim.Value.Date).Sum(efeito)
+                };
+            });
+
             Rota("GET", "Financeiro/ListaContas/{id_empresa}", r =>
             {
                 long idEmpresa = EmpresaDoFiltro(r, r.Id("id_empresa"));

@@ -506,7 +506,7 @@ namespace MarmorariaApi
                 DateTime data = dados.d_data_pagamento.HasValue && dados.d_data_pagamento.Value != DateTime.MinValue ? dados.d_data_pagamento.Value : DateTime.Now;
                 Store.Transacao(() =>
                 {
-                    Store.Alterar<PedidoPagamento>(pp.id, x => { x.b_pago = true; x.d_data_pagamento = data; });
+                    Store.Alterar<PedidoPagamento>(pp.id, x => { x.b_pago = true; x.d_data_pagamento = data; if (dados.id_forma_pagamento != 0) x.id_forma_pagamento = dados.id_forma_pagamento; });
                     Store.Inserir(new Movimentacao
                     {
                         id_empresa = p.id_empresa,
