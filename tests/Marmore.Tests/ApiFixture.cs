@@ -23,10 +23,13 @@ namespace Marmore.Tests
         {
             string porta = Environment.GetEnvironmentVariable("MARMORE_TEST_PORT") ?? "5091";
             BaseUrl = "http://127.0.0.1:" + porta + "/";
-            var settings = ConfigurationManager.AppSettings;
-            typeof(NameObjectCollectionBase).GetProperty("IsReadOnly", BindingFlags.NonPublic | BindingFlags.Instance).SetValue(settings, false);
-            settings.Set("BackendBaseApiURL", BaseUrl);
-            settings.Set("CepServiceURL", BaseUrl);
+            // Mono hands out a new AppSettings collection on each read: the test config file itself is pointed at the port.
+            var arquivo = new ExeConfigurationFileMap { ExeConfigFilename = AppDomain.CurrentDomain.SetupInformation.ConfigurationFile };
+            var config = ConfigurationManager.OpenMappedExeConfiguration(arquivo, ConfigurationUserLevel.None);
+            config.AppSettings.Settings["BackendBaseApiURL"].Value = BaseUrl;
+            config.AppSettings.Settings["CepServiceURL"].Value = BaseUrl;
+            config.Save(ConfigurationSaveMode.Modified);
+            ConfigurationManager.RefreshSection("appSettings");
             Server = new ApiServer(BaseUrl);
             Server.Start();
         }

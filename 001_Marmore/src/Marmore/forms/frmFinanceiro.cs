@@ -225,7 +225,7 @@ namespace Marmore.forms
             mov.n_valor = valor;
             mov.d_data = dtpData.Value.Date;
             mov.id_conta = valorSelecionado(cbConta) ?? 0;
-            mov.id_conta_destino = cbContaDestino.Visible ? valorSelecionado(cbContaDestino) : null;
+            mov.id_conta_destino = mov.s_tipo_movimentacao == Dominio.Financeiro.TipoMovimentacao.Transferencia ? valorSelecionado(cbContaDestino) : null;
             mov.id_categoria = valorSelecionado(cbCategoria);
             mov.s_descricao = txtDescricao.Text.Trim();
             mov.id_usuario_responsavel = frmPrincipal.Global.usuarioLogado.id;
