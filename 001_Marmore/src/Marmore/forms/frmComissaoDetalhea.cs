@@ -67,7 +67,7 @@ namespace Marmore.forms
                 item.SubItems.Add(pedido.s_cliente);
                 item.SubItems.Add(pedido.d_data_pv?.ToString("dd/MM/yyyy"));
                 item.SubItems.Add(Utils.formataValorReal(pedido.n_total_com_desconto));
-                item.SubItems.Add(porcentagem.ToString("N2") + "%");
+                item.SubItems.Add(Utils.formataValorRealSemSimbolo(porcentagem) + "%");
                 item.SubItems.Add(Utils.formataValorReal(Math.Round(pedido.n_total_com_desconto * porcentagem / 100m, 2)));
                 item.Tag = pedido;
                 lvPedidos.Items.Add(item);

@@ -294,38 +294,38 @@ namespace Marmore.forms
             // colData
             // 
             this.colData.Text = "Data";
-            this.colData.Width = 85;
+            this.colData.Width = 78;
             // 
             // colTipo
             // 
             this.colTipo.Text = "Tipo";
-            this.colTipo.Width = 100;
+            this.colTipo.Width = 90;
             // 
             // colContaMov
             // 
             this.colContaMov.Text = "Conta";
-            this.colContaMov.Width = 100;
+            this.colContaMov.Width = 85;
             // 
             // colDestino
             // 
             this.colDestino.Text = "Destino";
-            this.colDestino.Width = 100;
+            this.colDestino.Width = 85;
             // 
             // colCategoria
             // 
             this.colCategoria.Text = "Categoria";
-            this.colCategoria.Width = 120;
+            this.colCategoria.Width = 100;
             // 
             // colDescricao
             // 
             this.colDescricao.Text = "Descrição";
-            this.colDescricao.Width = 180;
+            this.colDescricao.Width = 110;
             // 
             // colValor
             // 
             this.colValor.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             this.colValor.Text = "Valor";
-            this.colValor.Width = 100;
+            this.colValor.Width = 90;
             // 
             // lblReceitas
             // 
@@ -340,7 +340,7 @@ namespace Marmore.forms
             // lblGastos
             // 
             this.lblGastos.Anchor = ((System.Windows.Forms.AnchorStyles)(System.Windows.Forms.AnchorStyles.Bottom | System.Windows.Forms.AnchorStyles.Left));
-            this.lblGastos.Location = new System.Drawing.Point(200, 405);
+            this.lblGastos.Location = new System.Drawing.Point(185, 405);
             this.lblGastos.Name = "lblGastos";
             this.lblGastos.TabIndex = 26;
             this.lblGastos.AutoSize = true;
@@ -350,7 +350,7 @@ namespace Marmore.forms
             // lblSaldo
             // 
             this.lblSaldo.Anchor = ((System.Windows.Forms.AnchorStyles)(System.Windows.Forms.AnchorStyles.Bottom | System.Windows.Forms.AnchorStyles.Left));
-            this.lblSaldo.Location = new System.Drawing.Point(390, 405);
+            this.lblSaldo.Location = new System.Drawing.Point(365, 405);
             this.lblSaldo.Name = "lblSaldo";
             this.lblSaldo.TabIndex = 27;
             this.lblSaldo.AutoSize = true;

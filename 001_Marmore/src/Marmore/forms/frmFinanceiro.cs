@@ -102,6 +102,7 @@ namespace Marmore.forms
             }
             tbctrlDados.SelectedTab = tbpgListaConsulta;
             atualizarContas();
+            atualizarExtrato();
             return true;
         }
 
@@ -307,7 +308,11 @@ namespace Marmore.forms
 
         private void btnCancelar_Click(object sender, EventArgs e) => tbctrlDados.SelectedTab = tbpgListaConsulta;
 
-        private void btnFiltrar_Click(object sender, EventArgs e) => atualizarExtrato();
+        private void btnFiltrar_Click(object sender, EventArgs e)
+        {
+            atualizarContas();
+            atualizarExtrato();
+        }
 
         private void btnSair_Click(object sender, EventArgs e) => Close();
 
