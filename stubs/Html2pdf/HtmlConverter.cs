@@ -1,4 +1,5 @@
 // Stand-in for iText.Html2pdf (not served here): HtmlConverter.ConvertToPdf hands the HTML on to iTextSharp.LGPLv2.Core's HtmlWorker.
+using System;
 using System.IO;
 using System.Text.RegularExpressions;
 using iTextSharp.text;
@@ -17,11 +18,34 @@ namespace iText.Html2pdf
         private static readonly Regex Unparsed = new Regex(
             @"<!--.*?-->|<!DOCTYPE[^>]*>|<head\b[^>]*>.*?</head\s*>|<style\b[^>]*>.*?</style\s*>|<script\b[^>]*>.*?</script\s*>",
             RegexOptions.IgnoreCase | RegexOptions.Singleline);
+        private static readonly Regex Oculto = new Regex(@"<(\w+)\b[^>]*\bstyle\s*=\s*[""'][^""']*display\s*:\s*none[^>]*>", RegexOptions.IgnoreCase);
+        private static readonly Regex Imagem = new Regex(@"<img\b[^>]*?\bsrc\s*=\s*[""']([^""']*)[""'][^>]*>", RegexOptions.IgnoreCase);
+
+        // As the real converter: an element styled display:none is not drawn (HtmlWorker ignores it), nor an image that can't be read.
+        private static string SemOcultos(string html)
+        {
+            for (Match m = Oculto.Match(html); m.Success; m = Oculto.Match(html))
+            {
+                var marca = new Regex(@"<(/?)" + m.Groups[1].Value + @"\b[^>]*>", RegexOptions.IgnoreCase);
+                int nivel = 0, fim = html.Length;
+                for (Match t = marca.Match(html, m.Index); t.Success; t = t.NextMatch())
+                {
+                    nivel += t.Groups[1].Value == "/" ? -1 : t.Value.EndsWith("/>") ? 0 : 1;
+                    if (nivel <= 0) { fim = t.Index + t.Length; break; }
+                }
+                html = html.Remove(m.Index, fim - m.Index);
+            }
+            return Imagem.Replace(html, i =>
+            {
+                try { Image.GetInstance(i.Groups[1].Value); return i.Value; }
+                catch (Exception) { return ""; }
+            });
+        }
 
         // Writes an A4 PDF to output; the stream stays open (the callers close it themselves).
         public static void ConvertToPdf(string html, Stream output, ConverterProperties converterProperties)
         {
-            html = Unparsed.Replace(html ?? "", "");
+            html = SemOcultos(Unparsed.Replace(html ?? "", ""));
             var document = new Document(PageSize.A4, 36, 36, 36, 36);
             var writer = PdfWriter.GetInstance(document, output);
             writer.CloseStream = false;

@@ -1681,7 +1681,7 @@ namespace Marmore.forms
 
                 #region LOOP_LISTA_PECAS_PEDRAS
                 //<!-- LOOP_LISTA_DETALHES_PECAS -->
-                if (opcaoGeracao.b_imprimir_forma_de_pagamento)
+                if (opcaoGeracao.b_imprimir_pecas)
                 {
                     template = template.Replace("[B_IMPRIMIR_PECAS]", "flex");
                 }
