@@ -27,6 +27,12 @@ namespace Marmore.Tests
             typeof(NameObjectCollectionBase).GetProperty("IsReadOnly", BindingFlags.NonPublic | BindingFlags.Instance).SetValue(settings, false);
             settings.Set("BackendBaseApiURL", BaseUrl);
             settings.Set("CepServiceURL", BaseUrl);
+            // Mono hands out a fresh copy of AppSettings on each read: put the port in the test config file too
+            var arquivo = ConfigurationManager.OpenMappedExeConfiguration(new ExeConfigurationFileMap { ExeConfigFilename = AppDomain.CurrentDomain.SetupInformation.ConfigurationFile }, ConfigurationUserLevel.None);
+            arquivo.AppSettings.Settings["BackendBaseApiURL"].Value = BaseUrl;
+            arquivo.AppSettings.Settings["CepServiceURL"].Value = BaseUrl;
+            arquivo.Save();
+            ConfigurationManager.RefreshSection("appSettings");
             Server = new ApiServer(BaseUrl);
             Server.Start();
         }

@@ -85,7 +85,7 @@ namespace Marmore.forms
                 #region variaveis
 
                 //Carregando modelo HTML
-                var template = File.ReadAllText(Path.Combine(Application.StartupPath, "Template", "modelo_pedido_unificado.html"));
+                var template = File.ReadAllText(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "Template", "modelo_pedido_unificado.html"));
 
                 
                 //Listas de string para montar no final
@@ -114,13 +114,13 @@ namespace Marmore.forms
 
                 if (pedido.s_status == "PV")
                 {
-                    var termosPV = File.ReadAllText(Path.Combine(Application.StartupPath, "Template", "termos_assinatura_pv.html"));
+                    var termosPV = File.ReadAllText(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "Template", "termos_assinatura_pv.html"));
                     template = template.Replace("[TERMOS_ASSINATURA]", termosPV);
                     template = template.Replace("[B_IMPRIMIR_ENDERECO_ENTREGA]", "flex");
                 }
                 else if (pedido.s_status == "PO")
                 {
-                    var termosPO = File.ReadAllText(Path.Combine(Application.StartupPath, "Template", "termos_assinatura_po.html"));
+                    var termosPO = File.ReadAllText(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "Template", "termos_assinatura_po.html"));
                     template = template.Replace("[TERMOS_ASSINATURA]", termosPO);
                     template = template.Replace("[B_IMPRIMIR_ENDERECO_ENTREGA]", "none");
                 }
@@ -312,7 +312,7 @@ namespace Marmore.forms
 
                     if (totais != null && totais.Count > 0)
                     {
-                        var templateAcabamento = File.ReadAllText(Path.Combine(Application.StartupPath, "Template", "loop_acabamento.html"));
+                        var templateAcabamento = File.ReadAllText(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "Template", "loop_acabamento.html"));
                         var templateAcabamentoClone = templateAcabamento.Clone().ToString();
 
                         foreach (var _acabamento in totais)
@@ -345,7 +345,7 @@ namespace Marmore.forms
                     {
                         template = template.Replace("[B_IMPRIMIR_ACESSORIOS]", "flex");
 
-                        var templateAcessorio = File.ReadAllText(Path.Combine(Application.StartupPath, "Template", "loop_acessorios.html"));
+                        var templateAcessorio = File.ReadAllText(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "Template", "loop_acessorios.html"));
                         var templateAcessorioClone = templateAcessorio.Clone().ToString();
                         foreach (var _pedidoItem in listaAcessorios)
                         {
@@ -373,7 +373,7 @@ namespace Marmore.forms
                             templateAcessorioClone = templateAcessorio.Clone().ToString();
                         }
 
-                        var templateAcessorioRodape = File.ReadAllText(Path.Combine(Application.StartupPath, "Template", "loop_acessorios_rodape.html"));
+                        var templateAcessorioRodape = File.ReadAllText(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "Template", "loop_acessorios_rodape.html"));
                         if (opcaoGeracao.b_imprimir_subtotais)
                         {
                             templateAcessorioRodape = templateAcessorioRodape.Replace("[VALOR_TOTAL_ACESSORIOS]", pedido.n_total_acessorios.ToString("N2"));
@@ -414,7 +414,7 @@ namespace Marmore.forms
                     List<PedidoPagamento> listaParcelas = pedido.parcelas;
                     if (listaParcelas != null && listaParcelas.Count > 0)
                     {
-                        var templateFormaPagamento = File.ReadAllText(Path.Combine(Application.StartupPath, "Template", "loop_forma_pgto.html"));
+                        var templateFormaPagamento = File.ReadAllText(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "Template", "loop_forma_pgto.html"));
                         var templateFormaPagamentoClone = templateFormaPagamento.Clone().ToString();
                         foreach (var _pedidoParcela in listaParcelas.OrderBy(w => w.n_sequencia))
                         {
@@ -426,7 +426,7 @@ namespace Marmore.forms
                             templateFormaPagamentoClone = templateFormaPagamento.Clone().ToString();
                         }
                         
-                        templateFormaPagamento = File.ReadAllText(Path.Combine(Application.StartupPath, "Template", "loop_forma_pgto_rodape.html"));
+                        templateFormaPagamento = File.ReadAllText(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "Template", "loop_forma_pgto_rodape.html"));
                         templateFormaPagamento = templateFormaPagamento.Replace("[ITEM_FORMA_PAGAMENTO_VALOR_TOTAL]", pedido.n_total_com_desconto.ToString("N2"));
                         stringBuilder.Append(templateFormaPagamento);
                     }
@@ -442,10 +442,10 @@ namespace Marmore.forms
                 //Imprimindo as peças com seus acessorinhos
                 var listaDetalhesPecas = new StringBuilder();
 
-                var templatePecasAmbiente = File.ReadAllText(Path.Combine(Application.StartupPath, "Template", "loop_detalhepecaambiente_unificado.html"));
+                var templatePecasAmbiente = File.ReadAllText(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "Template", "loop_detalhepecaambiente_unificado.html"));
                 var templatePecasAmbienteClone = templatePecasAmbiente.Clone().ToString();
 
-                var templatePecas = File.ReadAllText(Path.Combine(Application.StartupPath, "Template", "loop_detalhepeca_unificado.html"));
+                var templatePecas = File.ReadAllText(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "Template", "loop_detalhepeca_unificado.html"));
                 var templatePecasClone = templatePecas.Clone().ToString();
 
                 decimal divisorMedida = 1000;
@@ -629,7 +629,7 @@ namespace Marmore.forms
             try
             {
                 #region variaveis
-                var template = File.ReadAllText(Path.Combine(Application.StartupPath, "Template", "modelo_pedido_detalhado.html"));
+                var template = File.ReadAllText(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "Template", "modelo_pedido_detalhado.html"));
 
                 //Listas de string para montar no final
                 var stringBuilder = new StringBuilder();
@@ -657,12 +657,12 @@ namespace Marmore.forms
 
                 if (pedido.s_status == "PV")
                 {
-                    var termosPV = File.ReadAllText(Path.Combine(Application.StartupPath, "Template", "termos_assinatura_pv.html"));
+                    var termosPV = File.ReadAllText(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "Template", "termos_assinatura_pv.html"));
                     template = template.Replace("[TERMOS_ASSINATURA]", termosPV);
                 }
                 else if (pedido.s_status == "PO")
                 {
-                    var termosPO = File.ReadAllText(Path.Combine(Application.StartupPath, "Template", "termos_assinatura_po.html"));
+                    var termosPO = File.ReadAllText(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "Template", "termos_assinatura_po.html"));
                     template = template.Replace("[TERMOS_ASSINATURA]", termosPO);
                 }
 
@@ -864,7 +864,7 @@ namespace Marmore.forms
 
                     if (totais != null && totais.Count > 0)
                     {
-                        var templateAcabamento = File.ReadAllText(Path.Combine(Application.StartupPath, "Template", "loop_acabamento.html"));
+                        var templateAcabamento = File.ReadAllText(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "Template", "loop_acabamento.html"));
                         var templateAcabamentoClone = templateAcabamento.Clone().ToString();
 
                         foreach (var _acabamento in totais)
@@ -893,7 +893,7 @@ namespace Marmore.forms
                     var listaAcessorios = pedido.itens.Where(w => w.s_tipo == Dominio.Produto.Tipo.Acessorio).ToList();
                     if (listaAcessorios != null && listaAcessorios.Count > 0)
                     {
-                        var templateAcessorio = File.ReadAllText(Path.Combine(Application.StartupPath, "Template", "loop_acessorios.html"));
+                        var templateAcessorio = File.ReadAllText(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "Template", "loop_acessorios.html"));
                         var templateAcessorioClone = templateAcessorio.Clone().ToString();
                         foreach (var _pedidoItem in listaAcessorios)
                         {
@@ -921,7 +921,7 @@ namespace Marmore.forms
                             templateAcessorioClone = templateAcessorio.Clone().ToString();
                         }
 
-                        var templateAcessorioRodape = File.ReadAllText(Path.Combine(Application.StartupPath, "Template", "loop_acessorios_rodape.html"));
+                        var templateAcessorioRodape = File.ReadAllText(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "Template", "loop_acessorios_rodape.html"));
                         if(opcaoGeracao.b_imprimir_subtotais)
                         {
                             templateAcessorioRodape = templateAcessorioRodape.Replace("[VALOR_TOTAL_ACESSORIOS]", pedido.n_total_acessorios.ToString("N2"));
@@ -947,7 +947,7 @@ namespace Marmore.forms
                     List<PedidoPagamento> listaParcelas = pedido.parcelas;
                     if (listaParcelas != null && listaParcelas.Count > 0)
                     {
-                        var templateFormaPagamento = File.ReadAllText(Path.Combine(Application.StartupPath, "Template", "loop_forma_pgto.html"));
+                        var templateFormaPagamento = File.ReadAllText(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "Template", "loop_forma_pgto.html"));
                         var templateFormaPagamentoClone = templateFormaPagamento.Clone().ToString();
                         foreach (var _pedidoParcela in listaParcelas.OrderBy(w => w.n_sequencia))
                         {
@@ -959,7 +959,7 @@ namespace Marmore.forms
                             templateFormaPagamentoClone = templateFormaPagamento.Clone().ToString();
                         }
 
-                        templateFormaPagamento = File.ReadAllText(Path.Combine(Application.StartupPath, "Template", "loop_forma_pgto_rodape.html"));
+                        templateFormaPagamento = File.ReadAllText(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "Template", "loop_forma_pgto_rodape.html"));
                         templateFormaPagamento = templateFormaPagamento.Replace("[ITEM_FORMA_PAGAMENTO_VALOR_TOTAL]", pedido.n_total_com_desconto.ToString("N2"));
                         stringBuilder.Append(templateFormaPagamento);
                     }
@@ -974,10 +974,10 @@ namespace Marmore.forms
                 //Imprimindo as peças com seus acessorinhos
                 var listaDetalhesPecas = new StringBuilder();
 
-                var templatePecasAmbiente = File.ReadAllText(Path.Combine(Application.StartupPath, "Template", "loop_detalhepecaambiente_detalhado.html"));
+                var templatePecasAmbiente = File.ReadAllText(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "Template", "loop_detalhepecaambiente_detalhado.html"));
                 var templatePecasAmbienteClone = templatePecasAmbiente.Clone().ToString();
 
-                var templatePecas = File.ReadAllText(Path.Combine(Application.StartupPath, "Template", "loop_detalhepeca_detalhado.html"));
+                var templatePecas = File.ReadAllText(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "Template", "loop_detalhepeca_detalhado.html"));
                 var templatePecasClone = templatePecas.Clone().ToString();
 
                 decimal divisorMedida = 1000;
@@ -1199,7 +1199,7 @@ namespace Marmore.forms
             try
             {
                 #region variaveis
-                var template = File.ReadAllText(Path.Combine(Application.StartupPath, "Template", "modelo_pedido.html"));
+                var template = File.ReadAllText(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "Template", "modelo_pedido.html"));
 
                 var stringBuilder = new StringBuilder();
 
@@ -1226,12 +1226,12 @@ namespace Marmore.forms
 
                 if (pedido.s_status == "PV")
                 {
-                    var termosPV = File.ReadAllText(Path.Combine(Application.StartupPath, "Template", "termos_assinatura_pv.html"));
+                    var termosPV = File.ReadAllText(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "Template", "termos_assinatura_pv.html"));
                     template = template.Replace("[TERMOS_ASSINATURA]", termosPV);
                 }
                 else if (pedido.s_status == "PO")
                 {
-                    var termosPO = File.ReadAllText(Path.Combine(Application.StartupPath, "Template", "termos_assinatura_po.html"));
+                    var termosPO = File.ReadAllText(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "Template", "termos_assinatura_po.html"));
                     template = template.Replace("[TERMOS_ASSINATURA]", termosPO);
                 }
 
@@ -1451,7 +1451,7 @@ namespace Marmore.forms
                     var listaPecasPedidoSimplificadoPecas = pedido.itens.Where(w => w.s_tipo == Dominio.Produto.Tipo.Pedra).OrderBy(w => w.n_ordem).ThenBy(w => w.id).ToList();
                     if (listaPecasPedidoSimplificadoPecas != null && listaPecasPedidoSimplificadoPecas.Count > 0)
                     {
-                        var templateLoopGroup = File.ReadAllText(Path.Combine(Application.StartupPath, "Template", "loop_pedras.html"));
+                        var templateLoopGroup = File.ReadAllText(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "Template", "loop_pedras.html"));
                         var templateLoopGroupClone = templateLoopGroup.Clone().ToString();
                         foreach (var _pedidoItem in listaPecasPedidoSimplificadoPecas)
                         {
@@ -1514,7 +1514,7 @@ namespace Marmore.forms
                             templateLoopGroupClone = templateLoopGroup.Clone().ToString();
                         }
 
-                        var templateAcessorioRodape = File.ReadAllText(Path.Combine(Application.StartupPath, "Template", "loop_pedras_rodape.html"));
+                        var templateAcessorioRodape = File.ReadAllText(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "Template", "loop_pedras_rodape.html"));
                         if (opcaoGeracao.b_imprimir_valor_instalacao)
                         {
                             templateAcessorioRodape = templateAcessorioRodape.Replace("[VALOR_INSTALACAO_PEDRAS]", pedido.n_total_instalacao.ToString("N2"));
@@ -1560,7 +1560,7 @@ namespace Marmore.forms
 
                     if (totais != null && totais.Count > 0)
                     {
-                        var templateAcabamento = File.ReadAllText(Path.Combine(Application.StartupPath, "Template", "loop_acabamento.html"));
+                        var templateAcabamento = File.ReadAllText(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "Template", "loop_acabamento.html"));
                         var templateAcabamentoClone = templateAcabamento.Clone().ToString();
 
                         foreach (var _acabamento in totais)
@@ -1593,7 +1593,7 @@ namespace Marmore.forms
                     var listaAcessorios = pedido.itens.Where(w => w.s_tipo == Dominio.Produto.Tipo.Acessorio).ToList();
                     if (listaAcessorios != null && listaAcessorios.Count > 0)
                     {
-                        var templateAcessorio = File.ReadAllText(Path.Combine(Application.StartupPath, "Template", "loop_acessorios.html"));
+                        var templateAcessorio = File.ReadAllText(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "Template", "loop_acessorios.html"));
                         var templateAcessorioClone = templateAcessorio.Clone().ToString();
                         foreach (var _pedidoItem in listaAcessorios)
                         {
@@ -1621,7 +1621,7 @@ namespace Marmore.forms
                             templateAcessorioClone = templateAcessorio.Clone().ToString();
                         }
 
-                        var templateAcessorioRodape = File.ReadAllText(Path.Combine(Application.StartupPath, "Template", "loop_acessorios_rodape.html"));
+                        var templateAcessorioRodape = File.ReadAllText(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "Template", "loop_acessorios_rodape.html"));
                         if (opcaoGeracao.b_imprimir_subtotais)
                         {
                             templateAcessorioRodape = templateAcessorioRodape.Replace("[VALOR_TOTAL_ACESSORIOS]", pedido.n_total_acessorios.ToString("N2"));
@@ -1657,7 +1657,7 @@ namespace Marmore.forms
                     List<PedidoPagamento> listaParcelas = pedido.parcelas;
                     if (listaParcelas != null && listaParcelas.Count > 0)
                     {
-                        var templateFormaPagamento = File.ReadAllText(Path.Combine(Application.StartupPath, "Template", "loop_forma_pgto.html"));
+                        var templateFormaPagamento = File.ReadAllText(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "Template", "loop_forma_pgto.html"));
                         var templateFormaPagamentoClone = templateFormaPagamento.Clone().ToString();
                         foreach (var _pedidoParcela in listaParcelas.OrderBy(w => w.n_sequencia))
                         {
@@ -1668,7 +1668,7 @@ namespace Marmore.forms
                             stringBuilder.Append(templateFormaPagamentoClone);
                             templateFormaPagamentoClone = templateFormaPagamento.Clone().ToString();
                         }
-                        templateFormaPagamento = File.ReadAllText(Path.Combine(Application.StartupPath, "Template", "loop_forma_pgto_rodape.html"));
+                        templateFormaPagamento = File.ReadAllText(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "Template", "loop_forma_pgto_rodape.html"));
                         templateFormaPagamento = templateFormaPagamento.Replace("[ITEM_FORMA_PAGAMENTO_VALOR_TOTAL]", pedido.n_total_com_desconto.ToString("N2"));
                         stringBuilder.Append(templateFormaPagamento);
                     }
@@ -1694,10 +1694,10 @@ namespace Marmore.forms
 
                 var listaDetalhesPecas = new StringBuilder();
 
-                var templatePecasAmbiente = File.ReadAllText(Path.Combine(Application.StartupPath, "Template", "loop_detalhepecaambiente.html"));
+                var templatePecasAmbiente = File.ReadAllText(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "Template", "loop_detalhepecaambiente.html"));
                 var templatePecasAmbienteClone = templatePecasAmbiente.Clone().ToString();
 
-                var templatePecas = File.ReadAllText(Path.Combine(Application.StartupPath, "Template", "loop_detalhepeca.html"));
+                var templatePecas = File.ReadAllText(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "Template", "loop_detalhepeca.html"));
                 var templatePecasClone = templatePecas.Clone().ToString();
 
                 if (pedido.itens != null)
