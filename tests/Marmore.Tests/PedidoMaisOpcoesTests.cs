@@ -132,23 +132,35 @@ namespace Marmore.Tests
         }
 
         [Fact]
-        public void Pdf_simplificado_deixa_de_fora_os_blocos_desmarcados()
+        public void Pdf_simplificado_e_unificado_de_pedido_de_venda_deixam_de_fora_os_blocos_desmarcados()
         {
             EntrarComoMarmoraria();
             var pedido = NovoPedido(2, "Banheiro", obs: null);
-            var arquivo = Path.Combine(PastaTemp(), "simples.pdf");
+            Assert.True(PedidoDao.TransformarEmPV(pedido.id).Success);
+            pedido.d_data_entrega = DateTime.Today.AddDays(10);
+            pedido.s_periodo_entrega = "Manhã";
+            Assert.True(PedidoDao.SalvarEntrega(pedido).Success);
+            pedido = PedidoDao.ObtemPedidoCompleto(pedido.id);
+            var pasta = PastaTemp();
             var opcoes = new OpcoesGeracaoContrato { b_impressao_simplificada = true, b_imprimir_pecas = true, b_imprimir_precos = false };
             var frm = new frmPedidoNovoMaisOpcoes(pedido, false);
 
-            Assert.Empty(Respondendo(f => { }, () => new frmPleaseWait(() => Chamar(frm, "gerarPDF", arquivo, opcoes)).ShowDialog()));
+            Assert.Empty(Respondendo(f => { }, () => new frmPleaseWait(() =>
+            {
+                Chamar(frm, "gerarPDF", Path.Combine(pasta, "simples.pdf"), opcoes);
+                Chamar(frm, "gerarPDFUnificado", Path.Combine(pasta, "unificado.pdf"), opcoes);
+            }).ShowDialog()));
 
-            var texto = TextoPdf(arquivo);
+            var texto = TextoPdf(Path.Combine(pasta, "simples.pdf"));
             Assert.Contains("CONSTRUTORA HORIZONTE LTDA", texto);
             Assert.Contains("Bancada", texto);
+            Assert.Contains("Termos do pedido de venda", texto);
+            Assert.Contains(pedido.d_data_entrega.Value.ToString("dd/MM/yyyy") + " - Manhã", texto);
             Assert.DoesNotContain("Saldo na entrega", texto);
             Assert.DoesNotContain("Observações", texto);
             Assert.DoesNotContain("Acabamentos", texto);
             Assert.DoesNotMatch(@"\[[A-Z0-9_]{3,}\]", texto);
+            Assert.DoesNotMatch(@"\[[A-Z0-9_]{3,}\]", TextoPdf(Path.Combine(pasta, "unificado.pdf")));
         }
 
         [Fact]
