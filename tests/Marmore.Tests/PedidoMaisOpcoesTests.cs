@@ -174,6 +174,30 @@ namespace Marmore.Tests
         }
 
         [Fact]
+        public void Whatsapp_depois_do_pdf_avisa_e_recusa_telefone_invalido()
+        {
+            EntrarComoMarmoraria();
+            var r = ClienteDao.NovoCliente(new Cliente { id_empresa = frmPrincipal.Global.usuarioLogado.id_empresa, s_nome = "Cliente Sem Zap", s_celular = "123", b_ativo = true });
+            var pedido = NovoPedido(((Cliente)r.data).id, "Sala");
+            var pasta = PastaTemp();
+            frmPrincipal.Global.usuarioLogado.opcoesImpressao = null;
+            frmPrincipal.Global.usuarioLogado.empresa.s_path_padrao_salvar_orcamento = pasta;
+            var frm = new frmPedidoNovoMaisOpcoes(pedido, false);
+
+            var caixas = Respondendo(f =>
+            {
+                if (!(f is frmImprimirDetalhes)) return;
+                Campo<CheckBox>(f, "chkEnviarWhatsapp").Checked = true;
+                Chamar(f, "btnOK_Click", f, EventArgs.Empty);
+            }, () => Chamar(frm, "btnImprimirPedido_Click", frm, EventArgs.Empty));
+
+            Assert.True(File.Exists(Path.Combine(pasta, "Cliente Sem Zap_PO_" + pedido.id + ".pdf")));
+            Assert.Equal(2, caixas.Count);
+            Assert.StartsWith("Contrato gerado", caixas[0]);
+            Assert.Contains("Telefone inválido", caixas[1]);
+        }
+
+        [Fact]
         public void Clonar_cria_revisao_com_os_mesmos_itens()
         {
             EntrarComoMarmoraria();

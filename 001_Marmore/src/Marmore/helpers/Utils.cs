@@ -109,7 +109,9 @@ namespace Marmore.helpers
                 showWarning("Telefone inválido para envio pelo WhatsApp");
                 return;
             }
-            Process.Start("https://wa.me/" + numero + "?text=" + Uri.EscapeDataString(mensagem ?? ""));
+            string link = "https://wa.me/" + numero + "?text=" + Uri.EscapeDataString(mensagem ?? "");
+            try { Process.Start(link); }
+            catch (Exception) { showWarning("Não foi possível abrir o navegador. Abra este link para enviar pelo WhatsApp:\n" + link); }
         }
 
         public static bool PrecisaRefazerParcelamento(Pedido pedido)
