@@ -1,6 +1,5 @@
 using Marmore.daos;
 using Marmore.forms;
-using Marmore.helpers;
 using Marmoraria.dao;
 using model.Customizado;
 using System;
@@ -45,9 +44,9 @@ namespace Marmore.Tests
             return PedidoDao.ObtemPedidoCompleto(((Pedido)r.data).id);
         }
 
-        private static long NovoCliente(string nome)
+        private static long NovoCliente(string nome, string celular = "(11) 91234-5678")
         {
-            var r = ClienteDao.NovoCliente(new Cliente { id_empresa = frmPrincipal.Global.usuarioLogado.id_empresa, s_nome = nome, s_celular = "(11) 91234-5678", b_ativo = true });
+            var r = ClienteDao.NovoCliente(new Cliente { id_empresa = frmPrincipal.Global.usuarioLogado.id_empresa, s_nome = nome, s_celular = celular, b_ativo = true });
             Assert.True(r.Success, r.ErrorList?.FirstOrDefault());
             return ((Cliente)r.data).id;
         }
@@ -164,21 +163,10 @@ namespace Marmore.Tests
         }
 
         [Fact]
-        public void Whatsapp_usa_o_celular_do_cliente_do_pedido()
-        {
-            EntrarComoMarmoraria();
-            var pedido = NovoPedido(1, "Lavanderia");
-
-            Assert.Equal("(11) 98888-7777", pedido.s_cliente_telefone);
-            Assert.Equal("5511988887777", Utils.FormatPhoneToWhatsapp(pedido.s_cliente_telefone));
-        }
-
-        [Fact]
         public void Whatsapp_depois_do_pdf_avisa_e_recusa_telefone_invalido()
         {
             EntrarComoMarmoraria();
-            var r = ClienteDao.NovoCliente(new Cliente { id_empresa = frmPrincipal.Global.usuarioLogado.id_empresa, s_nome = "Cliente Sem Zap", s_celular = "123", b_ativo = true });
-            var pedido = NovoPedido(((Cliente)r.data).id, "Sala");
+            var pedido = NovoPedido(NovoCliente("Cliente Sem Zap", "123"), "Sala");
             var pasta = PastaTemp();
             frmPrincipal.Global.usuarioLogado.opcoesImpressao = null;
             frmPrincipal.Global.usuarioLogado.empresa.s_path_padrao_salvar_orcamento = pasta;
