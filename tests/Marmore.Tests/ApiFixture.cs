@@ -27,12 +27,13 @@ namespace Marmore.Tests
             typeof(NameObjectCollectionBase).GetProperty("IsReadOnly", BindingFlags.NonPublic | BindingFlags.Instance).SetValue(settings, false);
             settings.Set("BackendBaseApiURL", BaseUrl);
             settings.Set("CepServiceURL", BaseUrl);
-            // Mono hands out a fresh copy of AppSettings on each read: put the port in the test config file too
-            var arquivo = ConfigurationManager.OpenMappedExeConfiguration(new ExeConfigurationFileMap { ExeConfigFilename = AppDomain.CurrentDomain.SetupInformation.ConfigurationFile }, ConfigurationUserLevel.None);
-            arquivo.AppSettings.Settings["BackendBaseApiURL"].Value = BaseUrl;
-            arquivo.AppSettings.Settings["CepServiceURL"].Value = BaseUrl;
-            arquivo.Save();
-            ConfigurationManager.RefreshSection("appSettings");
+            // Mono builds a fresh AppSettings copy from its loaded configuration on each read: change that one too
+            var sistema = typeof(ConfigurationManager).GetProperty("ConfigurationSystem", BindingFlags.NonPublic | BindingFlags.Static)?.GetValue(null);
+            if (sistema?.GetType().GetProperty("Configuration", BindingFlags.NonPublic | BindingFlags.Instance)?.GetValue(sistema, null) is Configuration carregada)
+            {
+                carregada.AppSettings.Settings["BackendBaseApiURL"].Value = BaseUrl;
+                carregada.AppSettings.Settings["CepServiceURL"].Value = BaseUrl;
+            }
             Server = new ApiServer(BaseUrl);
             Server.Start();
         }
