@@ -17,7 +17,9 @@ namespace Marmore.forms
 
         private void InitializeComponent()
         {
+            this.components = new System.ComponentModel.Container();
             this.lblMensagem = new System.Windows.Forms.Label();
+            this.tmrAcao = new System.Windows.Forms.Timer(this.components);
             this.SuspendLayout();
             // 
             // lblMensagem
@@ -31,6 +33,11 @@ namespace Marmore.forms
             this.lblMensagem.TabIndex = 0;
             this.lblMensagem.Text = "Aguarde, gerando o documento...";
             this.lblMensagem.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
+            // 
+            // tmrAcao
+            // 
+            this.tmrAcao.Interval = 200;
+            this.tmrAcao.Tick += new System.EventHandler(this.tmrAcao_Tick);
             // 
             // frmPleaseWait
             // 
@@ -55,5 +62,6 @@ namespace Marmore.forms
         #endregion
 
         private System.Windows.Forms.Label lblMensagem;
+        private System.Windows.Forms.Timer tmrAcao;
     }
 }

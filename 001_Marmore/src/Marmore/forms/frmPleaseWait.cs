@@ -13,10 +13,15 @@ namespace Marmore.forms
             this.acao = acao;
         }
 
-        //Mostra a mensagem e só então executa a ação; fecha sozinho ao terminar
+        //Mostra a mensagem e só então (no tick, já com a janela desenhada) executa a ação; fecha sozinho ao terminar
         private void frmPleaseWait_Shown(object sender, EventArgs e)
         {
-            this.Refresh();
+            tmrAcao.Start();
+        }
+
+        private void tmrAcao_Tick(object sender, EventArgs e)
+        {
+            tmrAcao.Stop();
             Cursor.Current = Cursors.WaitCursor;
             try
             {
