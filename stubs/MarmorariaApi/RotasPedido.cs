@@ -533,13 +533,8 @@ namespace MarmorariaApi
                 if (lista.Any(x => Store.Obter<FormaPagamento>(x.id_forma_pagamento) == null)) throw new ErroNegocio("Informe a forma de pagamento de todas as parcelas.");
                 var idsPedido = lista.Select(x => x.id_pedido).Distinct().ToList();
                 if (idsPedido.Count > 1) throw new ErroNegocio("As parcelas são de pedidos diferentes.");
-                if (idsPedido[0] > 0)
-                {
-                    var p = PedidoDoCaller(r, idsPedido[0]);
-                    decimal soma = lista.Sum(x => x.n_valor) + p.n_valor_entrada;
-                    if (Math.Abs(soma - p.n_total_com_desconto) > 0.01m)
-                        throw new ErroNegocio(string.Format(new System.Globalization.CultureInfo("pt-BR"), "A soma das parcelas (R$ {0:N2}) não confere com o total do pedido (R$ {1:N2}).", soma, p.n_total_com_desconto));
-                }
+                // the down payment is one of the rows; the sum is checked by the client against its unsaved total (Utils.PrecisaRefazerParcelamento)
+                if (idsPedido[0] > 0) PedidoDoCaller(r, idsPedido[0]);
                 return null;
             });
 

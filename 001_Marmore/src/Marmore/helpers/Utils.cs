@@ -186,6 +186,36 @@ namespace Marmore.helpers
 
         public static void imprimirReciboPagamento(PedidoPagamento pagamento, DateTime data)
         {
+            string path = gerarReciboPagamento(pagamento, data);
+            try
+            {
+                Process.Start(path);
+            }
+            catch (Exception)
+            {
+                showInformation("Recibo gerado em " + path);
+            }
+        }
+
+        /// <summary>Escreve o recibo (PDF) da parcela numa pasta temporária e devolve o caminho.</summary>
+        public static string gerarReciboPagamento(PedidoPagamento pagamento, DateTime data)
+        {
+            var empresa = frmPrincipal.Global.usuarioLogado.empresa;
+            string cliente = pagamento.s_cliente ?? PedidoDao.ObtemPedidoPagamento(pagamento.id).s_cliente;
+            string html = "<html><body>"
+                + "<h2>" + empresa.s_nome + "</h2>"
+                + "<p>CPF/CNPJ: " + empresa.s_cpf_cnpj + "<br/>" + empresa.s_logradouro + ", " + empresa.n_numero + " - " + empresa.s_bairro + " - " + empresa.s_cidade + "/" + empresa.s_estado + "<br/>" + empresa.s_telefone + "</p>"
+                + "<h3>RECIBO DE PAGAMENTO - " + formataValorReal(pagamento.n_valor) + "</h3>"
+                + "<p>Recebemos de " + cliente + " a importância de " + formataValorReal(pagamento.n_valor) + " referente ao pedido #" + pagamento.id_pedido.ToString().PadLeft(5, '0')
+                + " (" + pagamento.s_descricao + ", " + pagamento.s_forma_pagamento + ").</p>"
+                + "<p>" + empresa.s_cidade + ", " + data.ToString("dd/MM/yyyy") + "</p>"
+                + "<p><br/><br/>________________________________________<br/>" + empresa.s_nome + "</p></body></html>";
+            string path = Path.Combine(Path.GetTempPath(), "recibo_pedido_" + pagamento.id_pedido + "_" + pagamento.id + ".pdf");
+            using (FileStream saida = File.Open(path, FileMode.Create))
+            {
+                iText.Html2pdf.HtmlConverter.ConvertToPdf(html, saida, new iText.Html2pdf.ConverterProperties());
+            }
+            return path;
         }
     }
 }
