@@ -83,11 +83,15 @@ namespace Marmore.forms
                 Utils.showWarning("Escolha o endereço de entrega");
                 return;
             }
-            var endereco = (Endereco)lvEnderecos.SelectedItems[0].Tag;
-            pedido.id_endereco_entrega = endereco.id;
-            pedido.EnderecoEntrega = endereco;
+            escolher((Endereco)lvEnderecos.SelectedItems[0].Tag);
             DialogResult = DialogResult.OK;
             Close();
+        }
+
+        private void escolher(Endereco endereco)
+        {
+            pedido.id_endereco_entrega = endereco.id;
+            pedido.EnderecoEntrega = endereco;
         }
 
         private void btnCancelar_Click(object sender, EventArgs e)
