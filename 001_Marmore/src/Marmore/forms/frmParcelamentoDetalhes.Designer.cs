@@ -86,7 +86,8 @@ namespace Marmore.forms
             // 
             // dtpVencimento
             // 
-            this.dtpVencimento.Format = System.Windows.Forms.DateTimePickerFormat.Short;
+            this.dtpVencimento.Format = System.Windows.Forms.DateTimePickerFormat.Custom;
+            this.dtpVencimento.CustomFormat = "dd/MM/yyyy";
             this.dtpVencimento.Location = new System.Drawing.Point(16, 152);
             this.dtpVencimento.Name = "dtpVencimento";
             this.dtpVencimento.Size = new System.Drawing.Size(130, 25);

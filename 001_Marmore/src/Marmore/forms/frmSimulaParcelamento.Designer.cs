@@ -189,7 +189,8 @@ namespace Marmore.forms
             // 
             // dtpPrimeiroVencimento
             // 
-            this.dtpPrimeiroVencimento.Format = System.Windows.Forms.DateTimePickerFormat.Short;
+            this.dtpPrimeiroVencimento.Format = System.Windows.Forms.DateTimePickerFormat.Custom;
+            this.dtpPrimeiroVencimento.CustomFormat = "dd/MM/yyyy";
             this.dtpPrimeiroVencimento.Location = new System.Drawing.Point(224, 104);
             this.dtpPrimeiroVencimento.Name = "dtpPrimeiroVencimento";
             this.dtpPrimeiroVencimento.Size = new System.Drawing.Size(130, 25);

@@ -203,9 +203,9 @@ namespace Marmore.helpers
             var empresa = frmPrincipal.Global.usuarioLogado.empresa;
             string cliente = pagamento.s_cliente ?? PedidoDao.ObtemPedidoPagamento(pagamento.id).s_cliente;
             string html = "<html><body>"
-                + "<h2>" + empresa.s_nome + "</h2>"
+                + "<p><b>" + empresa.s_nome + "</b></p>"
                 + "<p>CPF/CNPJ: " + empresa.s_cpf_cnpj + "<br/>" + empresa.s_logradouro + ", " + empresa.n_numero + " - " + empresa.s_bairro + " - " + empresa.s_cidade + "/" + empresa.s_estado + "<br/>" + empresa.s_telefone + "</p>"
-                + "<h3>RECIBO DE PAGAMENTO - " + formataValorReal(pagamento.n_valor) + "</h3>"
+                + "<p><b>RECIBO DE PAGAMENTO - " + formataValorReal(pagamento.n_valor) + "</b></p>"
                 + "<p>Recebemos de " + cliente + " a importância de " + formataValorReal(pagamento.n_valor) + " referente ao pedido #" + pagamento.id_pedido.ToString().PadLeft(5, '0')
                 + " (" + pagamento.s_descricao + ", " + pagamento.s_forma_pagamento + ").</p>"
                 + "<p>" + empresa.s_cidade + ", " + data.ToString("dd/MM/yyyy") + "</p>"

@@ -1691,7 +1691,7 @@ namespace Marmore.forms
 			this.lblIndicado.ForeColor = System.Drawing.Color.FromArgb(229, 115, 115);
 			this.lblIndicado.Location = new System.Drawing.Point(184, 70);
 			this.lblIndicado.Name = "lblIndicado";
-			this.lblIndicado.Size = new System.Drawing.Size(144, 18);
+			this.lblIndicado.Size = new System.Drawing.Size(144, 20);
 			this.lblIndicado.TabIndex = 48;
 			this.lblIndicado.Text = "xxxx";
 			this.lblIndicado.TextAlign = System.Drawing.ContentAlignment.TopRight;
@@ -1819,7 +1819,7 @@ namespace Marmore.forms
 			this.lblVisitaTecnica.ForeColor = System.Drawing.Color.FromArgb(229, 115, 115);
 			this.lblVisitaTecnica.Location = new System.Drawing.Point(589, 71);
 			this.lblVisitaTecnica.Name = "lblVisitaTecnica";
-			this.lblVisitaTecnica.Size = new System.Drawing.Size(145, 18);
+			this.lblVisitaTecnica.Size = new System.Drawing.Size(145, 20);
 			this.lblVisitaTecnica.TabIndex = 10;
 			this.lblVisitaTecnica.Text = "Agendar";
 			this.lblVisitaTecnica.Click += new System.EventHandler(this.lblInfoPedido_Click);

@@ -86,7 +86,8 @@ namespace Marmore.forms.cruds
             // 
             // dtpData
             // 
-            this.dtpData.Format = System.Windows.Forms.DateTimePickerFormat.Short;
+            this.dtpData.Format = System.Windows.Forms.DateTimePickerFormat.Custom;
+            this.dtpData.CustomFormat = "dd/MM/yyyy";
             this.dtpData.Location = new System.Drawing.Point(16, 152);
             this.dtpData.Name = "dtpData";
             this.dtpData.Size = new System.Drawing.Size(150, 25);

@@ -67,7 +67,8 @@ namespace Marmore.forms.cruds
             // 
             // dtpDataEntrega
             // 
-            this.dtpDataEntrega.Format = System.Windows.Forms.DateTimePickerFormat.Short;
+            this.dtpDataEntrega.Format = System.Windows.Forms.DateTimePickerFormat.Custom;
+            this.dtpDataEntrega.CustomFormat = "dd/MM/yyyy";
             this.dtpDataEntrega.Location = new System.Drawing.Point(16, 98);
             this.dtpDataEntrega.Name = "dtpDataEntrega";
             this.dtpDataEntrega.Size = new System.Drawing.Size(150, 25);
