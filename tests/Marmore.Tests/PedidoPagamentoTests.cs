@@ -5,7 +5,6 @@ using Marmore.forms.cruds;
 using Marmore.helpers;
 using System;
 using System.Collections.Generic;
-using System.Diagnostics;
 using System.Linq;
 using System.Windows.Forms;
 using Xunit;
@@ -100,9 +99,7 @@ namespace Marmore.Tests
             Assert.True(PedidoDao.ConfirmarPagamento(entrada.id, new PedidoPagamento { id_conta = 1 }).Success);
 
             string pdf = Utils.gerarReciboPagamento(PedidoDao.ObtemPedidoPagamento(entrada.id), new DateTime(2030, 1, 2));
-            var pdftotext = Process.Start(new ProcessStartInfo("pdftotext", "\"" + pdf + "\" -") { RedirectStandardOutput = true, UseShellExecute = false });
-            string texto = pdftotext.StandardOutput.ReadToEnd();
-            pdftotext.WaitForExit();
+            string texto = System.Text.Encoding.ASCII.GetString(new iTextSharp.text.pdf.PdfReader(pdf).GetPageContent(1));
             Assert.Contains("Marmoraria Exemplo", texto);
             Assert.Contains("Maria Souza", texto);
             Assert.Contains("#" + p.id.ToString().PadLeft(5, '0'), texto);
