@@ -23,7 +23,7 @@ namespace Marmore.Tests
         private static Pedido NovoPedido()
         {
             EntrarComoMarmoraria();
-            var item = new PedidoItem { id_produto = 2, n_quantidade = 2, n_preco_unitario_venda = 500, n_total = 1000, s_descricao = "Cuba", s_tipo = "A" };
+            var item = new PedidoItem { id_produto = 4, n_quantidade = 2, n_preco_unitario_venda = 500, n_total = 1000, s_descricao = "Cuba", s_tipo = "A" };
             var res = PedidoDao.CriarNovoPedido(new Pedido { id_cliente = 1, id_empresa = 1, n_total_sem_desconto = 1000, n_total_com_desconto = 1000, itens = new List<PedidoItem> { item } });
             Assert.True(res.Success, res.ErrorList?.FirstOrDefault());
             return PedidoDao.ObtemPedidoCompleto(((Pedido)res.data).id);
