@@ -1,6 +1,8 @@
 // Stand-in for the Marmore backend REST API (the real server is not in the repository): anuncio/* routes (PritaTec leftover ads).
 using model.Filtro;
+using System;
 using System.Linq;
+using D = Marmoraria.dao.Dominio.Dominio;
 
 namespace MarmorariaApi
 {
@@ -25,9 +27,37 @@ namespace MarmorariaApi
             return a;
         }
 
-        // TO COMPLETE (ads developer): GET anuncio/{id}, multipart anuncio/Create and PUT anuncio/{id}
-        // (files "arquivos" -> SalvarArquivo), AdicionarFotos, RemoverFoto, DELETE, l_status_anuncio.
-        // anuncio/Filtro answers now because the leftovers screen calls it when it opens.
+        private Anuncio AnuncioDaEmpresa(Requisicao r, long id)
+        {
+            var a = Store.Obter<Anuncio>(id);
+            return DaEmpresa(r, a, a?.id_empresa ?? 0, "Anúncio não encontrado.");
+        }
+
+        /// <summary>The ad fields sent in the multipart form (Create and PUT) onto the stored ad.</summary>
+        private Anuncio AnuncioDoFormulario(Requisicao r, Anuncio a)
+        {
+            var f = r.Formulario<Anuncio>();
+            if (Store.Obter<ProdutoBase>(f.id_produto_base) == null) throw new ErroNegocio("Informe a pedra base.");
+            if (string.IsNullOrWhiteSpace(f.s_titulo)) throw new ErroNegocio("Informe o título do anúncio.");
+            if (f.n_quantidade_anunciada <= 0) throw new ErroNegocio("Informe a quantidade anunciada.");
+            if (f.n_preco < 0 || f.n_comprimento < 0 || f.n_altura < 0) throw new ErroNegocio("Preço e medidas não podem ser negativos.");
+            a.n_quantidade_restante = Math.Max(0, a.n_quantidade_restante + f.n_quantidade_anunciada - a.n_quantidade_anunciada);
+            a.id_produto_base = f.id_produto_base; a.n_quantidade_anunciada = f.n_quantidade_anunciada; a.s_titulo = f.s_titulo.Trim();
+            a.n_preco = f.n_preco; a.n_comprimento = f.n_comprimento; a.n_altura = f.n_altura; a.s_descricao = f.s_descricao;
+            if (f.b_pritatec && !a.b_pritatec) { a.s_pritatec_status = D.Anuncio.StatusPritaTec.PendenteDeAprovacao; a.d_data_status_publicacao = DateTime.Now; }
+            if (!f.b_pritatec) a.s_pritatec_status = null;
+            a.b_pritatec = f.b_pritatec;
+            return a;
+        }
+
+        /// <summary>Stores the files sent in "arquivos" as photos of the ad.</summary>
+        private void SalvarFotos(Requisicao r, long idAnuncio)
+        {
+            int ordem = Store.Lista<AnuncioFotos>(f => f.id_anuncio == idAnuncio).Select(f => f.n_ordem).DefaultIfEmpty(0).Max();
+            foreach (var arq in r.Arquivos)
+                Store.Inserir(new AnuncioFotos { id_anuncio = idAnuncio, s_url_arquivo = UrlArquivo(SalvarArquivo(arq.NomeArquivo, arq.Dados)), d_data_criacao = DateTime.Now, n_ordem = ++ordem });
+        }
+
         private void RegistrarAnuncio()
         {
             Rota("POST", "anuncio/Filtro", r =>
@@ -39,6 +69,46 @@ namespace MarmorariaApi
                                                  && Store.NaLista(a.s_pritatec_status, f.l_status_publicacao)
                                                  && Store.NoPeriodo(a.d_data_criacao, f.d_data_inicio, f.d_data_fim))
                     .Select(PreencherAnuncio).OrderByDescending(a => a.d_data_criacao).ToList();
+            });
+
+            Rota("GET", "anuncio/{id}", r => PreencherAnuncio(AnuncioDaEmpresa(r, r.Id())));
+
+            Rota("POST", "anuncio/Create", r =>
+            {
+                var a = AnuncioDoFormulario(r, new Anuncio { b_ativo = true, d_data_criacao = DateTime.Now, d_data_status_publicacao = DateTime.Now });
+                a.id_empresa = EmpresaDoFiltro(r, r.Formulario<Anuncio>().id_empresa);
+                a.id_usuario_registro = r.Usuario.id;
+                Store.Transacao(() => { a = Store.Inserir(a); SalvarFotos(r, a.id); });
+                return PreencherAnuncio(Store.Obter<Anuncio>(a.id));
+            });
+
+            Rota("PUT", "anuncio/{id}", r =>
+            {
+                var a = Store.Atualizar(AnuncioDoFormulario(r, AnuncioDaEmpresa(r, r.Id())));
+                SalvarFotos(r, a.id);
+                return PreencherAnuncio(a);
+            });
+
+            Rota("POST", "anuncio/{id}/AdicionarFotos", r =>
+            {
+                var a = AnuncioDaEmpresa(r, r.Id());
+                if (r.Arquivos.Count == 0) throw new ErroNegocio("Nenhuma foto enviada.");
+                SalvarFotos(r, a.id);
+                return PreencherAnuncio(a);
+            });
+
+            Rota("DELETE", "anuncio/RemoverFoto/{id}", r =>
+            {
+                var foto = Store.ObterOuErro<AnuncioFotos>(r.Id(), "Foto não encontrada.");
+                AnuncioDaEmpresa(r, foto.id_anuncio);
+                return Store.Remover<AnuncioFotos>(foto.id);
+            });
+
+            Rota("DELETE", "anuncio/{id}", r =>
+            {
+                var a = AnuncioDaEmpresa(r, r.Id());
+                Store.RemoverOnde<AnuncioFotos>(f => f.id_anuncio == a.id);
+                return Store.Remover<Anuncio>(a.id);
             });
         }
     }

@@ -1,5 +1,7 @@
 // Stand-in for the Marmore backend REST API (the real server is not in the repository): fabrica/* routes (orders sent to a factory and their queue).
 using Marmoraria.dao.Filtro;
+using model.Customizado;
+using System;
 using System.Collections.Generic;
 using System.Linq;
 using D = Marmoraria.dao.Dominio.Dominio;
@@ -35,8 +37,15 @@ namespace MarmorariaApi
             : fi.d_data_inicio.HasValue ? D.Fabrica.StatusExecucao.EmExecucao
             : D.Fabrica.StatusExecucao.NaFila;
 
-        // TO COMPLETE (factory developer): EnviarPedidoParaFabrica, AprovarPedidoFabricaItem,
-        // ReenviarPedidoItemParaFabrica. The two below answer now because screens call them when they open.
+        /// <summary>A queue item the caller's company sees (as the factory or as the shop); pending-only rules are the handlers'.</summary>
+        private FabricaPedidoItem FabricaItemVisivel(Requisicao r, long id)
+        {
+            var fi = Store.Obter<FabricaPedidoItem>(id);
+            if (fi == null || !(r.EhAdministradorMagma || PreencherFabricaPedidoItem(fi).id_fabrica == r.IdEmpresa || fi.id_loja == r.IdEmpresa))
+                throw new ErroNegocio("Item do pedido da fábrica não encontrado.");
+            return fi;
+        }
+
         private void RegistrarFabrica()
         {
             Rota("POST", "fabrica/Filtro", r =>
@@ -67,6 +76,57 @@ namespace MarmorariaApi
                 if (e.b_fabrica || e.s_tipo == D.Empresa.Tipo.MarmorariaFabrica) lista.Add(PreencherEmpresa(e));
                 lista.AddRange(Store.Lista<Empresa>(x => x.id != id && ids.Contains(x.id) && x.b_ativo).Select(PreencherEmpresa).OrderBy(x => x.s_nome));
                 return lista;
+            });
+
+            Rota("POST", "fabrica/EnviarPedidoParaFabrica", r =>
+            {
+                var pf = r.Corpo<PedidoParaFabrica>();
+                var pedido = Store.Obter<Pedido>(pf.id_pedido);
+                DaEmpresa(r, pedido, pedido?.id_empresa ?? 0, "Pedido não encontrado.");
+                Store.ObterOuErro<Empresa>(pf.id_fabrica, "Fábrica não encontrada.");
+                var itens = (pf.l_id_pedido_item ?? new List<long>()).Select(id => Store.Obter<PedidoItem>(id)).ToList();
+                if (itens.Count == 0 || itens.Any(i => i == null || i.id_pedido != pedido.id)) throw new ErroNegocio("Informe os itens do pedido a enviar.");
+                if (itens.Any(i => Store.Lista<FabricaPedidoItem>(x => x.id_pedido_item == i.id).Any())) throw new ErroNegocio("Item já enviado para a fábrica.");
+                Store.Transacao(() =>
+                {
+                    var fp = Store.Inserir(new FabricaPedido { id_fabrica = pf.id_fabrica, id_pedido = pedido.id, d_data_registro = DateTime.Now });
+                    foreach (var i in itens)
+                        Store.Inserir(new FabricaPedidoItem { id_fabrica_pedido = fp.id, id_pedido_item = i.id, s_fase_producao = D.Fabrica.FaseProducao.Serra, d_data_referencia = DateTime.Now, n_prioridade = D.Fabrica.Prioridade.Normal, s_status_validacao = D.Fabrica.StatusPedido.PendenteAnalise });
+                });
+                return null;
+            });
+
+            // approve (AP: value and delivery date) or reject (RE: with a reason) a pending item
+            Rota("POST", "fabrica/AprovarPedidoFabricaItem", r =>
+            {
+                var a = r.Corpo<FabricaPedidoItem>();
+                var fi = FabricaItemVisivel(r, a.id);
+                if (fi.s_status_validacao != D.Fabrica.StatusPedido.PendenteAnalise) throw new ErroNegocio("Somente itens pendentes de análise podem ser aprovados ou rejeitados.");
+                if (a.s_status_validacao == D.Fabrica.StatusPedido.Aprovado)
+                {
+                    if (a.n_valor <= 0) throw new ErroNegocio("Informe o valor do item.");
+                    if (!a.d_data_entrega.HasValue) throw new ErroNegocio("Informe a data de entrega.");
+                    fi.n_valor = a.n_valor; fi.d_data_entrega = a.d_data_entrega; fi.s_motivo_rejeitado = null;
+                }
+                else if (a.s_status_validacao == D.Fabrica.StatusPedido.Rejeitado)
+                {
+                    if (string.IsNullOrWhiteSpace(a.s_motivo_rejeitado)) throw new ErroNegocio("Informe o motivo da rejeição.");
+                    fi.s_motivo_rejeitado = a.s_motivo_rejeitado.Trim();
+                }
+                else throw new ErroNegocio("Situação inválida.");
+                fi.s_status_validacao = a.s_status_validacao;
+                fi.id_usuario_aprovacao = r.Usuario.id;
+                return PreencherFabricaPedidoItem(Store.Atualizar(fi));
+            });
+
+            Rota("POST", "fabrica/ReenviarPedidoItemParaFabrica", r =>
+            {
+                var fi = FabricaItemVisivel(r, r.Corpo<FabricaPedidoItem>().id);
+                if (fi.s_status_validacao != D.Fabrica.StatusPedido.Rejeitado) throw new ErroNegocio("Somente itens rejeitados podem ser reenviados.");
+                fi.s_status_validacao = D.Fabrica.StatusPedido.PendenteAnalise;
+                fi.id_usuario_aprovacao = null;
+                fi.d_data_referencia = DateTime.Now;
+                return PreencherFabricaPedidoItem(Store.Atualizar(fi));
             });
         }
     }

@@ -33,6 +33,7 @@ namespace Marmore
             this.toolStripSeparator1 = new System.Windows.Forms.ToolStripSeparator();
             this.mnuSair = new System.Windows.Forms.ToolStripMenuItem();
             this.mnuMovimentacao = new System.Windows.Forms.ToolStripMenuItem();
+            this.mnuPedidosFabrica = new System.Windows.Forms.ToolStripMenuItem();
             this.mnuOrcamentos = new System.Windows.Forms.ToolStripMenuItem();
             this.mnuPedidoVenda = new System.Windows.Forms.ToolStripMenuItem();
             this.mnuRelatorios = new System.Windows.Forms.ToolStripMenuItem();
@@ -223,7 +224,8 @@ namespace Marmore
             // 
             this.mnuMovimentacao.DropDownItems.AddRange(new System.Windows.Forms.ToolStripItem[] {
             this.mnuOrcamentos,
-            this.mnuPedidoVenda});
+            this.mnuPedidoVenda,
+            this.mnuPedidosFabrica});
             this.mnuMovimentacao.Name = "mnuMovimentacao";
             this.mnuMovimentacao.Size = new System.Drawing.Size(99, 20);
             this.mnuMovimentacao.Text = "Movimentação";
@@ -245,6 +247,13 @@ namespace Marmore
             this.mnuPedidoVenda.Size = new System.Drawing.Size(175, 22);
             this.mnuPedidoVenda.Text = "&Orçamento";
             this.mnuPedidoVenda.Click += new System.EventHandler(this.mnuPedidoVenda_Click);
+            // 
+            // mnuPedidosFabrica
+            // 
+            this.mnuPedidosFabrica.Name = "mnuPedidosFabrica";
+            this.mnuPedidosFabrica.Size = new System.Drawing.Size(175, 22);
+            this.mnuPedidosFabrica.Text = "Pedidos da Fábrica";
+            this.mnuPedidosFabrica.Click += new System.EventHandler(this.mnuPedidosFabrica_Click);
             // 
             // mnuRelatorios
             // 
@@ -861,6 +870,7 @@ namespace Marmore
         private System.Windows.Forms.MenuStrip menuStripMain;
         private System.Windows.Forms.ToolStripMenuItem mnuCadastros;
         private System.Windows.Forms.ToolStripMenuItem mnuMovimentacao;
+        private System.Windows.Forms.ToolStripMenuItem mnuPedidosFabrica;
         private System.Windows.Forms.ToolStripMenuItem mnuRelatorios;
         private System.Windows.Forms.ToolStripMenuItem mnuFerramentas;
         private System.Windows.Forms.ToolStripMenuItem mnuAjuda;

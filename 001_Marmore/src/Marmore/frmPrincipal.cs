@@ -249,6 +249,9 @@ namespace Marmore
             mnuSobras.Visible =
                 Global.usuarioLogado.empresa.PossuiFuncionalidade(Dominio.Funcionalidade.PritaTec);
 
+            mnuPedidosFabrica.Visible =
+                Global.usuarioLogado.empresa.PossuiFuncionalidade(Dominio.Funcionalidade.ControleDeProducao);
+
             btnDashboard.Visible =
                 Global.usuarioLogado.empresa.PossuiFuncionalidade(Dominio.Funcionalidade.Dashboard);
 
@@ -619,6 +622,12 @@ Process.Start(url);
         private void pritaTecToolStripMenuItem_Click(object sender, EventArgs e)
         {
             frmListaSobras form = new frmListaSobras();
+            createNewForm(form);
+        }
+
+        private void mnuPedidosFabrica_Click(object sender, EventArgs e)
+        {
+            frmListaPedidosFabrica form = new frmListaPedidosFabrica();
             createNewForm(form);
         }
 
