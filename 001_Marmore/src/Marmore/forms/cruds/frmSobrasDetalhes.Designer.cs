@@ -276,6 +276,7 @@ namespace Marmore.forms.cruds
             this.picFoto.SizeMode = System.Windows.Forms.PictureBoxSizeMode.Zoom;
             this.picFoto.TabIndex = 0;
             this.picFoto.TabStop = false;
+            this.picFoto.WaitOnLoad = true;
             // 
             // lstFotos
             // 
