@@ -37,7 +37,7 @@ namespace MarmorariaApi
             : fi.d_data_inicio.HasValue ? D.Fabrica.StatusExecucao.EmExecucao
             : D.Fabrica.StatusExecucao.NaFila;
 
-        /// <summary>A queue item the caller's company sees (as the factory or as the shop); pending-only rules are the handlers'.</summary>
+        /// <summary>The stored queue item when the caller's company is its factory or its shop (the administration sees all).</summary>
         private FabricaPedidoItem FabricaItemVisivel(Requisicao r, long id)
         {
             var fi = Store.Obter<FabricaPedidoItem>(id);
