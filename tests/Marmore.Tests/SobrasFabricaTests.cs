@@ -47,8 +47,8 @@ namespace Marmore.Tests
             var cmb = Campo<ComboBox>(frm, "cmbPedra");
             cmb.SelectedItem = cmb.Items.Cast<ProdutoBase>().First(p => p.id == 2);
             Campo<TextBox>(frm, "txtTitulo").Text = "Sobra de teste São Gabriel";
-            Campo<NumericUpDown>(frm, "nudQuantidade").Value = 3;
-            Campo<NumericUpDown>(frm, "nudPreco").Value = 120.5m;
+            Campo<TextBox>(frm, "txtQuantidade").Text = "3";
+            Campo<TextBox>(frm, "txtPreco").Text = "120,50";
             Campo<CheckBox>(frm, "chkPritaTec").Checked = true;
             Chamar(frm, "adicionarFotos", (object)new[] { Foto("a"), Foto("b") });
             Chamar(frm, "btnSalvar_Click", frm, EventArgs.Empty);
@@ -91,7 +91,7 @@ namespace Marmore.Tests
             Assert.Equal(new[] { "Pendente de análise", "Pendente de análise" }, itens.Select(i => i.s_status_validacao_descricao));
 
             var aprovar = new frmPedidoFabricaDetalhes(itens[0].id);
-            Campo<NumericUpDown>(aprovar, "nudValor").Value = 800;
+            Campo<TextBox>(aprovar, "txtValor").Text = "800";
             Campo<DateTimePicker>(aprovar, "dtpEntrega").Value = new DateTime(2031, 5, 20);
             Chamar(aprovar, "btnAprovar_Click", aprovar, EventArgs.Empty);
 

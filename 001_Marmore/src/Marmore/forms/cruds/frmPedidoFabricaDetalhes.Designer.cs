@@ -39,7 +39,7 @@ namespace Marmore.forms.cruds
             this.txtDataEntrega = new System.Windows.Forms.TextBox();
             this.grpbxAnalise = new System.Windows.Forms.GroupBox();
             this.lblValor = new System.Windows.Forms.Label();
-            this.nudValor = new System.Windows.Forms.NumericUpDown();
+            this.txtValor = new System.Windows.Forms.TextBox();
             this.lblEntrega = new System.Windows.Forms.Label();
             this.dtpEntrega = new System.Windows.Forms.DateTimePicker();
             this.lblMotivo = new System.Windows.Forms.Label();
@@ -51,7 +51,6 @@ namespace Marmore.forms.cruds
             this.pnlHeader.SuspendLayout();
             this.grpbxItem.SuspendLayout();
             this.grpbxAnalise.SuspendLayout();
-            ((System.ComponentModel.ISupportInitialize)(this.nudValor)).BeginInit();
             this.SuspendLayout();
             // 
             // pnlHeader
@@ -114,7 +113,7 @@ namespace Marmore.forms.cruds
             // grpbxAnalise
             // 
             this.grpbxAnalise.Controls.Add(this.lblValor);
-            this.grpbxAnalise.Controls.Add(this.nudValor);
+            this.grpbxAnalise.Controls.Add(this.txtValor);
             this.grpbxAnalise.Controls.Add(this.lblEntrega);
             this.grpbxAnalise.Controls.Add(this.dtpEntrega);
             this.grpbxAnalise.Controls.Add(this.lblMotivo);
@@ -279,14 +278,12 @@ namespace Marmore.forms.cruds
             this.lblValor.TabIndex = 0;
             this.lblValor.Text = "Valor (R$)";
             // 
-            // nudValor
+            // txtValor
             // 
-            this.nudValor.DecimalPlaces = 2;
-            this.nudValor.Location = new System.Drawing.Point(18, 45);
-            this.nudValor.Maximum = new decimal(new int[] { 10000000, 0, 0, 0 });
-            this.nudValor.Name = "nudValor";
-            this.nudValor.Size = new System.Drawing.Size(130, 25);
-            this.nudValor.TabIndex = 1;
+            this.txtValor.Location = new System.Drawing.Point(18, 45);
+            this.txtValor.Name = "txtValor";
+            this.txtValor.Size = new System.Drawing.Size(130, 25);
+            this.txtValor.TabIndex = 1;
             // 
             // lblEntrega
             // 
@@ -386,7 +383,6 @@ namespace Marmore.forms.cruds
             this.grpbxItem.PerformLayout();
             this.grpbxAnalise.ResumeLayout(false);
             this.grpbxAnalise.PerformLayout();
-            ((System.ComponentModel.ISupportInitialize)(this.nudValor)).EndInit();
             this.ResumeLayout(false);
         }
 
@@ -414,7 +410,7 @@ namespace Marmore.forms.cruds
         private System.Windows.Forms.TextBox txtDataEntrega;
         private System.Windows.Forms.GroupBox grpbxAnalise;
         private System.Windows.Forms.Label lblValor;
-        private System.Windows.Forms.NumericUpDown nudValor;
+        private System.Windows.Forms.TextBox txtValor;
         private System.Windows.Forms.Label lblEntrega;
         private System.Windows.Forms.DateTimePicker dtpEntrega;
         private System.Windows.Forms.Label lblMotivo;

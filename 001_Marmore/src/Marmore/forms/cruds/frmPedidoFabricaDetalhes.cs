@@ -4,6 +4,7 @@ using Marmoraria.dao.Filtro;
 using Marmore.daos;
 using Marmore.helpers;
 using System;
+using System.Globalization;
 using System.Linq;
 using System.Windows.Forms;
 
@@ -11,6 +12,7 @@ namespace Marmore.forms.cruds
 {
     public partial class frmPedidoFabricaDetalhes : Form
     {
+        private static readonly CultureInfo ptBR = new CultureInfo("pt-BR");
         private readonly FabricaPedidoItem item;
 
         public frmPedidoFabricaDetalhes(long id)
@@ -26,7 +28,7 @@ namespace Marmore.forms.cruds
             txtFase.Text = item.s_fase_producao_descricao;
             txtDataPedido.Text = item.d_data_registro.ToString("dd/MM/yyyy");
             txtDataEntrega.Text = item.d_data_entrega?.ToString("dd/MM/yyyy") ?? " - ";
-            nudValor.Value = item.n_valor;
+            txtValor.Text = item.n_valor.ToString("N2", ptBR);
             dtpEntrega.Value = item.d_data_entrega ?? DateTime.Today.AddDays(7);
             txtMotivo.Text = item.s_motivo_rejeitado;
             btnAprovar.Enabled = btnRejeitar.Enabled = item.s_status_validacao == Dominio.Fabrica.StatusPedido.PendenteAnalise;
@@ -36,7 +38,8 @@ namespace Marmore.forms.cruds
         private void analisar(string status)
         {
             item.s_status_validacao = status;
-            item.n_valor = nudValor.Value;
+            decimal.TryParse(txtValor.Text, NumberStyles.Number, ptBR, out decimal valor); // not a number: 0, refused on approval
+            item.n_valor = valor;
             item.d_data_entrega = dtpEntrega.Value.Date;
             item.s_motivo_rejeitado = txtMotivo.Text.Trim();
             concluir(FabricaDao.AprovarPedidoItem(item));

@@ -26,13 +26,13 @@ namespace Marmore.forms.cruds
             this.lblTituloAnuncio = new System.Windows.Forms.Label();
             this.txtTitulo = new System.Windows.Forms.TextBox();
             this.lblQuantidade = new System.Windows.Forms.Label();
-            this.nudQuantidade = new System.Windows.Forms.NumericUpDown();
+            this.txtQuantidade = new System.Windows.Forms.TextBox();
             this.lblComprimento = new System.Windows.Forms.Label();
-            this.nudComprimento = new System.Windows.Forms.NumericUpDown();
+            this.txtComprimento = new System.Windows.Forms.TextBox();
             this.lblAltura = new System.Windows.Forms.Label();
-            this.nudAltura = new System.Windows.Forms.NumericUpDown();
+            this.txtAltura = new System.Windows.Forms.TextBox();
             this.lblPreco = new System.Windows.Forms.Label();
-            this.nudPreco = new System.Windows.Forms.NumericUpDown();
+            this.txtPreco = new System.Windows.Forms.TextBox();
             this.lblDescricao = new System.Windows.Forms.Label();
             this.txtDescricao = new System.Windows.Forms.TextBox();
             this.chkPritaTec = new System.Windows.Forms.CheckBox();
@@ -46,10 +46,6 @@ namespace Marmore.forms.cruds
             this.btnCancelar = new System.Windows.Forms.Button();
             this.pnlHeader.SuspendLayout();
             this.grpbxAnuncio.SuspendLayout();
-            ((System.ComponentModel.ISupportInitialize)(this.nudQuantidade)).BeginInit();
-            ((System.ComponentModel.ISupportInitialize)(this.nudComprimento)).BeginInit();
-            ((System.ComponentModel.ISupportInitialize)(this.nudAltura)).BeginInit();
-            ((System.ComponentModel.ISupportInitialize)(this.nudPreco)).BeginInit();
             this.grpbxFotos.SuspendLayout();
             ((System.ComponentModel.ISupportInitialize)(this.picFoto)).BeginInit();
             this.SuspendLayout();
@@ -93,13 +89,13 @@ namespace Marmore.forms.cruds
             this.grpbxAnuncio.Controls.Add(this.lblTituloAnuncio);
             this.grpbxAnuncio.Controls.Add(this.txtTitulo);
             this.grpbxAnuncio.Controls.Add(this.lblQuantidade);
-            this.grpbxAnuncio.Controls.Add(this.nudQuantidade);
+            this.grpbxAnuncio.Controls.Add(this.txtQuantidade);
             this.grpbxAnuncio.Controls.Add(this.lblComprimento);
-            this.grpbxAnuncio.Controls.Add(this.nudComprimento);
+            this.grpbxAnuncio.Controls.Add(this.txtComprimento);
             this.grpbxAnuncio.Controls.Add(this.lblAltura);
-            this.grpbxAnuncio.Controls.Add(this.nudAltura);
+            this.grpbxAnuncio.Controls.Add(this.txtAltura);
             this.grpbxAnuncio.Controls.Add(this.lblPreco);
-            this.grpbxAnuncio.Controls.Add(this.nudPreco);
+            this.grpbxAnuncio.Controls.Add(this.txtPreco);
             this.grpbxAnuncio.Controls.Add(this.lblDescricao);
             this.grpbxAnuncio.Controls.Add(this.txtDescricao);
             this.grpbxAnuncio.Controls.Add(this.chkPritaTec);
@@ -154,13 +150,12 @@ namespace Marmore.forms.cruds
             this.lblQuantidade.TabIndex = 4;
             this.lblQuantidade.Text = "Quantidade";
             // 
-            // nudQuantidade
+            // txtQuantidade
             // 
-            this.nudQuantidade.Location = new System.Drawing.Point(18, 151);
-            this.nudQuantidade.Maximum = new decimal(new int[] { 9999, 0, 0, 0 });
-            this.nudQuantidade.Name = "nudQuantidade";
-            this.nudQuantidade.Size = new System.Drawing.Size(85, 25);
-            this.nudQuantidade.TabIndex = 5;
+            this.txtQuantidade.Location = new System.Drawing.Point(18, 151);
+            this.txtQuantidade.Name = "txtQuantidade";
+            this.txtQuantidade.Size = new System.Drawing.Size(85, 25);
+            this.txtQuantidade.TabIndex = 5;
             // 
             // lblComprimento
             // 
@@ -171,14 +166,12 @@ namespace Marmore.forms.cruds
             this.lblComprimento.TabIndex = 6;
             this.lblComprimento.Text = "Comprimento";
             // 
-            // nudComprimento
+            // txtComprimento
             // 
-            this.nudComprimento.DecimalPlaces = 2;
-            this.nudComprimento.Location = new System.Drawing.Point(116, 151);
-            this.nudComprimento.Maximum = new decimal(new int[] { 100000, 0, 0, 0 });
-            this.nudComprimento.Name = "nudComprimento";
-            this.nudComprimento.Size = new System.Drawing.Size(90, 25);
-            this.nudComprimento.TabIndex = 7;
+            this.txtComprimento.Location = new System.Drawing.Point(116, 151);
+            this.txtComprimento.Name = "txtComprimento";
+            this.txtComprimento.Size = new System.Drawing.Size(90, 25);
+            this.txtComprimento.TabIndex = 7;
             // 
             // lblAltura
             // 
@@ -189,14 +182,12 @@ namespace Marmore.forms.cruds
             this.lblAltura.TabIndex = 8;
             this.lblAltura.Text = "Altura";
             // 
-            // nudAltura
+            // txtAltura
             // 
-            this.nudAltura.DecimalPlaces = 2;
-            this.nudAltura.Location = new System.Drawing.Point(216, 151);
-            this.nudAltura.Maximum = new decimal(new int[] { 100000, 0, 0, 0 });
-            this.nudAltura.Name = "nudAltura";
-            this.nudAltura.Size = new System.Drawing.Size(90, 25);
-            this.nudAltura.TabIndex = 9;
+            this.txtAltura.Location = new System.Drawing.Point(216, 151);
+            this.txtAltura.Name = "txtAltura";
+            this.txtAltura.Size = new System.Drawing.Size(90, 25);
+            this.txtAltura.TabIndex = 9;
             // 
             // lblPreco
             // 
@@ -207,14 +198,12 @@ namespace Marmore.forms.cruds
             this.lblPreco.TabIndex = 10;
             this.lblPreco.Text = "Preço (R$)";
             // 
-            // nudPreco
+            // txtPreco
             // 
-            this.nudPreco.DecimalPlaces = 2;
-            this.nudPreco.Location = new System.Drawing.Point(313, 151);
-            this.nudPreco.Maximum = new decimal(new int[] { 10000000, 0, 0, 0 });
-            this.nudPreco.Name = "nudPreco";
-            this.nudPreco.Size = new System.Drawing.Size(90, 25);
-            this.nudPreco.TabIndex = 11;
+            this.txtPreco.Location = new System.Drawing.Point(313, 151);
+            this.txtPreco.Name = "txtPreco";
+            this.txtPreco.Size = new System.Drawing.Size(90, 25);
+            this.txtPreco.TabIndex = 11;
             // 
             // lblDescricao
             // 
@@ -347,10 +336,6 @@ namespace Marmore.forms.cruds
             this.pnlHeader.PerformLayout();
             this.grpbxAnuncio.ResumeLayout(false);
             this.grpbxAnuncio.PerformLayout();
-            ((System.ComponentModel.ISupportInitialize)(this.nudQuantidade)).EndInit();
-            ((System.ComponentModel.ISupportInitialize)(this.nudComprimento)).EndInit();
-            ((System.ComponentModel.ISupportInitialize)(this.nudAltura)).EndInit();
-            ((System.ComponentModel.ISupportInitialize)(this.nudPreco)).EndInit();
             this.grpbxFotos.ResumeLayout(false);
             ((System.ComponentModel.ISupportInitialize)(this.picFoto)).EndInit();
             this.ResumeLayout(false);
@@ -367,13 +352,13 @@ namespace Marmore.forms.cruds
         private System.Windows.Forms.Label lblTituloAnuncio;
         private System.Windows.Forms.TextBox txtTitulo;
         private System.Windows.Forms.Label lblQuantidade;
-        private System.Windows.Forms.NumericUpDown nudQuantidade;
+        private System.Windows.Forms.TextBox txtQuantidade;
         private System.Windows.Forms.Label lblComprimento;
-        private System.Windows.Forms.NumericUpDown nudComprimento;
+        private System.Windows.Forms.TextBox txtComprimento;
         private System.Windows.Forms.Label lblAltura;
-        private System.Windows.Forms.NumericUpDown nudAltura;
+        private System.Windows.Forms.TextBox txtAltura;
         private System.Windows.Forms.Label lblPreco;
-        private System.Windows.Forms.NumericUpDown nudPreco;
+        private System.Windows.Forms.TextBox txtPreco;
         private System.Windows.Forms.Label lblDescricao;
         private System.Windows.Forms.TextBox txtDescricao;
         private System.Windows.Forms.CheckBox chkPritaTec;

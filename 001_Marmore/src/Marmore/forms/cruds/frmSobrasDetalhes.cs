@@ -3,6 +3,7 @@ using Marmore.daos;
 using Marmore.helpers;
 using System;
 using System.Collections.Generic;
+using System.Globalization;
 using System.Linq;
 using System.Windows.Forms;
 
@@ -10,6 +11,7 @@ namespace Marmore.forms.cruds
 {
     public partial class frmSobrasDetalhes : Form
     {
+        private static readonly CultureInfo ptBR = new CultureInfo("pt-BR");
         private readonly long id;
         private readonly Anuncio anuncio;
         private List<AnuncioFotos> fotos = new List<AnuncioFotos>(); // a new ad keeps the local files (id 0) until it is saved
@@ -26,10 +28,10 @@ namespace Marmore.forms.cruds
             lblSubtitulo.Text = id == 0 ? "Novo anúncio" : "#" + id + " - " + anuncio.s_titulo;
             cmbPedra.SelectedItem = cmbPedra.Items.Cast<ProdutoBase>().FirstOrDefault(p => p.id == anuncio.id_produto_base);
             txtTitulo.Text = anuncio.s_titulo;
-            nudQuantidade.Value = anuncio.n_quantidade_anunciada;
-            nudComprimento.Value = anuncio.n_comprimento;
-            nudAltura.Value = anuncio.n_altura;
-            nudPreco.Value = anuncio.n_preco;
+            txtQuantidade.Text = anuncio.n_quantidade_anunciada.ToString();
+            txtComprimento.Text = anuncio.n_comprimento.ToString("N2", ptBR);
+            txtAltura.Text = anuncio.n_altura.ToString("N2", ptBR);
+            txtPreco.Text = anuncio.n_preco.ToString("N2", ptBR);
             txtDescricao.Text = anuncio.s_descricao;
             chkPritaTec.Checked = anuncio.b_pritatec;
             lblStatusPritaTec.Text = anuncio.b_pritatec ? "Situação no PritaTec: " + anuncio.s_pritatec_status_descricao : "";
@@ -89,14 +91,22 @@ namespace Marmore.forms.cruds
 
         private void btnSalvar_Click(object sender, EventArgs e)
         {
+            if (!int.TryParse(txtQuantidade.Text, out int quantidade)
+                || !decimal.TryParse(txtComprimento.Text, NumberStyles.Number, ptBR, out decimal comprimento)
+                || !decimal.TryParse(txtAltura.Text, NumberStyles.Number, ptBR, out decimal altura)
+                || !decimal.TryParse(txtPreco.Text, NumberStyles.Number, ptBR, out decimal preco))
+            {
+                Utils.showWarning("Informe números válidos na quantidade, nas medidas e no preço.");
+                return;
+            }
             anuncio.id_empresa = frmPrincipal.Global.usuarioLogado.id_empresa;
             anuncio.id_usuario_registro = frmPrincipal.Global.usuarioLogado.id;
             anuncio.id_produto_base = (cmbPedra.SelectedItem as ProdutoBase)?.id ?? 0;
             anuncio.s_titulo = txtTitulo.Text.Trim();
-            anuncio.n_quantidade_anunciada = (int)nudQuantidade.Value;
-            anuncio.n_comprimento = nudComprimento.Value;
-            anuncio.n_altura = nudAltura.Value;
-            anuncio.n_preco = nudPreco.Value;
+            anuncio.n_quantidade_anunciada = quantidade;
+            anuncio.n_comprimento = comprimento;
+            anuncio.n_altura = altura;
+            anuncio.n_preco = preco;
             anuncio.s_descricao = txtDescricao.Text.Trim();
             anuncio.b_pritatec = chkPritaTec.Checked;
 
