@@ -27,6 +27,8 @@ namespace Marmore.Tests
             typeof(NameObjectCollectionBase).GetProperty("IsReadOnly", BindingFlags.NonPublic | BindingFlags.Instance).SetValue(settings, false);
             settings.Set("BackendBaseApiURL", BaseUrl);
             settings.Set("CepServiceURL", BaseUrl);
+            // Mono hands out a new AppSettings collection on each read: point ApiClient at the port itself
+            typeof(Marmore.daos.ApiClient).GetField("_baseUrl", BindingFlags.NonPublic | BindingFlags.Static).SetValue(null, BaseUrl);
             Server = new ApiServer(BaseUrl);
             Server.Start();
         }
