@@ -121,7 +121,7 @@ namespace Marmore.forms.cruds
             this.tbctrlDados.Controls.Add(this.tbpgListaConsulta);
             this.tbctrlDados.Controls.Add(this.tbpgDetalhes);
             this.tbctrlDados.Location = new System.Drawing.Point(0, 29);
-            this.tbctrlDados.Size = new System.Drawing.Size(925, 622);
+            this.tbctrlDados.Size = new System.Drawing.Size(925, 482);
             this.tbctrlDados.SelectedIndex = 0;
             this.tbctrlDados.Name = "tbctrlDados";
             this.tbctrlDados.TabIndex = 5;
@@ -138,7 +138,7 @@ namespace Marmore.forms.cruds
             this.tbpgListaConsulta.BackColor = System.Drawing.Color.White;
             this.tbpgListaConsulta.Location = new System.Drawing.Point(4, 26);
             this.tbpgListaConsulta.Padding = new System.Windows.Forms.Padding(3);
-            this.tbpgListaConsulta.Size = new System.Drawing.Size(917, 592);
+            this.tbpgListaConsulta.Size = new System.Drawing.Size(917, 452);
             this.tbpgListaConsulta.Text = "Lista e Consulta";
             this.tbpgListaConsulta.Name = "tbpgListaConsulta";
             this.tbpgListaConsulta.TabIndex = 6;
@@ -154,7 +154,7 @@ namespace Marmore.forms.cruds
             this.lvDados.HideSelection = false;
             this.lvDados.Location = new System.Drawing.Point(8, 8);
             this.lvDados.MultiSelect = false;
-            this.lvDados.Size = new System.Drawing.Size(901, 150);
+            this.lvDados.Size = new System.Drawing.Size(901, 110);
             this.lvDados.UseCompatibleStateImageBehavior = false;
             this.lvDados.View = System.Windows.Forms.View.Details;
             this.lvDados.SelectedIndexChanged += new System.EventHandler(this.lvDados_SelectedIndexChanged);
@@ -180,7 +180,7 @@ namespace Marmore.forms.cruds
             // btnNovo
             // 
             this.btnNovo.Cursor = System.Windows.Forms.Cursors.Hand;
-            this.btnNovo.Location = new System.Drawing.Point(8, 164);
+            this.btnNovo.Location = new System.Drawing.Point(8, 122);
             this.btnNovo.Size = new System.Drawing.Size(121, 34);
             this.btnNovo.Text = "Novo";
             this.btnNovo.UseVisualStyleBackColor = true;
@@ -191,7 +191,7 @@ namespace Marmore.forms.cruds
             // btnEditar
             // 
             this.btnEditar.Cursor = System.Windows.Forms.Cursors.Hand;
-            this.btnEditar.Location = new System.Drawing.Point(135, 164);
+            this.btnEditar.Location = new System.Drawing.Point(135, 122);
             this.btnEditar.Size = new System.Drawing.Size(121, 34);
             this.btnEditar.Text = "Editar";
             this.btnEditar.UseVisualStyleBackColor = true;
@@ -202,7 +202,7 @@ namespace Marmore.forms.cruds
             // btnRemover
             // 
             this.btnRemover.Cursor = System.Windows.Forms.Cursors.Hand;
-            this.btnRemover.Location = new System.Drawing.Point(262, 164);
+            this.btnRemover.Location = new System.Drawing.Point(262, 122);
             this.btnRemover.Size = new System.Drawing.Size(121, 34);
             this.btnRemover.Text = "Remover";
             this.btnRemover.UseVisualStyleBackColor = true;
@@ -213,7 +213,7 @@ namespace Marmore.forms.cruds
             // btnAtualizar
             // 
             this.btnAtualizar.Cursor = System.Windows.Forms.Cursors.Hand;
-            this.btnAtualizar.Location = new System.Drawing.Point(661, 164);
+            this.btnAtualizar.Location = new System.Drawing.Point(661, 122);
             this.btnAtualizar.Size = new System.Drawing.Size(121, 34);
             this.btnAtualizar.Text = "Atualizar";
             this.btnAtualizar.UseVisualStyleBackColor = true;
@@ -224,7 +224,7 @@ namespace Marmore.forms.cruds
             // btnSair
             // 
             this.btnSair.Cursor = System.Windows.Forms.Cursors.Hand;
-            this.btnSair.Location = new System.Drawing.Point(788, 164);
+            this.btnSair.Location = new System.Drawing.Point(788, 122);
             this.btnSair.Size = new System.Drawing.Size(121, 34);
             this.btnSair.Text = "Sair";
             this.btnSair.UseVisualStyleBackColor = true;
@@ -246,8 +246,8 @@ namespace Marmore.forms.cruds
             this.grpbxPrecos.Controls.Add(this.txtPrecoVenda);
             this.grpbxPrecos.Controls.Add(this.btnSalvarPreco);
             this.grpbxPrecos.Controls.Add(this.btnRemoverPreco);
-            this.grpbxPrecos.Location = new System.Drawing.Point(8, 206);
-            this.grpbxPrecos.Size = new System.Drawing.Size(901, 378);
+            this.grpbxPrecos.Location = new System.Drawing.Point(8, 162);
+            this.grpbxPrecos.Size = new System.Drawing.Size(901, 282);
             this.grpbxPrecos.TabStop = false;
             this.grpbxPrecos.Text = "Tabela de preços";
             this.grpbxPrecos.Name = "grpbxPrecos";
@@ -256,7 +256,7 @@ namespace Marmore.forms.cruds
             // lblTipos
             // 
             this.lblTipos.AutoSize = true;
-            this.lblTipos.Location = new System.Drawing.Point(14, 28);
+            this.lblTipos.Location = new System.Drawing.Point(14, 26);
             this.lblTipos.Text = "Tipos:";
             this.lblTipos.Name = "lblTipos";
             this.lblTipos.TabIndex = 14;
@@ -266,7 +266,7 @@ namespace Marmore.forms.cruds
             this.chkPedra.AutoSize = true;
             this.chkPedra.Checked = true;
             this.chkPedra.CheckState = System.Windows.Forms.CheckState.Checked;
-            this.chkPedra.Location = new System.Drawing.Point(66, 27);
+            this.chkPedra.Location = new System.Drawing.Point(66, 25);
             this.chkPedra.Text = "Pedra";
             this.chkPedra.UseVisualStyleBackColor = true;
             this.chkPedra.CheckedChanged += new System.EventHandler(this.chkTipo_CheckedChanged);
@@ -278,7 +278,7 @@ namespace Marmore.forms.cruds
             this.chkAcessorio.AutoSize = true;
             this.chkAcessorio.Checked = true;
             this.chkAcessorio.CheckState = System.Windows.Forms.CheckState.Checked;
-            this.chkAcessorio.Location = new System.Drawing.Point(136, 27);
+            this.chkAcessorio.Location = new System.Drawing.Point(136, 25);
             this.chkAcessorio.Text = "Acessório";
             this.chkAcessorio.UseVisualStyleBackColor = true;
             this.chkAcessorio.CheckedChanged += new System.EventHandler(this.chkTipo_CheckedChanged);
@@ -290,7 +290,7 @@ namespace Marmore.forms.cruds
             this.chkAcabamento.AutoSize = true;
             this.chkAcabamento.Checked = true;
             this.chkAcabamento.CheckState = System.Windows.Forms.CheckState.Checked;
-            this.chkAcabamento.Location = new System.Drawing.Point(230, 27);
+            this.chkAcabamento.Location = new System.Drawing.Point(230, 25);
             this.chkAcabamento.Text = "Acabamento";
             this.chkAcabamento.UseVisualStyleBackColor = true;
             this.chkAcabamento.CheckedChanged += new System.EventHandler(this.chkTipo_CheckedChanged);
@@ -300,7 +300,7 @@ namespace Marmore.forms.cruds
             // btnImportar
             // 
             this.btnImportar.Cursor = System.Windows.Forms.Cursors.Hand;
-            this.btnImportar.Location = new System.Drawing.Point(360, 20);
+            this.btnImportar.Location = new System.Drawing.Point(360, 18);
             this.btnImportar.Size = new System.Drawing.Size(200, 34);
             this.btnImportar.Text = "Importar produtos carga";
             this.btnImportar.UseVisualStyleBackColor = true;
@@ -320,9 +320,9 @@ namespace Marmore.forms.cruds
             this.lvPrecos.FullRowSelect = true;
             this.lvPrecos.GridLines = true;
             this.lvPrecos.HideSelection = false;
-            this.lvPrecos.Location = new System.Drawing.Point(14, 60);
+            this.lvPrecos.Location = new System.Drawing.Point(14, 56);
             this.lvPrecos.MultiSelect = false;
-            this.lvPrecos.Size = new System.Drawing.Size(873, 240);
+            this.lvPrecos.Size = new System.Drawing.Size(873, 156);
             this.lvPrecos.UseCompatibleStateImageBehavior = false;
             this.lvPrecos.View = System.Windows.Forms.View.Details;
             this.lvPrecos.SelectedIndexChanged += new System.EventHandler(this.lvPrecos_SelectedIndexChanged);
@@ -362,14 +362,14 @@ namespace Marmore.forms.cruds
             // label4
             // 
             this.label4.AutoSize = true;
-            this.label4.Location = new System.Drawing.Point(14, 308);
+            this.label4.Location = new System.Drawing.Point(14, 218);
             this.label4.Text = "Preço de Custo";
             this.label4.Name = "label4";
             this.label4.TabIndex = 20;
             // 
             // txtPrecoCusto
             // 
-            this.txtPrecoCusto.Location = new System.Drawing.Point(14, 330);
+            this.txtPrecoCusto.Location = new System.Drawing.Point(14, 238);
             this.txtPrecoCusto.Size = new System.Drawing.Size(140, 25);
             this.txtPrecoCusto.Leave += new System.EventHandler(this.txtPreco_Leave);
             this.txtPrecoCusto.Name = "txtPrecoCusto";
@@ -378,14 +378,14 @@ namespace Marmore.forms.cruds
             // label5
             // 
             this.label5.AutoSize = true;
-            this.label5.Location = new System.Drawing.Point(170, 308);
+            this.label5.Location = new System.Drawing.Point(170, 218);
             this.label5.Text = "Preço de Venda";
             this.label5.Name = "label5";
             this.label5.TabIndex = 22;
             // 
             // txtPrecoVenda
             // 
-            this.txtPrecoVenda.Location = new System.Drawing.Point(170, 330);
+            this.txtPrecoVenda.Location = new System.Drawing.Point(170, 238);
             this.txtPrecoVenda.Size = new System.Drawing.Size(140, 25);
             this.txtPrecoVenda.Leave += new System.EventHandler(this.txtPreco_Leave);
             this.txtPrecoVenda.Name = "txtPrecoVenda";
@@ -394,7 +394,7 @@ namespace Marmore.forms.cruds
             // btnSalvarPreco
             // 
             this.btnSalvarPreco.Cursor = System.Windows.Forms.Cursors.Hand;
-            this.btnSalvarPreco.Location = new System.Drawing.Point(326, 326);
+            this.btnSalvarPreco.Location = new System.Drawing.Point(326, 234);
             this.btnSalvarPreco.Size = new System.Drawing.Size(140, 34);
             this.btnSalvarPreco.Text = "Alterar preços";
             this.btnSalvarPreco.UseVisualStyleBackColor = true;
@@ -405,7 +405,7 @@ namespace Marmore.forms.cruds
             // btnRemoverPreco
             // 
             this.btnRemoverPreco.Cursor = System.Windows.Forms.Cursors.Hand;
-            this.btnRemoverPreco.Location = new System.Drawing.Point(472, 326);
+            this.btnRemoverPreco.Location = new System.Drawing.Point(472, 234);
             this.btnRemoverPreco.Size = new System.Drawing.Size(150, 34);
             this.btnRemoverPreco.Text = "Remover da tabela";
             this.btnRemoverPreco.UseVisualStyleBackColor = true;
@@ -424,7 +424,7 @@ namespace Marmore.forms.cruds
             this.tbpgDetalhes.BackColor = System.Drawing.Color.White;
             this.tbpgDetalhes.Location = new System.Drawing.Point(4, 26);
             this.tbpgDetalhes.Padding = new System.Windows.Forms.Padding(3);
-            this.tbpgDetalhes.Size = new System.Drawing.Size(917, 592);
+            this.tbpgDetalhes.Size = new System.Drawing.Size(917, 452);
             this.tbpgDetalhes.Text = "Detalhes";
             this.tbpgDetalhes.Name = "tbpgDetalhes";
             this.tbpgDetalhes.TabIndex = 26;
@@ -463,7 +463,7 @@ namespace Marmore.forms.cruds
             // 
             this.btnOK.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Bottom | System.Windows.Forms.AnchorStyles.Right)));
             this.btnOK.Cursor = System.Windows.Forms.Cursors.Hand;
-            this.btnOK.Location = new System.Drawing.Point(661, 548);
+            this.btnOK.Location = new System.Drawing.Point(661, 403);
             this.btnOK.Size = new System.Drawing.Size(121, 34);
             this.btnOK.Text = "OK";
             this.btnOK.UseVisualStyleBackColor = true;
@@ -475,7 +475,7 @@ namespace Marmore.forms.cruds
             // 
             this.btnCancelar.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Bottom | System.Windows.Forms.AnchorStyles.Right)));
             this.btnCancelar.Cursor = System.Windows.Forms.Cursors.Hand;
-            this.btnCancelar.Location = new System.Drawing.Point(788, 548);
+            this.btnCancelar.Location = new System.Drawing.Point(788, 403);
             this.btnCancelar.Size = new System.Drawing.Size(121, 34);
             this.btnCancelar.Text = "Cancelar";
             this.btnCancelar.UseVisualStyleBackColor = true;
@@ -488,7 +488,7 @@ namespace Marmore.forms.cruds
             this.AutoScaleDimensions = new System.Drawing.SizeF(7F, 17F);
             this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.Font;
             this.BackColor = System.Drawing.Color.White;
-            this.ClientSize = new System.Drawing.Size(925, 651);
+            this.ClientSize = new System.Drawing.Size(925, 511);
             this.Controls.Add(this.tbctrlDados);
             this.Controls.Add(this.pnlView);
             this.Controls.Add(this.pnlEdit);
