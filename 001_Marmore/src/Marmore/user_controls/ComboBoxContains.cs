@@ -33,14 +33,15 @@ namespace Marmore.user_controls
             Items.AddRange(filtrados);
             EndUpdate();
 
-            Text = texto;
-            SelectionStart = Math.Min(posicao, texto.Length);
-            SelectionLength = 0;
+            // opening the list first: under Mono opening it clears the text typed so far
             if (filtrados.Length > 0 && Focused && texto.Length > 0)
             {
                 DroppedDown = true;
                 Cursor.Current = Cursors.Default;
             }
+            Text = texto;
+            SelectionStart = Math.Min(posicao, texto.Length);
+            SelectionLength = 0;
         }
     }
 }
