@@ -95,12 +95,18 @@ namespace Marmore.forms
             conta.s_nome = txtNomeConta.Text.Trim();
             conta.n_saldo_inicial = saldoInicial;
             ApiResponse retorno = contaEditando == null ? FinanceiroDao.CriarConta(conta) : FinanceiroDao.AtualizarConta(conta);
+            return concluir(retorno, true);
+        }
+
+        /// <summary>Mostra o erro da API ou, gravado, volta à lista (quando pedido) e recarrega saldos e extrato.</summary>
+        private bool concluir(ApiResponse retorno, bool voltarParaLista)
+        {
             if (!retorno.Success)
             {
                 Utils.showError(retorno.ErrorList.FirstOrDefault());
                 return false;
             }
-            tbctrlDados.SelectedTab = tbpgListaConsulta;
+            if (voltarParaLista) tbctrlDados.SelectedTab = tbpgListaConsulta;
             atualizarContas();
             atualizarExtrato();
             return true;
@@ -109,14 +115,7 @@ namespace Marmore.forms
         private bool removerConta(Conta conta)
         {
             ApiResponse retorno = FinanceiroDao.RemoverConta(conta.id);
-            if (!retorno.Success)
-            {
-                Utils.showError(retorno.ErrorList.FirstOrDefault());
-                return false;
-            }
-            atualizarContas();
-            atualizarExtrato();
-            return true;
+            return concluir(retorno, false);
         }
         #endregion
 
@@ -231,28 +230,13 @@ namespace Marmore.forms
             mov.s_descricao = txtDescricao.Text.Trim();
             mov.id_usuario_responsavel = frmPrincipal.Global.usuarioLogado.id;
             ApiResponse retorno = mov.id == 0 ? FinanceiroDao.CriarMovimentacao(mov) : FinanceiroDao.AtualizarMovimentacao(mov);
-            if (!retorno.Success)
-            {
-                Utils.showError(retorno.ErrorList.FirstOrDefault());
-                return false;
-            }
-            tbctrlDados.SelectedTab = tbpgListaConsulta;
-            atualizarContas();
-            atualizarExtrato();
-            return true;
+            return concluir(retorno, true);
         }
 
         private bool removerMovimentacao(Movimentacao mov)
         {
             ApiResponse retorno = FinanceiroDao.RemoverMovimentacao(mov.id);
-            if (!retorno.Success)
-            {
-                Utils.showError(retorno.ErrorList.FirstOrDefault());
-                return false;
-            }
-            atualizarContas();
-            atualizarExtrato();
-            return true;
+            return concluir(retorno, false);
         }
         #endregion
 
