@@ -1,6 +1,7 @@
 using Marmore.daos;
 using Marmore.forms.cruds;
 using MarmorariaApi;
+using Marmoraria.dao.Filtro;
 using model.Filtro;
 using System;
 using System.Collections.Generic;
@@ -115,10 +116,14 @@ namespace Marmore.Tests
         [Fact]
         public void Importar_arquivo_cria_um_cliente_por_bloco()
         {
+            EntrarComoAdministracao();
             foreach (var c in Extrair(File.ReadAllText(Dados("clientes_importacao.txt")).Split('\n')))
                 Assert.True(ClienteDao.NovoCliente(c).Success);
 
             var ana = store.Primeiro<Cliente>(c => c.s_nome == "ANA PEREIRA");
+            Assert.Equal(161, ana.id_empresa);
+            Entrar("admin@pedranobre.local", "nobre123");
+            Assert.Contains(ClienteDao.ListaClientes(new ClienteFiltro()), c => c.id == ana.id);
             Assert.Equal(("123.456.789-09", "(11) 98765-4321", "PRAÇA DA SÉ, 100", "01001-000"), (ana.s_cpf_cnpj, ana.s_celular, ana.s_logradouro, ana.s_cep));
             Assert.Equal("(11) 98765-1234", store.Primeiro<Cliente>(c => c.s_nome == "BRUNO COSTA").s_celular);
             Assert.Equal("20040-020", store.Primeiro<Cliente>(c => c.s_nome == "CONSTRUTORA ALFA LTDA").s_cep);

@@ -1,5 +1,12 @@
 using Marmore.daos;
+using Marmore.forms;
+using Marmoraria.dao;
 using Marmoraria.dao.Dominio;
+using model.Customizado;
+using Newtonsoft.Json;
+using System;
+using System.Collections.Generic;
+using System.Linq;
 using System.Windows.Forms;
 using Xunit;
 using static Marmore.Tests.ApiFixture;
@@ -9,7 +16,9 @@ namespace Marmore.Tests
     [Collection("api")]
     public class LoginTests
     {
-        public LoginTests(ApiFixture api) { }
+        private readonly ApiFixture api;
+
+        public LoginTests(ApiFixture api) { this.api = api; }
 
         [Fact]
         public void Login_com_senha_certa_preenche_a_sessao()
@@ -57,6 +66,35 @@ namespace Marmore.Tests
             Chamar(principal, "aplicarControlePermissao");
             Assert.True(Campo<ToolStripMenuItem>(principal, "revendaToolStripMenuItem").Available);
             Assert.True(Campo<ToolStripMenuItem>(principal, "planosToolStripMenuItem").Available);
+        }
+    
+        [Fact]
+        public void Licenca_vencida_entra_e_chega_a_renovacao_mas_os_dados_seguem_recusados()
+        {
+            var fim = api.Server.Store.Obter<Licenca>(1).d_fim_vigencia;
+            api.Server.Store.Alterar<Licenca>(1, l => l.d_fim_vigencia = DateTime.Today.AddDays(-1));
+            try
+            {
+                frmPrincipal.Global.IsAuthenticated = false;
+                Assert.Equal(DialogResult.OK, Entrar("admin@marmoraria.local", "admin123").DialogResult);
+                Assert.True(frmPrincipal.Global.usuarioLogado.empresa.licenca.b_vencida);
+                var principal = new frmPrincipal();
+                Chamar(principal, "atualizarInformacoesDeLicenca");
+                Assert.StartsWith("O período de avaliação vence em", Campo<ToolStripLabel>(principal, "lblTrialPeriodo").Text);
+
+                var renovacao = new frmRenovacaoLicenca(frmPrincipal.Global.usuarioLogado.empresa.licenca);
+                Chamar(renovacao, "exibirSituacaoLicenca");
+                Assert.StartsWith("Sua licença venceu em", Campo<Label>(renovacao, "lblSituacaoTitulo").Text);
+                var plano = ((List<PlanoRenovacao>)RenovacaoDao.Planos().data).First();
+                Assert.Equal("pendente", ((PixRenovacao)RenovacaoDao.GerarPix(plano.id).data).s_status);
+
+                var produtos = ApiClient.Post("produto/filtro", "{}");
+                Assert.False(JsonConvert.DeserializeObject<ApiResponse>(produtos.Content).Success);
+            }
+            finally
+            {
+                api.Server.Store.Alterar<Licenca>(1, l => l.d_fim_vigencia = fim);
+            }
         }
     }
 }

@@ -131,11 +131,12 @@ namespace Marmore.Tests
         }
 
         [Fact]
-        public void Pdf_simplificado_e_unificado_de_pedido_de_venda_deixam_de_fora_os_blocos_desmarcados()
+        public void Pdf_simplificado_e_unificado_de_pedido_de_venda_deixam_de_fora_os_blocos_desmarcados_com_ou_sem_entrega()
         {
             EntrarComoMarmoraria();
             var pedido = NovoPedido(2, "Banheiro", obs: null);
             Assert.True(PedidoDao.TransformarEmPV(pedido.id).Success);
+            var semEntrega = new frmPedidoNovoMaisOpcoes(PedidoDao.ObtemPedidoCompleto(pedido.id), false);
             pedido.d_data_entrega = DateTime.Today.AddDays(10);
             pedido.s_periodo_entrega = "Manhã";
             Assert.True(PedidoDao.SalvarEntrega(pedido).Success);
@@ -147,7 +148,7 @@ namespace Marmore.Tests
             Assert.Empty(Respondendo(f => { }, () => new frmPleaseWait(() =>
             {
                 Chamar(frm, "gerarPDF", Path.Combine(pasta, "simples.pdf"), opcoes);
-                Chamar(frm, "gerarPDFUnificado", Path.Combine(pasta, "unificado.pdf"), opcoes);
+                Chamar(semEntrega, "gerarPDFUnificado", Path.Combine(pasta, "unificado.pdf"), opcoes);
             }).ShowDialog()));
 
             var texto = TextoPdf(Path.Combine(pasta, "simples.pdf"));

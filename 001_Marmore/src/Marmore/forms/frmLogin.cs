@@ -2,6 +2,7 @@ using Marmore.daos;
 using Marmoraria.dao;
 using Marmoraria.dao.Filtro;
 using System;
+using System.Collections.Generic;
 using System.Linq;
 using System.Windows.Forms;
 
@@ -35,13 +36,15 @@ namespace Marmore.forms
 
             Usuario usuario = (Usuario)resposta.data;
             ApiClient.Token = usuario.s_token_acesso;
+            // An expired licence only reaches the renewal screen: the API refuses the products until it is renewed.
+            bool licencaVencida = usuario.empresa?.licenca?.b_vencida ?? true;
+            frmPrincipal.Global.cahe = new frmPrincipal.Cache
+            {
+                Acabamentos = licencaVencida ? new List<Produto>() : ProdutoDao.ListaProdutos(new ProdutoFiltro { id_empresa = usuario.id_empresa, s_tipo = "C", b_ativo = true })
+            };
             frmPrincipal.Global.usuarioLogado = usuario;
             frmPrincipal.Global.empresa = usuario.empresa;
             frmPrincipal.Global.IsAuthenticated = true;
-            frmPrincipal.Global.cahe = new frmPrincipal.Cache
-            {
-                Acabamentos = ProdutoDao.ListaProdutos(new ProdutoFiltro { id_empresa = usuario.id_empresa, s_tipo = "C", b_ativo = true })
-            };
 
             DialogResult = DialogResult.OK;
             Close();

@@ -208,6 +208,7 @@ namespace Marmore.forms
 
                     template = template.Replace("[RODAPE_DATA_ENTREGA]", "__________________");
                     template = template.Replace("[RODAPE_PERIODO_ENTREGA]", "__________________");
+                    template = template.Replace("[DIAS_ENTREGA_ATRASO]", "");
                 }
 
                 if (pedido.id > 0)
@@ -749,6 +750,7 @@ namespace Marmore.forms
 
                     template = template.Replace("[RODAPE_DATA_ENTREGA]", "__________________");
                     template = template.Replace("[RODAPE_PERIODO_ENTREGA]", "__________________");
+                    template = template.Replace("[DIAS_ENTREGA_ATRASO]", "");
                 }
 
                 if (pedido.id > 0)
@@ -1318,6 +1320,7 @@ namespace Marmore.forms
 
                     template = template.Replace("[RODAPE_DATA_ENTREGA]", "__________________");
                     template = template.Replace("[RODAPE_PERIODO_ENTREGA]", "__________________");
+                    template = template.Replace("[DIAS_ENTREGA_ATRASO]", "");
                 }
 
                 if (pedido.id > 0)
