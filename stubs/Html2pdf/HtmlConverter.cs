@@ -1,5 +1,6 @@
 // Stand-in for iText.Html2pdf (not served here): HtmlConverter.ConvertToPdf hands the HTML on to iTextSharp.LGPLv2.Core's HtmlWorker.
 using System;
+using System.Collections.Generic;
 using System.IO;
 using System.Text.RegularExpressions;
 using iTextSharp.text;
@@ -19,6 +20,9 @@ namespace iText.Html2pdf
             @"<!--.*?-->|<!DOCTYPE[^>]*>|<head\b[^>]*>.*?</head\s*>|<style\b[^>]*>.*?</style\s*>|<script\b[^>]*>.*?</script\s*>",
             RegexOptions.IgnoreCase | RegexOptions.Singleline);
         private static readonly Regex Oculto = new Regex(@"<(\w+)\b[^>]*\bstyle\s*=\s*[""'][^""']*display\s*:\s*none[^>]*>", RegexOptions.IgnoreCase);
+        // Where a new page starts: each element styled page-break-before:always (HtmlWorker ignores the style).
+        private static readonly Regex QuebraDePagina = new Regex(
+            @"(?=<\w+\b[^>]*\bstyle\s*=\s*[""'][^""']*page-break-before\s*:\s*always)", RegexOptions.IgnoreCase);
         private static readonly Regex Imagem = new Regex(@"<img\b[^>]*?\bsrc\s*=\s*[""']([^""']*)[""'][^>]*>", RegexOptions.IgnoreCase);
 
         // As the real converter: an element styled display:none is not drawn (HtmlWorker ignores it), nor an image that can't be read.
@@ -50,9 +54,14 @@ namespace iText.Html2pdf
             var writer = PdfWriter.GetInstance(document, output);
             writer.CloseStream = false;
             document.Open();
-            var elements = HtmlWorker.ParseToList(new StringReader(html), new StyleSheet());
-            if (elements == null || elements.Count == 0) document.Add(new Paragraph(" "));
-            else foreach (var element in elements) document.Add(element);
+            int desenhados = 0;
+            foreach (var parte in QuebraDePagina.Split(html))
+            {
+                document.NewPage(); // no new page while the current one is still empty
+                var elements = HtmlWorker.ParseToList(new StringReader(parte), new StyleSheet());
+                foreach (var element in elements ?? new List<IElement>()) { document.Add(element); desenhados++; }
+            }
+            if (desenhados == 0) document.Add(new Paragraph(" "));
             document.Close();
             output.Flush();
         }

@@ -71,6 +71,21 @@ namespace Marmore.Tests
         }
 
         [Fact]
+        public void Planos_fechado_deixa_a_barra_de_janelas()
+        {
+            EntrarComoAdministracao();
+            var principal = new frmPrincipal();
+            Chamar(principal, "planosToolStripMenuItem_Click", principal, EventArgs.Empty);
+            var janelas = Campo<ToolStrip>(principal, "toolStripWindows").Items.Cast<ToolStripItem>();
+            Assert.Contains(janelas, b => b.Text == "Planos");
+
+            // The parent is never shown here, so Close would dispose the child without raising FormClosed.
+            Chamar(principal.MdiChildren.Single(), "OnFormClosed", new FormClosedEventArgs(CloseReason.UserClosing));
+            Assert.DoesNotContain(janelas, b => b.Text == "Planos");
+            principal.Dispose();
+        }
+
+        [Fact]
         public void Pix_de_renovacao_fica_pendente_e_so_a_chamada_do_teste_o_paga()
         {
             EntrarComoMarmoraria();

@@ -75,12 +75,12 @@ namespace Marmore.Tests
             return caixas;
         }
 
-        /// <summary>The text drawn in the PDF (HtmlWorker writes it as literal strings with the standard WinAnsi fonts).</summary>
+        /// <summary>The text drawn in the PDF, pages ended by \f (HtmlWorker writes it as literal strings with the standard WinAnsi fonts).</summary>
         private static string TextoPdf(string arquivo)
         {
             var leitor = new iTextSharp.text.pdf.PdfReader(arquivo);
             var texto = new StringBuilder();
-            for (int i = 1; i <= leitor.NumberOfPages; i++)
+            for (int i = 1; i <= leitor.NumberOfPages; i++, texto.Append('\f'))
                 foreach (Match m in Regex.Matches(Encoding.GetEncoding(1252).GetString(leitor.GetPageContent(i)), @"\(((?:\\.|[^\\)])*)\)\s*Tj"))
                     texto.AppendLine(m.Groups[1].Value.Replace("\\(", "(").Replace("\\)", ")"));
             leitor.Close();
@@ -131,7 +131,7 @@ namespace Marmore.Tests
         }
 
         [Fact]
-        public void Pdf_simplificado_e_unificado_de_pedido_de_venda_deixam_de_fora_os_blocos_desmarcados_com_ou_sem_entrega()
+        public void Pdf_simplificado_e_unificado_de_pedido_de_venda_deixam_de_fora_os_blocos_desmarcados_e_quebram_a_pagina()
         {
             EntrarComoMarmoraria();
             var pedido = NovoPedido(2, "Banheiro", obs: null);
@@ -142,7 +142,7 @@ namespace Marmore.Tests
             Assert.True(PedidoDao.SalvarEntrega(pedido).Success);
             pedido = PedidoDao.ObtemPedidoCompleto(pedido.id);
             var pasta = PastaTemp();
-            var opcoes = new OpcoesGeracaoContrato { b_impressao_simplificada = true, b_imprimir_pecas = true, b_imprimir_precos = false };
+            var opcoes = new OpcoesGeracaoContrato { b_impressao_simplificada = true, b_imprimir_pecas = true, b_imprimir_precos = false, b_quebrar_pagina_termos = true };
             var frm = new frmPedidoNovoMaisOpcoes(pedido, false);
 
             Assert.Empty(Respondendo(f => { }, () => new frmPleaseWait(() =>
@@ -160,7 +160,9 @@ namespace Marmore.Tests
             Assert.DoesNotContain("Observações", texto);
             Assert.DoesNotContain("Acabamentos", texto);
             Assert.DoesNotMatch(@"\[[A-Z0-9_]{3,}\]", texto);
-            Assert.DoesNotMatch(@"\[[A-Z0-9_]{3,}\]", TextoPdf(Path.Combine(pasta, "unificado.pdf")));
+            var unificado = TextoPdf(Path.Combine(pasta, "unificado.pdf"));
+            Assert.DoesNotMatch(@"\[[A-Z0-9_]{3,}\]", unificado);
+            Assert.Contains("\fTermos do pedido de venda", unificado);
         }
 
         [Fact]

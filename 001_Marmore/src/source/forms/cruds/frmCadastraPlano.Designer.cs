@@ -306,6 +306,7 @@ namespace Marmore.forms.cruds
             this.Name = "frmCadastraPlano";
             this.StartPosition = System.Windows.Forms.FormStartPosition.CenterParent;
             this.Text = "Planos";
+            this.FormClosed += new System.Windows.Forms.FormClosedEventHandler(this.frmCadastraPlano_FormClosed);
             this.Load += new System.EventHandler(this.frmCadastraPlano_Load);
             this.KeyPress += new System.Windows.Forms.KeyPressEventHandler(this.frmCadastraPlano_KeyPress);
             this.tbctrlDados.ResumeLayout(false);

@@ -26,6 +26,12 @@ namespace Marmore.forms.cruds
             atualizar();
         }
 
+        private void frmCadastraPlano_FormClosed(object sender, FormClosedEventArgs e)
+        {
+            if (this.MdiParent != null)
+                ((frmPrincipal)this.MdiParent).mdiChidlClosed((string)this.Tag);
+        }
+
         private void frmCadastraPlano_KeyPress(object sender, KeyPressEventArgs e)
         {
             if (e.KeyChar == 27) Close();
