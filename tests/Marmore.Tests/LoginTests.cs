@@ -71,8 +71,8 @@ namespace Marmore.Tests
         [Fact]
         public void Licenca_vencida_entra_e_chega_a_renovacao_mas_os_dados_seguem_recusados()
         {
-            var fim = api.Server.Store.Obter<Licenca>(1).d_fim_vigencia;
-            api.Server.Store.Alterar<Licenca>(1, l => l.d_fim_vigencia = DateTime.Today.AddDays(-1));
+            var fins = api.Server.Store.Lista<Licenca>(l => l.id_empresa == 1).ToDictionary(l => l.id, l => l.d_fim_vigencia);
+            foreach (var id in fins.Keys) api.Server.Store.Alterar<Licenca>(id, l => l.d_fim_vigencia = DateTime.Today.AddDays(-1));
             try
             {
                 frmPrincipal.Global.IsAuthenticated = false;
@@ -80,7 +80,7 @@ namespace Marmore.Tests
                 Assert.True(frmPrincipal.Global.usuarioLogado.empresa.licenca.b_vencida);
                 var principal = new frmPrincipal();
                 Chamar(principal, "atualizarInformacoesDeLicenca");
-                Assert.StartsWith("O período de avaliação vence em", Campo<ToolStripLabel>(principal, "lblTrialPeriodo").Text);
+                Assert.EndsWith("vence em 0 dia(s)", Campo<ToolStripLabel>(principal, "lblTrialPeriodo").Text);
 
                 var renovacao = new frmRenovacaoLicenca(frmPrincipal.Global.usuarioLogado.empresa.licenca);
                 Chamar(renovacao, "exibirSituacaoLicenca");
@@ -93,7 +93,7 @@ namespace Marmore.Tests
             }
             finally
             {
-                api.Server.Store.Alterar<Licenca>(1, l => l.d_fim_vigencia = fim);
+                foreach (var fim in fins) api.Server.Store.Alterar<Licenca>(fim.Key, l => l.d_fim_vigencia = fim.Value);
             }
         }
     }
