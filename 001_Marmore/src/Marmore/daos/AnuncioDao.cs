@@ -127,7 +127,7 @@ namespace Marmore.daos
                 Marmoraria.dao.ApiResponse response = JsonConvert.DeserializeObject<Marmoraria.dao.ApiResponse>(result.Content);
                 if (response.Success)
                 {
-                    Sugestao novo = JsonConvert.DeserializeObject<Sugestao>(response.data.ToString());
+                    Anuncio novo = JsonConvert.DeserializeObject<Anuncio>(response.data.ToString());
                     response.data = novo;
                     return response;
                 }
