@@ -207,7 +207,15 @@ namespace Marmore.daos {
             };
 
             var result = ApiClient.PostMultipart($"empresa/{id}/LogoEmpresa", null, arquivos);
-            ApiResponse retorno_json = JsonConvert.DeserializeObject<ApiResponse>(result.Content);
+            ApiResponse retorno_json = string.IsNullOrEmpty(result.Content) ? null : JsonConvert.DeserializeObject<ApiResponse>(result.Content);
+            if (retorno_json == null)
+            {
+                ApiResponse errorRes = new ApiResponse();
+                errorRes.Success = false;
+                errorRes.ErrorList = new List<string>();
+                errorRes.ErrorList.Add(result.ErrorMessage);
+                return errorRes;
+            }
             
             
             if (retorno_json.Success)
