@@ -104,6 +104,8 @@ namespace Marmore.daos
             if (result.IsSuccessful)
             {
                 Marmoraria.dao.ApiResponse response = JsonConvert.DeserializeObject<Marmoraria.dao.ApiResponse>(result.Content);
+                if (!response.Success || response.data == null)
+                    return null;
                 List<DominioTipoPedra> l_tipos = JsonConvert.DeserializeObject<List<DominioTipoPedra>>(response.data.ToString());
                 return l_tipos;
             }
@@ -119,6 +121,8 @@ namespace Marmore.daos
             if (result.IsSuccessful)
             {
                 Marmoraria.dao.ApiResponse response = JsonConvert.DeserializeObject<Marmoraria.dao.ApiResponse>(result.Content);
+                if (!response.Success || response.data == null)
+                    return null;
                 List<DominioMarcaPedra> l_marcas = JsonConvert.DeserializeObject<List<DominioMarcaPedra>>(response.data.ToString());
                 return l_marcas;
             }
@@ -134,6 +138,8 @@ namespace Marmore.daos
             if (result.IsSuccessful)
             {
                 Marmoraria.dao.ApiResponse response = JsonConvert.DeserializeObject<Marmoraria.dao.ApiResponse>(result.Content);
+                if (!response.Success || response.data == null)
+                    return null;
                 ProdutoBase produto = JsonConvert.DeserializeObject<ProdutoBase>(response.data.ToString());
                 return produto;
             }
@@ -150,6 +156,8 @@ namespace Marmore.daos
             if (result.IsSuccessful)
             {
                 Marmoraria.dao.ApiResponse response = JsonConvert.DeserializeObject<Marmoraria.dao.ApiResponse>(result.Content);
+                if (!response.Success || response.data == null)
+                    return null;
                 List<ProdutoBase> l_produtos = JsonConvert.DeserializeObject<List<ProdutoBase>>(response.data.ToString());
                 return l_produtos;
             }
