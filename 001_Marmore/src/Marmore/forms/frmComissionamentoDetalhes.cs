@@ -41,6 +41,8 @@ namespace Marmore.forms
 
         private void cmbComissionado_SelectedIndexChanged(object sender, EventArgs e)
         {
+            if (cmbComissionado.SelectedItem == null)
+                return;
             var c = comissionados.FirstOrDefault(x => x.id == ((ComboboxItem)cmbComissionado.SelectedItem).Value);
             nudPorcentagem.Value = c != null ? Math.Min(c.n_porcetagem_comissao, nudPorcentagem.Maximum) : 0;
         }
