@@ -70,7 +70,7 @@ namespace Marmore.forms
             lvContas.EndUpdate();
             Utils.zebrarListView(lvContas);
             carregando = false;
-            lblSaldoTotal.Text = "Saldo total: " + Utils.formataValorReal(saldos.Sum(s => s.n_saldo));
+            lblSaldoTotal.Text = "Saldo total: " + Utils.formataValorReal(listaContas.Sum(c => saldos.FirstOrDefault(s => s.id_conta == c.id)?.n_saldo ?? c.n_saldo_inicial));
             controlaEstadoBotoes();
         }
 
