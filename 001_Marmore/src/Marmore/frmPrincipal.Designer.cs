@@ -215,7 +215,7 @@ namespace Marmore
             // 
             this.mnuSair.Image = global::Marmore.Properties.Resources.close_window;
             this.mnuSair.Name = "mnuSair";
-            this.mnuSair.ShortcutKeys = ((System.Windows.Forms.Keys)((System.Windows.Forms.Keys.Control | System.Windows.Forms.Keys.X)));
+            this.mnuSair.ShortcutKeys = ((System.Windows.Forms.Keys)((System.Windows.Forms.Keys.Alt | System.Windows.Forms.Keys.F4)));
             this.mnuSair.Size = new System.Drawing.Size(139, 22);
             this.mnuSair.Text = "Sair";
             this.mnuSair.Click += new System.EventHandler(this.mnuSair_Click);
