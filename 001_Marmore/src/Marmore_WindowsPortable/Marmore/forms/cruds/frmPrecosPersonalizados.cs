@@ -114,7 +114,10 @@ namespace Marmore.forms.cruds
 
         private void btnOK_Click(object sender, EventArgs e)
         {
-            this.dgvPrecos.EndEdit();
+            if (!this.dgvPrecos.EndEdit())
+            {
+                return;
+            }
             int salvos = 0;
             foreach (DataGridViewRow row in this.dgvPrecos.Rows)
             {
