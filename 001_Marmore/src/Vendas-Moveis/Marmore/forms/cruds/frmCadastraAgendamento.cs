@@ -277,7 +277,7 @@ namespace Marmore.forms.cruds
             }
             catch (Exception ex)
             {
-                Console.Error.WriteLine(ex.Message);
+                Utils.showError(ex.Message);
             }
         }
 
