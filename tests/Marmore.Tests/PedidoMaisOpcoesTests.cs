@@ -159,6 +159,7 @@ namespace Marmore.Tests
             Assert.DoesNotContain("Saldo na entrega", texto);
             Assert.DoesNotContain("Observações", texto);
             Assert.DoesNotContain("Acabamentos", texto);
+            Assert.Matches(@"Subtotal\s+R\$ " + Regex.Escape(pedido.n_total_pedras.ToString("N2")), texto);
             Assert.DoesNotMatch(@"\[[A-Z0-9_]{3,}\]", texto);
             var unificado = TextoPdf(Path.Combine(pasta, "unificado.pdf"));
             Assert.DoesNotMatch(@"\[[A-Z0-9_]{3,}\]", unificado);

@@ -1438,11 +1438,11 @@ namespace Marmore.forms
                 template = template.Replace("[TOTAL_ML]", pedido.n_total_ml.ToString("N2"));
                 if (opcaoGeracao.b_imprimir_valor_instalacao)
                 {
-                    template = template.Replace("[VALOR_TOTAL_PEDRAS]", (pedido.n_total_sem_desconto - pedido.n_total_instalacao).ToString("N2"));
+                    template = template.Replace("[VALOR_TOTAL_PEDRAS]", (pedido.n_total_sem_desconto - pedido.n_total_acessorios - pedido.n_total_instalacao).ToString("N2"));
                 }
                 else
                 {
-                    template = template.Replace("[VALOR_TOTAL_PEDRAS]", (pedido.n_total_sem_desconto).ToString("N2"));
+                    template = template.Replace("[VALOR_TOTAL_PEDRAS]", (pedido.n_total_sem_desconto - pedido.n_total_acessorios).ToString("N2"));
                 }
                 template = template.Replace("[VALOR_TOTAL_ACESSORIOS]", pedido.n_total_acessorios.ToString("N2"));
 
@@ -1907,7 +1907,7 @@ namespace Marmore.forms
 
                     if (opcoesDeImpressao.b_enviar_whatsapp)
                     {
-                        while (this.pedido.id > 0 && String.IsNullOrEmpty(this.pedido.s_cliente_telefone))
+                        while (this.pedido.id > 0 && this.pedido.id_cliente > 0 && String.IsNullOrEmpty(this.pedido.s_cliente_telefone))
                         {
                             Utils.showError("Telefone Whatsapp do cliente não cadasatrado, o cadastro do cliente será aberto para que você possa cadastrar");
                             new frmCadastraCliente(this.pedido.id_cliente).ShowDialog();
