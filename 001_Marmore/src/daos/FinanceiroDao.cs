@@ -15,7 +15,9 @@ namespace Marmore.daos
         {
             var pedidoJson = JsonConvert.SerializeObject(conta);
             var resultado = ApiClient.Post("financeiro/CriarConta", pedidoJson);
-            var response = JsonConvert.DeserializeObject<ApiResponse>(resultado.Content);
+            var response = string.IsNullOrEmpty(resultado.Content) ? null : JsonConvert.DeserializeObject<ApiResponse>(resultado.Content);
+            if (response == null)
+                throw new Exception(resultado.ErrorMessage, resultado.ErrorException);
             return response;
         }
 
@@ -94,7 +96,9 @@ namespace Marmore.daos
 
             var resultado = ApiClient.Post(url, null);
 
-            var r = JsonConvert.DeserializeObject<ApiResponse>(resultado.Content);
+            var r = string.IsNullOrEmpty(resultado.Content) ? null : JsonConvert.DeserializeObject<ApiResponse>(resultado.Content);
+            if (r == null)
+                throw new Exception(resultado.ErrorMessage, resultado.ErrorException);
 
             return r;
         }
@@ -162,7 +166,9 @@ namespace Marmore.daos
         {
             var pedidoJson = JsonConvert.SerializeObject(movimentacao);
             var resultado = ApiClient.Post("financeiro/CriarMovimentacao", pedidoJson);
-            var response = JsonConvert.DeserializeObject<ApiResponse>(resultado.Content);
+            var response = string.IsNullOrEmpty(resultado.Content) ? null : JsonConvert.DeserializeObject<ApiResponse>(resultado.Content);
+            if (response == null)
+                throw new Exception(resultado.ErrorMessage, resultado.ErrorException);
             return response;
         }
 
