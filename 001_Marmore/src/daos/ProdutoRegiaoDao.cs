@@ -42,7 +42,7 @@ namespace Marmore.daos
                 var response = JsonConvert.DeserializeObject<ApiResponse>(resultado.Content);
                 if (response.Success)
                 {
-                    var produtoResult = JsonConvert.DeserializeObject<ApiResponse>(resultado.Content);
+                    var produtoResult = response.data;
 
                     response.data = produtoResult;
 
