@@ -185,7 +185,7 @@ namespace Marmore.forms.cruds
         {
             if (this.lvDados.SelectedItems.Count > 0)
             {
-                frmPedidoNovo frmPedido = new frmPedidoNovo(((Pedido)this.lvDados.SelectedItems[0].Tag).id, null, null);
+                var frmPedido = new frmProdutoBaseEmprsa(new List<ProdutoBase> { (ProdutoBase)this.lvDados.SelectedItems[0].Tag });
                 frmPedido.ShowDialog();
             }
         }
