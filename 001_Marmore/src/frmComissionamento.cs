@@ -155,6 +155,8 @@ namespace Marmore.forms
     {
       var configuracoes = new List<UsuarioConfiguracao>();
       var configuracao = new UsuarioConfiguracao();
+      if (configuracoes.Count == 0)
+        return;
 
       model.Customizado.UsuarioConfiguracaoAtualizar usuarioConfiguracaoAtualizar = new model.Customizado.UsuarioConfiguracaoAtualizar();
       usuarioConfiguracaoAtualizar.configuracoes = configuracoes;
