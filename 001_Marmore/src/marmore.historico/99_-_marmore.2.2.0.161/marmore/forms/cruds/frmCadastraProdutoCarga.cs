@@ -286,7 +286,7 @@ namespace Marmore.forms.cruds
 
             this.lvDados.EndUpdate();
 
-            if (listaDados.Count > 0)
+            if (listaDados != null && listaDados.Count > 0)
             {
                 this.lvDados.Items[0].Selected = true;
             }
