@@ -1,670 +1,594 @@
-using AutoUpdaterDotNET;
-using KellermanSoftware.CompareNetObjects;
-using Marmoraria.dao;
 using Marmore.daos;
 using Marmore.helpers;
-using model;
+using model.Customizado;
+using Marmoraria.dao;
+using Marmoraria.dao.Dominio;
+using Marmoraria.dao.Filtro;
+using Newtonsoft.Json;
+using NLog;
 using System;
 using System.Collections.Generic;
+using System.Diagnostics;
 using System.Drawing;
 using System.Linq;
-using System.Net.Http;
-using System.Net.Http.Headers;
-using System.Windows.Controls;
 using System.Windows.Forms;
-using Label = System.Windows.Forms.Label;
-using ListViewItem = System.Windows.Forms.ListViewItem;
+using MessageBox = System.Windows.Forms.MessageBox;
 
 namespace Marmore.forms
 {
     public partial class frmPedidoNovo : Form
     {
-        private void ajustaComponentesJanela()
+        private const int ALTURA_ITEM_LISTA_PEDRAS = 100;
+        private const int ALTURA_ITEM_LISTA_ACESSORIOS = 100;
+
+        private bool precisaSalvar;
+        private bool _carregandoTela;
+        private Pedido pedido;
+        private Pedido pedidoOriginal;
+
+        SolidBrush brushFundoItem = new SolidBrush(Color.FromArgb(246, 246, 246));
+        SolidBrush brushTextoItemAzul = new SolidBrush(Color.FromArgb(40, 76, 117));
+        SolidBrush brushTextoItemCinza = new SolidBrush(Color.FromArgb(166, 166, 166));
+        SolidBrush brushTextoItemComandaSelecionado = new SolidBrush(Color.FromArgb(255, 255, 255));
+
+        SolidBrush itemForegroundSelected = new SolidBrush(Color.White);
+        SolidBrush itemBackgroundSelected = new SolidBrush(Color.FromKnownColor(KnownColor.Highlight));
+
+        SolidBrush brushTitulo;
+        SolidBrush brushQuantidade;
+        int alturaFonteAmbiente;
+        int alturaFonteNomeProduto;
+        int alturaFonteTitulo;
+        int larguraTituloM2Pad;
+        int larguraTituloMLinear;
+        int larguraTituloInstalacao;
+
+        Bitmap bufferItemLista;
+
+
+        private static readonly NLog.Logger _logger = LogManager.GetCurrentClassLogger();
+
+        public frmPedidoNovo(long id, Pedido pedidoClone = null, string s_cliente = null)
         {
-            pnlContainerPedras.Width = pnlMainContainer.Width / 2;
-            pnlContainerAcessorios.Left = pnlContainerPedras.Width + 20;
-            pnlContainerAcessorios.Width = pnlMainContainer.Width / 2 - 20;
-
-            lblContainerAcessorios.Location = new Point(pnlContainerAcessorios.Location.X - 5, lblContainerAcessorios.Location.Y);
-
-            btnAdicionarAcessorio.Left = pnlContainerAcessorios.Left;
-            btnEditarAcessorio.Left = btnAdicionarAcessorio.Left + btnAdicionarAcessorio.Width + 5;
-            btnRemoverAcessorio.Left = btnEditarAcessorio.Left + btnEditarAcessorio.Width + 5;
-
-            lstbxPedras.Width = pnlContainerPedras.Width - 15;
-            lstbxAcessorios.Width = pnlContainerAcessorios.Width - 15;
-        }
-
-        private void habilitaDesabilitaBotao(PictureBox button, PictureBox pictureBoxEnabled, PictureBox pictureBoxDisabled, bool enabled)
-        {
-            button.Image = enabled ? pictureBoxEnabled.Image : pictureBoxDisabled.Image;
-            button.Enabled = enabled;
-        }
-
-        private void frmPedidoNovo_KeyPress(object sender, KeyPressEventArgs e)
-        {
-            if (e.KeyChar == 27)
+            var sw = Stopwatch.StartNew();
+            precisaSalvar = false;
+            _carregandoTela = id > 0;
+            if (id == 0)
             {
-                this.Close();
+                if (pedidoClone == null)
+                {
+                    pedido = new Pedido();
+                    pedido.s_status = "PO";
+                    pedido.id_usuario = frmPrincipal.Global.usuarioLogado.id;
+                    pedido.id_empresa = frmPrincipal.Global.usuarioLogado.id_empresa;
+                    if (frmPrincipal.Global.usuarioLogado.empresa.d_perguntar_comissionamento == null)
+                    {
+                        if (!Utils.showQuestion("Exibir sempre o alerta 'Esse orçamento é comissionado?' ao abrir um novo orçamento? Obs: Você pode alterar sua resposta em Menu -> Empresa"))
+                        {
+                            Marmore.daos.EmpresaDao.UpdateComissionamentoInfo(new Empresa
+                            {
+                                id = frmPrincipal.Global.usuarioLogado.empresa.id,
+                                b_perguntar_comissionamento = false
+                            });
+
+                            frmPrincipal.Global.usuarioLogado.empresa.b_perguntar_comissionamento = false;
+                            frmPrincipal.Global.usuarioLogado.empresa.d_perguntar_comissionamento = DateTime.Now;
+                        }
+                        else
+                        {
+                            Marmore.daos.EmpresaDao.UpdateComissionamentoInfo(new Empresa
+                            {
+                                id = frmPrincipal.Global.usuarioLogado.empresa.id,
+                                b_perguntar_comissionamento = true
+                            });
+
+                            frmPrincipal.Global.usuarioLogado.empresa.b_perguntar_comissionamento = true;
+                            frmPrincipal.Global.usuarioLogado.empresa.d_perguntar_comissionamento = DateTime.Now;
+                        }
+                    }
+                    
+                    if (frmPrincipal.Global.usuarioLogado.empresa.d_perguntar_comissionamento != null
+                        && frmPrincipal.Global.usuarioLogado.empresa.b_perguntar_comissionamento)
+                    {
+                        if (Utils.showQuestion("Esse orçamento é comissionado?"))
+                        {
+                            new frmComissionamentoDetalhes(pedido).ShowDialog();
+                        }
+                    }
+
+                }
+                else
+                {
+                    pedido = Utils.DeepClone<Pedido>(pedidoClone);
+                    pedido.id_pedido_pai = pedido.id;
+                    pedido.id = 0;
+                    pedido.s_status = "PO";
+                    pedido.s_status_producao = null;
+                    pedido.d_data_entrega = null;
+                    pedido.d_data_pv = null;
+                }
             }
-        }
-
-        private void lblInfoPrincipal_MouseEnter(object sender, EventArgs e)
-        {
-            ((Label)sender).ForeColor = pnlclSideMenuActive.BackColor;
-        }
-
-        private void lblInfoPrincipal_MouseLeave(object sender, EventArgs e)
-        {
-            if ((int)((Label)sender).Tag == 0)
+            else
             {
-                ((Label)sender).ForeColor = pnlclSideMenuInactive.BackColor;
-            }
-        }
+                try
+                {
+                    _logger.Info("Puxando pedido: " + id);
+                    pedido = PedidoDao.ObtemPedidoCompleto(id, out pedidoOriginal);
+                    _logger.Info("Pedido: " + id + " puxado");
+                }
+                catch (Exception ex)
+                {
+                    _logger.Error(ex, "Erro ao carregar pedido");
+                    Marmore.helpers.Utils.showError(ex.Message);
+                    this.Load += (s, e) => { this.Close(); };
+                    return;
+                }
 
-        private void lblInfoPrincipal_Click(object sender, EventArgs e)
-        {
+            }
+            InitializeComponent();
+
+            inicializaCachesDesenhoListas();
+
+            _logger.Info("Iniciando carga da tela...");
+            tbctrlPaginas.SelectedTab = tbpgPrincipal;
+
+            //Start UI Menus
             lblInfoPrincipal.Tag = 0;
             lblAprovacaoProjeto.Tag = 0;
             lblObs.Tag = 0;
             lblFormaPagamento.Tag = 0;
-            lblInfoPrincipal.ForeColor = pnlclSideMenuInactive.BackColor;
-            lblAprovacaoProjeto.ForeColor = pnlclSideMenuInactive.BackColor;
-            lblObs.ForeColor = pnlclSideMenuInactive.BackColor;
-            lblFormaPagamento.ForeColor = pnlclSideMenuInactive.BackColor;
-            lblInfoPrincipal.BackColor = System.Drawing.Color.White;
-            lblAprovacaoProjeto.BackColor = System.Drawing.Color.White;
-            lblObs.BackColor = System.Drawing.Color.White;
-            lblFormaPagamento.BackColor = System.Drawing.Color.White;
+            lblInfoPrincipal_Click(lblInfoPrincipal, new EventArgs());
 
-            picbxInfoPrincipal.Image = null;
-            picbxAprovacaoProjeto.Image = null;
-            picbxDiarioObra.Image = null;
-            picbxFormaPagamento.Image = null;
+            atualizaObs();
 
-            picbx01.Image = picbx01_Inactive.Image;
-            picbx02.Image = picbx02_Inactive.Image;
-            picbx03.Image = picbx03_Inactive.Image;
-            picbx04.Image = picbx04_Inactive.Image;
+            atualizaCabecalho();
 
-            if ((int)((Label)sender).Tag == 0)
+            atualizaComboClientes();
+
+            //Tela de criação de um novo pedido a partir de lead
+            if (!string.IsNullOrEmpty(s_cliente) && id <= 0)
             {
-                ((Label)sender).Tag = 1;
-                ((Label)sender).ForeColor = pnlclSideMenuActive.BackColor;
-                ((Label)sender).BackColor = pnlMainContainer.BackColor;
-                switch (((Label)sender).Name)
+                cmbCliente.Text = s_cliente;
+            }
+            else
+            {
+                cmbCliente.SelectedIndex = 0;
+            }
+
+            atualizarCabecalhoPedido();
+
+            atualizaStatusPedido();
+
+            exibeResumoFinanceiro();
+
+            montaListaDePedrasPedido();
+
+            montaListaDeAcessoriosPedido(); //lista de itens diferentes de pedra
+
+            montaListaRevisoes();
+
+            habilitaDesabilitaBotoesControle();
+
+            habilitaDeasbilitaEmptyStates();
+
+            atualizaPermissoes();
+
+            _carregandoTela = false;
+
+            sw.Stop();
+            _logger.Info($"[MEDICAO_ABERTURA] pedido {id} - construtor levou {sw.ElapsedMilliseconds} ms");
+            _logger.Info("Fim carga da tela.");
+        }
+
+        private void atualizaPermissoes()
+        {
+            if (frmPrincipal.Global.usuarioLogado.empresa.funcionalidades == null) {
+                _logger.Warn($"atualizaPermissoes: funcionalidades da empresa logada estao null");
+            }
+
+            if (frmPrincipal.Global.usuarioLogado.empresa.PossuiFuncionalidade(Dominio.Funcionalidade.ControleDeProducao))
+            {
+                opcProducao.Visible = false;
+            } else
+            {
+                opcProducao.Visible = true;
+            }
+        }
+
+        private void atualizaObs()
+        {
+            if (!string.IsNullOrEmpty(pedido.s_obs))
+            {
+                txtObs.AppendText(pedido.s_obs);
+            }
+        }
+
+        /// <summary>
+        /// Responsavel por atualizar a UI/view depois de alterar o conteúdo das informações internas deste Pedido.
+        /// Nao deve ser chamado externamente a este form.
+        /// </summary>
+        private void atualizarTelaPosAlteracaoItens()
+        {
+            _logger.Info("atualizarTelaPosAlteracaoItens inicio...");
+            atualizarCabecalhoPedido();
+            atualizaResumoFinanceiro();
+            montaListaDePedrasPedido();
+            montaListaDeAcessoriosPedido();
+            montaListaRevisoes();
+            carregaDadosFormaPagamento();
+            atualizaStatusPedido();
+            habilitaDeasbilitaEmptyStates();
+            _logger.Info("atualizarTelaPosAlteracaoItens fim");
+        }
+
+        private void atualizaComboClientes()
+        {
+            if (cmbCliente != null && cmbCliente.Items != null)
+            {
+                cmbCliente.Items.Clear();
+            }
+
+            ComboboxItem item = new ComboboxItem();
+            item.Text = "[Selecione]";
+            item.Value = 0L;
+            cmbCliente.Items.Add(item);
+
+            List<Cliente> clientes;
+            if (frmPrincipal.Global.cahe != null && frmPrincipal.Global.cahe.Clientes != null)
+            {
+                clientes = frmPrincipal.Global.cahe.Clientes;
+            }
+            else
+            {
+                clientes = ClienteDao.ListaClientes(new ClienteFiltro { b_ativo = true, id_empresa = frmPrincipal.Global.usuarioLogado.id_empresa });
+                if (frmPrincipal.Global.cahe != null)
                 {
-                    case "lblInfoPrincipal":
-                        picbxInfoPrincipal.Image = picbxSelectedMarker.Image;
-                        picbx01.Image = picbx01_Active.Image;
-                        tbctrlPaginas.SelectedTab = tbpgPrincipal;
-                        break;
-                    case "lblAprovacaoProjeto":
-                        picbxAprovacaoProjeto.Image = picbxSelectedMarker.Image;
-                        picbx02.Image = picbx02_Active.Image;
-                        tbctrlPaginas.SelectedTab = tbpgAprovacaoProjeto;
-                        break;
-                    case "lblObs":
-                        picbxDiarioObra.Image = picbxSelectedMarker.Image;
-                        picbx03.Image = picbx03_Active.Image;
-                        tbctrlPaginas.SelectedTab = tbpgDiarioObra;
-                        break;
-                    case "lblFormaPagamento":
-                        picbxFormaPagamento.Image = picbxSelectedMarker.Image;
-                        picbx04.Image = picbx04_Active.Image;
-                        tbctrlPaginas.SelectedTab = tbpgFormaPgto;
-                        break;
-                    default:
-                        break;
+                    frmPrincipal.Global.cahe.Clientes = clientes;
                 }
             }
 
+            var comboBoxItems = clientes
+                .Select(o => new ComboboxItem { Text = o.s_nome, Value = o.id })
+                .ToList();
+
+            cmbCliente.Items.AddRange(comboBoxItems.ToArray());
         }
 
-        private void picbxInfoPrincipal_Click(object sender, EventArgs e)
+        private void atualizaCabecalho()
         {
-            switch (((PictureBox)sender).Name)
-            {
-                case "picbxInfoPrincipal":
-                    lblInfoPrincipal_Click(lblInfoPrincipal, e);
-                    break;
-                case "picbxAprovacaoProjeto":
-                    lblInfoPrincipal_Click(lblAprovacaoProjeto, e);
-                    break;
-                case "picbxDiarioObra":
-                    lblInfoPrincipal_Click(lblObs, e);
-                    break;
-                case "picbxFormaPagamento":
-                    lblInfoPrincipal_Click(lblFormaPagamento, e);
-                    break;
-                default:
-                    break;
-            }
+            //exibe o nome do usuario logado na top bar
+            lblNomeUsuario.Text = frmPrincipal.Global.usuarioLogado.s_nome;
+            lblPerfilUsuario.Text = frmPrincipal.Global.usuarioLogado.s_tipo_descricao;
         }
 
-        private bool Salvar()
+        private void atualizarCabecalhoPedido()
         {
-            _logger.Info("Salvando pedido...");
-
-            if (Marmore.helpers.Utils.PrecisaRefazerParcelamento(pedido))
+            lblVendedor.Text = pedido.s_usuario;
+            if (!string.IsNullOrEmpty(pedido.s_comissionado))
             {
-                Marmore.helpers.Utils.showError("Favor refazer o parcelamento porque o valor do pedido foi alterado");
-                GerarParcelamento();
-                return false;
+                lblIndicado.Text = pedido.s_comissionado;
+            } else
+            {
+                lblIndicado.Text = "Sem indicação";
             }
-
             if (pedido.id > 0)
             {
-                if (cmbCliente.SelectedItem == null)
+                //exibe o cabeçalho do pedido se ja foi salvo
+                lblNumeroPedido.Text = "#" + pedido.id.ToString().PadLeft(5, '0');
+                lblDataPedido.Text = pedido.d_data_po.ToString("dd/MM/yyyy");
+
+                if (pedido.d_data_pv.HasValue)
                 {
-                    Marmore.helpers.Utils.showError("Por favor, escolha um cliente corretamente");
-                    return false;
+                    lblDataPedidoVenda.Text = pedido.d_data_pv.Value.ToString("dd/MM/yyyy");
                 }
 
-                pedido.id_cliente = ((model.Customizado.ComboboxItem)cmbCliente.SelectedItem).Value;
 
-                _logger.Info("Salvando pedido...para pedido já existente: " + pedido.id);
-
-                ApiResponse response = PedidoDao.SalvarPedido(pedido);
-
-                if (!response.Success)
+                //exibe o cliente se o pedido ja foi salvo com cliente
+                if (pedido.id_cliente > 0)
                 {
-                    if (response.ErrorList != null && response.ErrorList.Count > 0)
+                    cmbCliente.Text = pedido.s_cliente;
+                    lblTelefoneCliente.Text = pedido.s_cliente_telefone;
+                    btnWhatsapp.Visible = !string.IsNullOrEmpty(Utils.FormatPhoneToWhatsapp(pedido.s_cliente_telefone));
+                }
+
+                if (pedido.d_data_entrega != null)
+                {
+                    lblDataEntrega.Cursor = Cursors.Default;
+                    lblDataEntrega.Text = pedido.d_data_entrega.Value.ToString("dd/MM/yyyy") + " - " + pedido.s_periodo_entrega;
+                }
+                else
+                {
+                    lblDataEntrega.Cursor = Cursors.Hand;
+                    lblDataEntrega.Text = "Agendar";
+                }
+
+                if (pedido.VisitaTecnica != null)
+                {
+                    lblVisitaTecnica.Cursor = Cursors.Arrow;
+                    lblVisitaTecnica.Text = pedido.VisitaTecnica.d_data_agendamento.ToString("dd/MM/yyyy") + " - " + pedido.VisitaTecnica.s_periodo;
+                }
+                else
+                {
+                    lblVisitaTecnica.Text = "Agendar";
+                    lblVisitaTecnica.Cursor = Cursors.Hand;
+                }
+                if (pedido.id_endereco_entrega != null && pedido.EnderecoEntrega != null)
+                {
+                    lblEnderecoEntrega.Cursor = Cursors.Arrow;
+                    lblEnderecoEntrega.Text = pedido.EnderecoEntrega.s_nome;
+                    btnAlterarEnderecoEntrega.Visible = true;
+                }
+                else
+                {
+                    lblEnderecoEntrega.Text = "Escolher";
+                    lblEnderecoEntrega.Cursor = Cursors.Hand;
+                    btnAlterarEnderecoEntrega.Visible = false;
+                }
+
+                if (pedido.d_ultima_atualizacao_preco != null)
+                {
+                    lblDataPrecos.Text = pedido.d_ultima_atualizacao_preco.Value.ToString("dd/MM/yyyy");
+                }
+
+                if (pedido.s_status == "PO")
+                {
+                    if (pedido.d_ultima_atualizacao_preco != null
+                        && DateTime.Now.Date >= pedido.d_ultima_atualizacao_preco.Value.Date.AddDays(30))
                     {
-                        Marmore.helpers.Utils.showError(response.ErrorList.FirstOrDefault());
-                        _logger.Error("Erro ao salvar pedido: " + pedido.id + " - " + response.ErrorList.FirstOrDefault());
+                        pcAlertaPrecos.Visible = true;
                     }
                     else
                     {
-                        Marmore.helpers.Utils.showError("Erro ao salvar pedido: " + pedido.id + " - Nao retornou erro da API");
-                        _logger.Error("Erro ao salvar pedido: " + pedido.id + " - Nao retornou erro da API");
+                        pcAlertaPrecos.Visible = false;
                     }
                 }
                 else
                 {
-                    try
-                    {
-                        Pedido original;
-                        pedido = PedidoDao.ObtemPedidoCompleto(pedido.id, out original);
-                        this.montaListaDePedrasPedido();
-                        this.montaListaDeAcessoriosPedido();
-                        this.carregaDadosFormaPagamento();
-                        Marmore.helpers.Utils.showInformation("Pedido salvo com sucesso");
-                        precisaSalvar = false;
-                        pedidoOriginal = original;
-                    }
-                    catch (Exception ex)
-                    {
-                        _logger.Error(ex, "Erro ao recarregar informacoes do pedido");
-                        Marmore.helpers.Utils.showError("Erro ao recarregar informacoes do pedido: " + ex.Message);
-                        return false;
-                    }
+                    pcAlertaPrecos.Visible = false;
+                    cmbCliente.Enabled = false;
                 }
+
             }
             else
             {
-                if (cmbCliente.SelectedItem != null)
+                //esconde o cabeçalho do pedido se não foi salvo
+                lblNumeroPedido.Text = "";
+                lblDataPedido.Text = null;
+
+                //descarrega o cliente escolhido
+                if (pedido.id_cliente > 0)
                 {
-                    pedido.id_cliente = ((model.Customizado.ComboboxItem)cmbCliente.SelectedItem).Value;
+                    cmbCliente.Text = pedido.s_cliente;
+                    lblTelefoneCliente.Text = pedido.s_cliente_telefone;
                 }
-                else if (Marmore.helpers.Utils.showQuestion(cmbCliente.Text + " não existe, deseja fazer o cadastro?"))
-                {
-                    var newClient = new Cliente();
-                    newClient.id_empresa = frmPrincipal.Global.usuarioLogado.id_empresa;
-                    newClient.s_nome = cmbCliente.Text;
-                    newClient.b_ativo = true;
-                    var clientResponse = ClienteDao.NovoCliente(newClient);
-                    if (clientResponse.Success)
+            }
+        }
+
+        private void atualizaStatusPedido()
+        {
+            switch (pedido.s_status)
+            {
+                case "PO":
+                    picbxStatusPedido.Image = picbxStatusPedido1.Image;
+                    if (pedido.id > 0)
                     {
-                        newClient = (Cliente)clientResponse.data;
-                        pedido.id_cliente = newClient.id;
+                        picbxStatusPedido.Cursor = Cursors.Hand;
                     }
                     else
                     {
-                        Marmore.helpers.Utils.showError(clientResponse.ErrorList.FirstOrDefault());
-                        return false;
+                        picbxStatusPedido.Cursor = Cursors.Default;
                     }
-                }
-                else
+                    lblTipoPedido.Text = "Orçamento";
+                    break;
+                case null:
+                    picbxStatusPedido.Image = picbxStatusPedido1.Image;
+                    break;
+                case "PV":
+                    picbxStatusPedido.Image = picbxStatusPedido2.Image;
+                    picbxStatusPedido.Cursor = Cursors.Hand;
+                    lblTipoPedido.Text = "Pedido de Venda";
+                    break;
+                case "PC":
+                    picbxStatusPedido.Image = picbxStatusPedido2.Image;
+                    picbxStatusPedido.Cursor = Cursors.Hand;
+                    lblTipoPedido.Text = "Orçamento Cancelado";
+                    break;
+            }
+
+            if (pedido.s_status_producao == "CL")
+            {
+                picbxStatusPedido.Image = picbxStatusPedido3.Image;
+
+                //se for administrador permite reabrir a tela
+                if (frmPrincipal.Global.usuarioLogado.s_tipo == Dominio.Usuario.Tipo.AdministradorLoja)
                 {
-                    pedido.id_cliente = 0;
+                    picbxStatusPedido.Cursor = Cursors.Hand;
                 }
+            }
 
-                pedido.id_empresa = frmPrincipal.Global.usuarioLogado.id_empresa;
-                pedido.id_usuario = frmPrincipal.Global.usuarioLogado.id;
+        }
 
-                ApiResponse res2 = PedidoDao.CriarNovoPedido(pedido);
-                if (!res2.Success)
+        /// <summary>
+        /// Carrega a lista de revisões do pedido.
+        /// </summary>
+        public void montaListaRevisoes()
+        {
+            lvBoxPlus.Items.Clear();
+            if (pedido.revisoes != null)
+            {
+                foreach (Pedido item in pedido.revisoes)
                 {
-                    Marmore.helpers.Utils.showError(res2.ErrorList.FirstOrDefault());
-                    return false;
+                    System.Windows.Controls.ListBoxItem itemLista = new System.Windows.Controls.ListBoxItem();
+                    itemLista.Tag = item;
+                    lvBoxPlus.Items.Add(itemLista);
                 }
-                else
+
+            }
+        }
+
+        /// <summary>
+        /// Lista todos os acessórios de um pedido.
+        /// </summary>
+        public void montaListaDeAcessoriosPedido()
+        {
+            lstbxAcessorios.Items.Clear();
+
+            if (pedido.itens != null)
+            {
+                foreach (PedidoItem item in pedido.itens.Where((PedidoItem w) => w.s_tipo == Dominio.Produto.Tipo.Acessorio))
                 {
-                    Marmore.helpers.Utils.showInformation("Pedido salvo com sucesso");
-                    precisaSalvar = false;
-                    pedidoOriginal = Marmore.helpers.Utils.DeepClone(pedido);
-                    frmPedidoNovo frm = new frmPedidoNovo(((Pedido)res2.data).id);
-                    frm.ShowDialog();
-                    this.Close();
+                    System.Windows.Controls.ListBoxItem itemLista = new System.Windows.Controls.ListBoxItem();
+                    itemLista.Tag = item;
+                    lstbxAcessorios.Items.Add(itemLista);
                 }
-
-
             }
-
-            return true;
         }
 
-        private void btnSair_Click(object sender, EventArgs e)
+        private List<PedidoItem> obtemAmbientesOrdenados()
         {
-            Salvar();
-        }
-
-        private void lstbxPedras_MeasureItem(object sender, MeasureItemEventArgs e)
-        {
-            e.ItemHeight = 100;
-        }
-
-        private void inicializaCachesDesenhoListas()
-        {
-            brushTitulo = new SolidBrush(lblTituloM2.ForeColor);
-            brushQuantidade = new SolidBrush(lblQuantidade.ForeColor);
-
-            alturaFonteAmbiente = TextRenderer.MeasureText("Ag", lblItemAmbiente.Font).Height;
-            alturaFonteNomeProduto = TextRenderer.MeasureText("Ag", lblNomeProduto.Font).Height;
-            alturaFonteTitulo = TextRenderer.MeasureText("Ag", lblTituloM2.Font).Height;
-
-            larguraTituloM2Pad = TextRenderer.MeasureText("M2".PadRight(8, ' '), lblTituloM2.Font).Width;
-            larguraTituloMLinear = TextRenderer.MeasureText("M. Linear", lblTituloM2.Font).Width;
-            larguraTituloInstalacao = TextRenderer.MeasureText("Instalacao", lblTituloM2.Font).Width;
-        }
-
-        private Graphics criaGraphicsBufferItem(DrawItemEventArgs e)
-        {
-            if (bufferItemLista == null || bufferItemLista.Width < e.Bounds.Width || bufferItemLista.Height < e.Bounds.Height)
+            if (pedido.itens == null)
             {
-                if (bufferItemLista != null)
-                {
-                    bufferItemLista.Dispose();
-                }
-                bufferItemLista = new Bitmap(Math.Max(e.Bounds.Width, 1), Math.Max(e.Bounds.Height, 1));
+                return new List<PedidoItem>();
             }
-
-            // Inicializa as coordenadas atuais do novo buffer com as coordenadas
-            // atuais na tela. Assim, ao copiar o bufferItemLista na tela não precisa fazer
-            // qualquer translação
-            Graphics bufferGraphics = Graphics.FromImage(bufferItemLista);
-            bufferGraphics.TranslateTransform(-e.Bounds.Left, -e.Bounds.Top);
-
-            return bufferGraphics;
+            return pedido.itens.Where((PedidoItem w) => w.s_tipo == Dominio.Produto.Tipo.Pedra).OrderBy((PedidoItem w) => w.n_ordem).ThenBy((PedidoItem w) => w.id).ToList();
         }
 
-        private void copiaBufferItemParaTela(DrawItemEventArgs e)
+        /// <summary>
+        /// Lista as pedras deste pedido.
+        /// </summary>
+        public void montaListaDePedrasPedido()
         {
-            // Copia o conteúdo do bufferItemLista na tela
-            e.Graphics.DrawImage(bufferItemLista, e.Bounds, new Rectangle(0, 0, e.Bounds.Width, e.Bounds.Height), GraphicsUnit.Pixel);
-        }
-
-        private void lstbxPedras_DrawItem(object sender, DrawItemEventArgs e)
-        {
-            bool selecionado = (e.State & DrawItemState.Selected) == DrawItemState.Selected;
-            int i = e.Index;
-            if (i >= 0 && i < lstbxPedras.Items.Count)
+            lstbxPedras.Items.Clear();
+            foreach (PedidoItem item in obtemAmbientesOrdenados())
             {
-                var pedido_original = ((PedidoItem)((ListBoxItem)lstbxPedras.Items[i]).Tag);
-
-                using (Graphics bufferGraphics = criaGraphicsBufferItem(e))
-                {
-                    var backgroundBrush = selecionado ? itemBackgroundSelected : brushFundoItem;
-                    bufferGraphics.FillRectangle(backgroundBrush, new Rectangle(e.Bounds.Left, e.Bounds.Top, e.Bounds.Width, 95));
-                    bufferGraphics.FillRectangle(itemForegroundSelected, new Rectangle(e.Bounds.Left, e.Bounds.Top + 100 - 5, e.Bounds.Width, 5));
-
-                    string descricao = pedido_original.s_descricao + (pedido.s_status == "PV" ? " (" + pedido_original.s_status_producao_descricao + ")" : " ");
-                    string nomeProduto = pedido_original.s_produto_completo;
-                    string quantidade = "x" + pedido_original.n_quantidade.ToString();
-                    string m2 = pedido_original.n_total_m2.ToString("0.00");
-                    string ml = pedido_original.n_total_ml.ToString("0.00");
-                    string valorInstalacao = Utils.formataValorReal(pedido_original.n_valor_instalacao);
-                    string valorTotalProduto = Utils.formataValorReal(pedido_original.n_total);
-
-                    System.Drawing.Size tamanhoQuantidade = TextRenderer.MeasureText(quantidade, lblQuantidade.Font);
-                    System.Drawing.Size tamanhoValorTotalProduto = TextRenderer.MeasureText(valorTotalProduto, lblValorProduto.Font);
-
-                    Rectangle itemAmbienteRect = new Rectangle(e.Bounds.Left + 5, e.Bounds.Top + 5, e.Bounds.Width, alturaFonteAmbiente);
-                    bufferGraphics.DrawString(descricao, lblItemAmbiente.Font, selecionado ? brushTextoItemComandaSelecionado : brushTextoItemCinza, itemAmbienteRect);
-
-                    Rectangle nomeProdutoRect = new Rectangle(e.Bounds.Left + 5, e.Bounds.Top + alturaFonteAmbiente + 3, e.Bounds.Width, alturaFonteNomeProduto);
-                    bufferGraphics.DrawString(nomeProduto, lblNomeProduto.Font, selecionado ? brushTextoItemComandaSelecionado : brushTextoItemAzul, nomeProdutoRect);
-
-                    Rectangle quantidadeProdutoRect = new Rectangle(e.Bounds.Width - tamanhoQuantidade.Width - 3, e.Bounds.Top + alturaFonteAmbiente + 3, e.Bounds.Width, tamanhoQuantidade.Height);
-                    bufferGraphics.DrawString(quantidade, lblQuantidade.Font, selecionado ? brushTextoItemComandaSelecionado : brushQuantidade, quantidadeProdutoRect);
-
-                    Rectangle labelM2Rect = new Rectangle(e.Bounds.Left + 8, nomeProdutoRect.Top + alturaFonteNomeProduto + 10, e.Bounds.Width, alturaFonteTitulo);
-                    bufferGraphics.DrawString("M2".PadRight(5, ' '), lblTituloM2.Font, selecionado ? brushTextoItemComandaSelecionado : brushTitulo, labelM2Rect);
-
-                    Rectangle valorM2ProdutoRect = new Rectangle(e.Bounds.Left + 8, labelM2Rect.Top + alturaFonteTitulo, e.Bounds.Width, alturaFonteTitulo);
-                    bufferGraphics.DrawString(m2, lblTituloM2.Font, selecionado ? brushTextoItemComandaSelecionado : brushTextoItemAzul, valorM2ProdutoRect);
-
-                    Rectangle labelMLinearRect = new Rectangle(labelM2Rect.Left + larguraTituloM2Pad, nomeProdutoRect.Top + alturaFonteNomeProduto + 10, e.Bounds.Width, alturaFonteTitulo);
-                    bufferGraphics.DrawString("M. Linear".PadRight(8, ' '), lblTituloM2.Font, selecionado ? brushTextoItemComandaSelecionado : brushTitulo, labelMLinearRect);
-
-                    Rectangle valorMLinearProdutoRect = new Rectangle(labelMLinearRect.Left, labelMLinearRect.Top + alturaFonteTitulo, e.Bounds.Width, alturaFonteTitulo);
-                    bufferGraphics.DrawString(ml.PadRight(8, ' '), lblTituloM2.Font, selecionado ? brushTextoItemComandaSelecionado : brushTextoItemAzul, valorMLinearProdutoRect);
-
-                    Rectangle labelInstalacaoRect = new Rectangle(labelMLinearRect.Left + larguraTituloMLinear + 5, labelMLinearRect.Top, e.Bounds.Width, alturaFonteTitulo);
-                    bufferGraphics.DrawString("Instalacao", lblTituloM2.Font, selecionado ? brushTextoItemComandaSelecionado : brushTitulo, labelInstalacaoRect);
-
-                    Rectangle valorInstalacaoRect = new Rectangle(labelMLinearRect.Left + larguraTituloInstalacao, labelMLinearRect.Top + alturaFonteTitulo, e.Bounds.Width, alturaFonteTitulo);
-                    bufferGraphics.DrawString(valorInstalacao, lblTituloM2.Font, selecionado ? brushTextoItemComandaSelecionado : brushTextoItemAzul, valorInstalacaoRect);
-
-                    Rectangle valorTotalItemRect = new Rectangle(e.Bounds.Width - tamanhoValorTotalProduto.Width - 6, labelMLinearRect.Top + 2, e.Bounds.Width, tamanhoValorTotalProduto.Height);
-                    bufferGraphics.DrawString(valorTotalProduto, lblValorProduto.Font, selecionado ? brushTextoItemComandaSelecionado : brushTextoItemAzul, valorTotalItemRect);
-                }
-                copiaBufferItemParaTela(e);
+                System.Windows.Controls.ListBoxItem itemLista = new System.Windows.Controls.ListBoxItem();
+                itemLista.Tag = item;
+                lstbxPedras.Items.Add(itemLista);
             }
         }
 
-        private void lstbxAcessorios_MeasureItem(object sender, MeasureItemEventArgs e)
+        #region Botões de controle
+
+        /// <summary>
+        /// Habilita ou desabilita os botões de controle inferiores
+        /// </summary>
+        private void habilitaDesabilitaBotoesControle()
         {
-            e.ItemHeight = 100;
+            habilitaDesabilitaBotao(btnAdicionaPedra, btnAdicionarBaseEnabled, btnAdicionarBaseDisabled, pedido.s_status == "PO");
+            habilitaDesabilitaBotao(btnEditarPedra, btnEditarBaseEnabled, btnEditarBaseDisabled, (lstbxPedras.Items.Count > 0));
+            habilitaDesabilitaBotao(btnRemoverPedra, btnRemoverBaseEnabled, btnRemoverBaseDisabled, (lstbxPedras.Items.Count > 0) && pedido.s_status == "PO");
+
+            habilitaDesabilitaBotao(btnAdicionarAcessorio, btnAdicionarBaseEnabled, btnAdicionarBaseDisabled, pedido.s_status == "PO");
+            habilitaDesabilitaBotao(btnEditarAcessorio, btnEditarBaseEnabled, btnEditarBaseDisabled, (lstbxAcessorios.Items.Count > 0));
+            habilitaDesabilitaBotao(btnRemoverAcessorio, btnRemoverBaseEnabled, btnRemoverBaseDisabled, (lstbxAcessorios.Items.Count > 0) && pedido.s_status == "PO");
         }
 
-        private void lstbxAcessorios_DrawItem(object sender, DrawItemEventArgs e)
+        /// <summary>
+        /// Responsavel por salvar a sequencia 0..n dos ambientes para que na proxima abertura do pedido a ordem seja retornada da mesma maneira.
+        /// </summary>
+        private void renumerarAmbientes(List<PedidoItem> listaNaOrdemDesejada)
         {
-            bool selecionado = (e.State & DrawItemState.Selected) == DrawItemState.Selected;
-            int i = e.Index;
-            if (i >= 0 && i < lstbxAcessorios.Items.Count)
+            for (int i = 0; i < listaNaOrdemDesejada.Count; i++)
             {
-                var itemAcessorio = ((PedidoItem)((ListBoxItem)lstbxAcessorios.Items[i]).Tag);
-
-                using (Graphics bufferGraphics = criaGraphicsBufferItem(e))
-                {
-                    var backgroundBrush = selecionado ? itemBackgroundSelected : brushFundoItem;
-                    bufferGraphics.FillRectangle(backgroundBrush, new Rectangle(e.Bounds.Left, e.Bounds.Top, e.Bounds.Width, 95));
-                    bufferGraphics.FillRectangle(itemForegroundSelected, new Rectangle(e.Bounds.Left, e.Bounds.Top + 100 - 5, e.Bounds.Width, 5));
-
-                    string descricao = "Item" + (pedido.s_status == "PV" ? " (" + itemAcessorio.s_status_producao_descricao + ")" : " ");
-                    string nomeProduto = itemAcessorio.s_produto;
-                    string quantidade = "x" + itemAcessorio.n_quantidade.ToString();
-                    string valorUnitario = Utils.formataValorReal(itemAcessorio.n_preco_unitario_venda);
-                    string valorTotalProduto = Utils.formataValorReal(itemAcessorio.n_total);
-
-                    System.Drawing.Size tamanhoQuantidade = TextRenderer.MeasureText(quantidade, lblQuantidade.Font);
-                    System.Drawing.Size tamanhoValorTotalProduto = TextRenderer.MeasureText(valorTotalProduto, lblValorProduto.Font);
-
-                    Rectangle itemAmbienteRect = new Rectangle(e.Bounds.Left + 5, e.Bounds.Top + 5, e.Bounds.Width, alturaFonteAmbiente);
-                    bufferGraphics.DrawString(descricao, lblItemAmbiente.Font, selecionado ? brushTextoItemComandaSelecionado : brushTextoItemCinza, itemAmbienteRect);
-
-                    Rectangle nomeProdutoRect = new Rectangle(e.Bounds.Left + 5, e.Bounds.Top + alturaFonteAmbiente + 3, e.Bounds.Width, alturaFonteNomeProduto);
-                    bufferGraphics.DrawString(nomeProduto, lblNomeProduto.Font, selecionado ? brushTextoItemComandaSelecionado : brushTextoItemAzul, nomeProdutoRect);
-
-                    Rectangle quantidadeProdutoRect = new Rectangle(e.Bounds.Width - tamanhoQuantidade.Width - 3, e.Bounds.Top + alturaFonteAmbiente + 3, e.Bounds.Width, tamanhoQuantidade.Height);
-                    bufferGraphics.DrawString(quantidade, lblQuantidade.Font, selecionado ? brushTextoItemComandaSelecionado : brushQuantidade, quantidadeProdutoRect);
-
-                    Rectangle labelValorUnitarioRect = new Rectangle(e.Bounds.Left + 8, nomeProdutoRect.Top + alturaFonteNomeProduto + 10, e.Bounds.Width, alturaFonteTitulo);
-                    bufferGraphics.DrawString("Valor Unitario", lblTituloM2.Font, selecionado ? brushTextoItemComandaSelecionado : brushTitulo, labelValorUnitarioRect);
-
-                    Rectangle valorUnitarioProdutoRect = new Rectangle(e.Bounds.Left + 8, labelValorUnitarioRect.Top + alturaFonteTitulo, e.Bounds.Width, alturaFonteTitulo);
-                    bufferGraphics.DrawString(valorUnitario, lblTituloM2.Font, selecionado ? brushTextoItemComandaSelecionado : brushTextoItemAzul, valorUnitarioProdutoRect);
-
-                    Rectangle valorTotalItemRect = new Rectangle(e.Bounds.Width - tamanhoValorTotalProduto.Width - 6, labelValorUnitarioRect.Top + 2, e.Bounds.Width, tamanhoValorTotalProduto.Height);
-                    bufferGraphics.DrawString(valorTotalProduto, lblValorProduto.Font, selecionado ? brushTextoItemComandaSelecionado : brushTextoItemAzul, valorTotalItemRect);
-                }
-                copiaBufferItemParaTela(e);
+                listaNaOrdemDesejada[i].n_ordem = i;
             }
         }
 
-        private void frmPedidoNovo_SizeChanged(object sender, EventArgs e)
+        /// <summary>
+        /// Sobe o ambiente selecionado na lista para a posição acima.
+        /// </summary>
+
+        private void opcMoverAmbienteCima_Click(object sender, EventArgs e)
         {
-            this.ajustaComponentesJanela();
+            moverAmbiente(-1);
         }
 
-        private void picbxBackButton_Click(object sender, EventArgs e)
+        /// <summary>
+        /// Desce o ambiente selecionado na lista para a posição abaixo.
+        /// </summary>
+        private void opcMoverAmbienteBaixo_Click(object sender, EventArgs e)
         {
-            this.Close();
+            moverAmbiente(+1);
         }
 
-        private void btnAdicionaPedra_Click(object sender, EventArgs e)
+        private void moverAmbiente(int deslocamento)
         {
-            frmPedras frm = new frmPedras(pedido);
-            frm.ShowDialog();
-            try
+            if (lstbxPedras.SelectedItems.Count != 1)
             {
-                atualizarTelaPosAlteracaoItens();
-                habilitaDesabilitaBotoesControle();
-            }
-            catch (Exception ex)
-            {
-                _logger.Error(ex, "Erro ao recarregar dados após alteração no pedido");
-                Marmore.helpers.Utils.showError("Erro ao recarregar dados após alteração no pedido: " + ex.Message);
-            }
-        }
-
-        private void btnRemoverAcessorio_Click(object sender, EventArgs e)
-        {
-            if (lstbxAcessorios.SelectedItem != null)
-            {
-                var item = ((PedidoItem)((ListBoxItem)lstbxAcessorios.SelectedItem).Tag);
-                pedido.itens.Remove(item);
-                lstbxAcessorios.Items.Remove(lstbxAcessorios.SelectedItem);
-                habilitaDesabilitaBotoesControle();
-                atualizarTelaPosAlteracaoItens();
-                precisaSalvar = true;
-            }
-        }
-
-        private void btnRemoverPedra_Click(object sender, EventArgs e)
-        {
-            if (lstbxPedras.SelectedItem != null)
-            {
-                var item = ((PedidoItem)((ListBoxItem)lstbxPedras.SelectedItem).Tag);
-                pedido.itens.Remove(item);
-                lstbxPedras.Items.Remove(lstbxPedras.SelectedItem);
-                habilitaDesabilitaBotoesControle();
-                atualizarTelaPosAlteracaoItens();
-                precisaSalvar = true;
-            }
-        }
-
-        private void btnEditarPedra_Click(object sender, EventArgs e)
-        {
-            if (lstbxPedras.SelectedItem != null)
-            {
-                frmPedras frm = new frmPedras((PedidoItem)((ListBoxItem)lstbxPedras.SelectedItem).Tag);
-                frm.ShowDialog();
-                atualizarTelaPosAlteracaoItens();
-            }
-        }
-
-        private void atualizarStatusConexao()
-        {
-            lblConexao.Text = Marmore.helpers.MonitorConexao.TextoStatus();
-            lblConexao.ForeColor = Marmore.helpers.MonitorConexao.CorStatus();
-        }
-
-        private void frmPedidoNovo_Load(object sender, EventArgs e)
-        {
-            MonitorConexao.Acompanhar(this, atualizarStatusConexao);
-            atualizarStatusConexao();
-
-            precisaSalvar = false;
-            lstbxAcessorios.Focus();
-
-            Font fonte = txtObs.Font;
-            SizeF tamanho;
-
-            using (var bmp = new Bitmap(1, 1))
-            using (var graph = Graphics.FromImage(bmp))
-            {
-                tamanho = graph.MeasureString("aaaaaaaaaaaaaaaaaaaaaaaaaaaaaaaaaaaaaaaaaaabbbbbbbbbbbbbbbbbbbbbbbbbbbbbbbbbbbbbccccccccccccccccccccc", fonte);
-            }
-            txtObs.MaximumSize = new System.Drawing.Size((int)tamanho.Width, txtObs.Size.Height);
-            txtObs.Size = new Size((int)tamanho.Width, txtObs.Size.Height);
-        }
-
-        private void btnNovoPedido_Click(object sender, EventArgs e)
-        {
-            abreNovoOrcamento();
-        }
-
-        private void abreNovoOrcamento()
-        {
-            if (Utils.showQuestion("Deseja fechar o pedido e abrir um novo orçamento? Obs: as informações não salvas serão perdidas"))
-            {
-                chamaSalvaTela();
-                var pedidoTela = new frmPedidoNovo(0);
-                pedidoTela.ShowDialog();
-            }
-        }
-
-        private void cmbCliente_SelectedIndexChanged(object sender, EventArgs e)
-        {
-            if (_carregandoTela)
                 return;
+            }
 
-            precisaSalvar = true;
-            atualizaTelefone();
+            var item = (PedidoItem)((System.Windows.Controls.ListBoxItem)lstbxPedras.SelectedItem).Tag;
+
+            var ambientesOrdenados = obtemAmbientesOrdenados();
+
+            var indiceOriginal = ambientesOrdenados.IndexOf(item);
+            var indiceNovo = indiceOriginal + deslocamento;
+
+            if (indiceOriginal < 0 || indiceNovo < 0)
+            {
+                return;
+            }
+            if (indiceNovo >= ambientesOrdenados.Count)
+            {
+                return;
+            }
+
+            var trocaAmbienteAbaixo = ambientesOrdenados[indiceNovo];
+            ambientesOrdenados[indiceNovo] = ambientesOrdenados[indiceOriginal];
+            ambientesOrdenados[indiceOriginal] = trocaAmbienteAbaixo;
+            this.renumerarAmbientes(ambientesOrdenados);
+            this.montaListaDePedrasPedido();
+
+
+            foreach (System.Windows.Controls.ListBoxItem listItem in lstbxPedras.Items)
+            {
+                if (listItem.Tag == item)
+                {
+                    this.lstbxPedras.SelectedItem = listItem;
+                    break;
+                }
+            }
+            this.precisaSalvar = true;
         }
 
-        private void atualizaTelefone()
+        #endregion
+
+        private void atualizaResumoFinanceiro()
         {
-            btnWhatsapp.Visible = false;
-            if (cmbCliente.SelectedItem != null)
+            var apiResponse = Marmore.daos.PedidoDao.CalculaValorPedido(pedido);
+            if (apiResponse.Success)
             {
-                long idCliente = ((model.Customizado.ComboboxItem)cmbCliente.SelectedItem).Value;
-                if (idCliente > 0)
-                {
-                    var clienteSelecionado = ClienteDao.GetById(idCliente);
-                    if (clienteSelecionado != null)
-                    {
-                        lblTelefoneCliente.Text = clienteSelecionado.s_celular;
-                        pedido.s_cliente_telefone = clienteSelecionado.s_celular;
-                        if (!string.IsNullOrEmpty(Utils.FormatPhoneToWhatsapp(pedido.s_cliente_telefone)))
-                        {
-                            btnWhatsapp.Visible = true;
-                        }
-                    }
-                    else
-                    {
-                        lblTelefoneCliente.Text = "";
-                        pedido.s_cliente_telefone = "";
-                    }
-                }
-                else
-                {
-                    lblTelefoneCliente.Text = "";
-                    pedido.s_cliente_telefone = "";
-                }
+                pedido = (Pedido)(object)apiResponse.data;
+                this.exibeResumoFinanceiro();
             }
             else
             {
-                lblTelefoneCliente.Text = "";
-                pedido.s_cliente_telefone = "";
+                Utils.showError(apiResponse.ErrorList.FirstOrDefault());
             }
         }
 
-        private void frmPedidoNovo_KeyDown(object sender, KeyEventArgs e)
+        private void exibeResumoFinanceiro()
         {
-            if (e.KeyCode == Keys.F2)
+            lblTotalPOs.Text = Utils.formataValorReal(pedido.n_total_sem_desconto);
+            lblTotalDescontos.Text = Utils.formataValorReal(pedido.n_desconto);
+            lblTotalAcessorios.Text = Utils.formataValorReal(pedido.n_total_acessorios);
+            lblTotalPedras.Text = Utils.formataValorReal(pedido.n_total_sem_desconto - pedido.n_total_acessorios);
+            lblTotalInstalacao.Text = Utils.formataValorReal(pedido.n_total_instalacao);
+            lblTotalM2.Text = pedido.n_total_m2.ToString("0.00");
+            lblTotalML.Text = pedido.n_total_ml.ToString("0.00");
+            lblTotalGeral.Text = Utils.formataValorReal(pedido.n_total_com_desconto);
+        }
+
+        public class CustomTabControl : TabControl
+        {
+            protected override void WndProc(ref Message m)
             {
-                abreNovoOrcamento();
-            }
-            else if (e.KeyCode == Keys.F3)
-            {
-                Salvar();
+                // Hide tabs by trapping the TCM_ADJUSTRECT message
+                if (m.Msg == 0x1328 && !DesignMode) m.Result = (IntPtr)1;
+                else base.WndProc(ref m);
             }
         }
-
-        private void btnMaisOpcoes_Click(object sender, EventArgs e)
-        {
-            CompareLogic comparer = new CompareLogic();
-            ComparisonResult result = comparer.Compare(pedido, pedidoOriginal);
-            if (!result.AreEqual)
-                precisaSalvar = true;
-            frmPedidoNovoMaisOpcoes frm = new frmPedidoNovoMaisOpcoes(pedido, precisaSalvar);
-            frm.ShowDialog();
-            atualizarTelaPosAlteracaoItens();
-            habilitaDesabilitaBotoesControle();
-        }
-
-        private void frmPedidoNovo_Shown(object sender, EventArgs e)
-        {
-            this.ajustaLabelsEmptyState();
-        }
-
-        private void ajustaLabelsEmptyState()
-        {
-            lblEmptyStatePedras.Left = pnlContainerPedras.Width / 2 - lblEmptyStatePedras.Width / 2;
-            lblEmptyStateAcessorio.Left = pnlContainerAcessorios.Width / 2 - lblEmptyStateAcessorio.Width / 2;
-
-            lblEmptyStateAcessorio.Top = pnlContainerAcessorios.Height / 2;
-            lblEmptyStatePedras.Top = pnlContainerPedras.Height / 2;
-        }
-
-        private void habilitaDeasbilitaEmptyStates()
-        {
-            lblEmptyStateAcessorio.Visible = lstbxAcessorios.Items.Count == 0;
-            lblEmptyStatePedras.Visible = lstbxPedras.Items.Count == 0;
-        }
-
-        private void lstbxPedras_MouseDoubleClick(object sender, MouseEventArgs e)
-        {
-            if (lstbxPedras.SelectedItem != null)
-            {
-                btnEditarPedra_Click(btnEditarPedra, new EventArgs());
-            }
-        }
-
-        private void btnAdicionarAcessorio_Click(object sender, EventArgs e)
-        {
-            frmAcessorios frm = new frmAcessorios(pedido);
-            frm.ShowDialog();
-            atualizarTelaPosAlteracaoItens();
-            habilitaDesabilitaBotoesControle();
-        }
-
-        private void tbctrlPaginas_SelectedIndexChanged(object sender, EventArgs e)
-        {
-
-            if (tbctrlPaginas.SelectedIndex == 3)
-            {
-                //Forma Pagamento
-                Utils.habilitaDesabilitaBotao(btnGerarParcelamento, btnGerarParcelamentoEnabled, btnGerarParcelamentoDisabled, pedido.s_status == "PO");
-                this.carregaDadosFormaPagamento();
-            }
-        }
-
-        private void carregaDadosFormaPagamento()
-        {
-            montaListViewFormaPagamento();
-        }
-
-        private void montaListViewFormaPagamento()
-        {
-            lvFormasPagamento.Items.Clear();
-
-            lvFormasPagamento.BeginUpdate();
-            if (pedido.parcelas != null && pedido.parcelas.Count > 0)
-            {
-                foreach (var item in pedido.parcelas)
-                {
-                    var lvi = new ListViewItem();
-                    lvi.Text = item.s_descricao;
-                    lvi.SubItems.Add(item.s_forma_pagamento);
-                    lvi.SubItems.Add(item.d_data_vencimento.ToString("dd/MM/yyyy"));
-                    lvi.SubItems.Add(item.n_valor.ToString("N2"));
-                    if (item.b_pago)
-                        lvi.SubItems.Add("Sim");
-                    else
-                        lvi.SubItems.Add("Nao");
-                    lvi.Tag = item;
-                    lvFormasPagamento.Items.Add(lvi);
-                }
-                Utils.zebrarListView(lvFormasPagamento);
-            }
-            lvFormasPagamento.EndUpdate();
-        }
-
 
     }
 }
