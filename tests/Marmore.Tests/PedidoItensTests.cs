@@ -64,7 +64,7 @@ namespace Marmore.Tests
         }
 
         [Fact]
-        public void Job1_novo_orcamento_com_cliente_salva_e_reabre_igual()
+        public void Novo_orcamento_com_cliente_salva_e_reabre_igual()
         {
             var frm = new frmPedidoNovo(0);
             var cmb = Campo<ComboBox>(frm, "cmbCliente");
@@ -84,7 +84,7 @@ namespace Marmore.Tests
         }
 
         [Fact]
-        public void Job2_adiciona_ambiente_e_edita_no_lugar()
+        public void Adiciona_ambiente_e_edita_no_lugar()
         {
             var frm = new frmPedidoNovo(0);
             Ok(NovoAmbiente(PedidoDe(frm), "Cozinha", "Branco Itaúnas", "200", "60"));
@@ -101,7 +101,7 @@ namespace Marmore.Tests
         }
 
         [Fact]
-        public void Job3_pecas_sao_precificadas_e_anexo_fica_com_o_pedido()
+        public void Pecas_sao_precificadas_e_anexo_fica_com_o_pedido()
         {
             var pedido = new frmPedidoNovo(0);
             var frm = NovoAmbiente(PedidoDe(pedido), "Banheiro", "Branco Itaúnas", "200", "60");
@@ -141,7 +141,7 @@ namespace Marmore.Tests
         }
 
         [Fact]
-        public void Job4_acessorio_entra_e_ambiente_e_acessorio_saem()
+        public void Acessorio_entra_e_ambiente_e_acessorio_saem()
         {
             var frm = new frmPedidoNovo(0);
             Ok(NovoAmbiente(PedidoDe(frm), "Cozinha", "Branco Itaúnas", "200", "60"));
@@ -162,7 +162,7 @@ namespace Marmore.Tests
         }
 
         [Fact]
-        public void Job5_painel_mostra_os_totais_calculados()
+        public void Painel_mostra_os_totais_calculados()
         {
             var frm = new frmPedidoNovo(0);
             Ok(NovoAmbiente(PedidoDe(frm), "Cozinha", "Branco Itaúnas", "200", "60", instalacao: true));
@@ -176,7 +176,7 @@ namespace Marmore.Tests
         }
 
         [Fact]
-        public void Job6_duplica_move_troca_pedra_e_atualiza_precos()
+        public void Duplica_move_troca_pedra_e_atualiza_precos()
         {
             var frm = PedidoComCozinha();
             var lista = Campo<ListBox>(frm, "lstbxPedras");
@@ -202,7 +202,7 @@ namespace Marmore.Tests
         }
 
         [Fact]
-        public void Job7_fechar_sem_alteracoes_nao_pergunta_e_alteracao_e_percebida()
+        public void Fechar_sem_alteracoes_nao_pergunta_e_alteracao_e_percebida()
         {
             var frm = PedidoComCozinha();
             Assert.True((bool)Chamar(frm, "chamaSalvaTela"));
@@ -211,7 +211,7 @@ namespace Marmore.Tests
         }
 
         [Fact]
-        public void Job8_revisoes_listam_os_pedidos_clonados()
+        public void Revisoes_listam_os_pedidos_clonados()
         {
             var original = PedidoComCozinha();
             var revisao = new frmPedidoNovo(0, PedidoDe(original));
