@@ -185,8 +185,8 @@ namespace Marmore.forms.cruds
         {
             if (this.lvDados.SelectedItems.Count > 0)
             {
-                var frmPedido = new frmProdutoBaseEmprsa(new List<ProdutoBase> { (ProdutoBase)this.lvDados.SelectedItems[0].Tag });
-                frmPedido.ShowDialog();
+                var form = new frmProdutoBaseEmprsa(new List<ProdutoBase> { (ProdutoBase)this.lvDados.SelectedItems[0].Tag });
+                form.ShowDialog();
             }
         }
 
@@ -257,8 +257,8 @@ namespace Marmore.forms.cruds
 
             if (listaProdutos.Count > 0)
             {
-                var frmPedidoNovo = new frmProdutoBaseEmprsa(listaProdutos);
-                frmPedidoNovo.ShowDialog();
+                var form = new frmProdutoBaseEmprsa(listaProdutos);
+                form.ShowDialog();
 
                 this.atualizar();
 
