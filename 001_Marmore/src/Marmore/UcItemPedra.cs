@@ -162,7 +162,7 @@ namespace Marmore
 
             if (cmbAcabamento.SelectedValue != null)
             {
-                itemEditando.id_produto_acabamento = (long?)long.Parse(cmbAcabamento.SelectedValue.ToString());
+                itemEditando.id_produto_acabamento = long.Parse(cmbAcabamento.SelectedValue.ToString());
                 if (itemEditando.id_produto_acabamento <= 0)
                 {
                     itemEditando.id_produto_acabamento = null;

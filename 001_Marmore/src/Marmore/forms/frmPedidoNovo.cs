@@ -559,7 +559,7 @@ namespace Marmore.forms
             var apiResponse = Marmore.daos.PedidoDao.CalculaValorPedido(pedido);
             if (apiResponse.Success)
             {
-                pedido = (Pedido)(object)apiResponse.data;
+                pedido = (Pedido)apiResponse.data;
                 this.exibeResumoFinanceiro();
             }
             else

@@ -45,7 +45,7 @@ namespace Marmore.forms.cruds
 
         private void frmConsultaDadosBase_KeyPress(object sender, KeyPressEventArgs e)
         {
-            if ((int)e.KeyChar == 27)
+            if (e.KeyChar == 27)
                 this.Close();
         }
 
@@ -69,9 +69,9 @@ namespace Marmore.forms.cruds
 
         private void frmConsultaDadosBase_Load(object sender, EventArgs e)
         {
-            typeof(Control).InvokeMember("DoubleBuffered", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.SetProperty, (System.Reflection.Binder)null, this.lvDados, new object[1]
+            typeof(Control).InvokeMember("DoubleBuffered", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.SetProperty, null, this.lvDados, new object[1]
             {
-         (object) true
+         true
             });
             this.carregarConfiguracoes_checkBox();
             this.atualizar();
@@ -120,7 +120,7 @@ namespace Marmore.forms.cruds
                 {
                     this.executarNaUiThread(() =>
                     {
-                        this._logger.Error((Exception)ex, "Erro ao atualizar");
+                        this._logger.Error(ex, "Erro ao atualizar");
                         Utils.showError("Erro ao atualizar: " + ex.Message);
                         this.finalizaCarregamento(desabilitarControles);
                     });
@@ -333,7 +333,7 @@ namespace Marmore.forms.cruds
                         listViewItem.SubItems.Add(objetoLista.s_motivo_cancelamento_detalhes_extra);
                     else
                         listViewItem.SubItems.Add(" ");
-                    listViewItem.Tag = (object)objetoLista;
+                    listViewItem.Tag = objetoLista;
                     this.lvDados.Items.Add(listViewItem);
                 }
             }

@@ -47,7 +47,7 @@ namespace Marmore.forms.cruds
             }
             else
             {
-                listaPlanos = (List<Plano>)(object)retorno.data ?? new List<Plano>();
+                listaPlanos = (List<Plano>)retorno.data ?? new List<Plano>();
             }
 
             montaListView(selecionarId);

@@ -174,7 +174,7 @@ namespace Marmore.forms.cruds
         {
             if (lvDados.SelectedItems.Count > 0)
             {
-                frmProdutoBaseDetalhes form = new frmProdutoBaseDetalhes((long)((ProdutoBase)lvDados.SelectedItems[0].Tag).id);
+                frmProdutoBaseDetalhes form = new frmProdutoBaseDetalhes(((ProdutoBase)lvDados.SelectedItems[0].Tag).id);
                 form.ShowDialog();
             }
         }
