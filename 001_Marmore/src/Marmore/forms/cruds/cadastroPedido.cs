@@ -284,47 +284,26 @@ namespace Marmore.forms.cruds
             this.lvDados.BeginUpdate();
             if (listaDados != null)
             {
-                int num = 0;
+                int linha = 0;
                 foreach (Pedido objetoLista in listaDados)
                 {
                     ListViewItem listViewItem = new ListViewItem()
                     {
-                        BackColor = num % 2 == 0 ? System.Drawing.Color.WhiteSmoke : System.Drawing.Color.White
+                        BackColor = linha % 2 == 0 ? System.Drawing.Color.WhiteSmoke : System.Drawing.Color.White
                     };
-                    ++num;
+                    ++linha;
                     listViewItem.Text = objetoLista.id.ToString();
                     listViewItem.SubItems.Add(objetoLista.s_cliente);
                     listViewItem.SubItems.Add(objetoLista.d_data_po.ToString("dd/MM/yyyy"));
-                    DateTime? nullable = objetoLista.d_data_pv;
-                    if (nullable.HasValue)
-                    {
-                        ListViewItem.ListViewSubItemCollection subItems1 = listViewItem.SubItems;
-                        nullable = objetoLista.d_data_pv;
-                        DateTime dateTime = nullable.Value;
-                        string str1 = dateTime.ToString("dd/MM/yyyy");
-                        subItems1.Add(str1);
-                    }
+                    if (objetoLista.d_data_pv.HasValue)
+                        listViewItem.SubItems.Add(objetoLista.d_data_pv.Value.ToString("dd/MM/yyyy"));
                     else
                         listViewItem.SubItems.Add("");
-                    ListViewItem.ListViewSubItemCollection subItems2 = listViewItem.SubItems;
-                    decimal n_total = objetoLista.n_total_com_desconto;
-                    string str2 = "R$ " + n_total.ToString("N2");
-                    subItems2.Add(str2);
+                    listViewItem.SubItems.Add("R$ " + objetoLista.n_total_com_desconto.ToString("N2"));
                     listViewItem.SubItems.Add(objetoLista.s_status_descricao);
                     listViewItem.SubItems.Add(objetoLista.s_status_producao_descricao);
                     listViewItem.SubItems.Add(objetoLista.b_possui_pagamento_atrasado ? "Sim" : "Nao");
-                    decimal? porcentatemComissao1 = objetoLista.n_porcentatem_comissao;
-                    int num1;
-                    if (porcentatemComissao1.HasValue)
-                    {
-                        porcentatemComissao1 = objetoLista.n_porcentatem_comissao;
-                        decimal num2 = 0.0M;
-                        num1 = porcentatemComissao1.GetValueOrDefault() > num2 & porcentatemComissao1.HasValue ? 1 : 0;
-                    }
-                    else
-                        num1 = 0;
-                    string str3 = num1 != 0 ? "Sim" : "Nao";
-                    listViewItem.SubItems.Add(str3);
+                    listViewItem.SubItems.Add(objetoLista.n_porcentatem_comissao > 0 ? "Sim" : "Nao");
                     if (!string.IsNullOrEmpty(objetoLista.s_motivo_cancelamento_descricao))
                         listViewItem.SubItems.Add(objetoLista.s_motivo_cancelamento_descricao);
                     else
