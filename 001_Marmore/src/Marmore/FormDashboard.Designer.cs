@@ -712,8 +712,8 @@ namespace Marmore.forms
             this.lvMesUm.Name = "lvMesUm";
             this.lvMesUm.Size = new System.Drawing.Size(380, 408);
             this.lvMesUm.TabIndex = 11;
-            this.lvMesUm.DrawItem += new System.Windows.Forms.DrawItemEventHandler(this.lvTeste_DrawItem);
-            this.lvMesUm.MeasureItem += new System.Windows.Forms.MeasureItemEventHandler(this.lvTeste_MeasureItem);
+            this.lvMesUm.DrawItem += new System.Windows.Forms.DrawItemEventHandler(this.lvMesUm_DrawItem);
+            this.lvMesUm.MeasureItem += new System.Windows.Forms.MeasureItemEventHandler(this.lvMesUm_MeasureItem);
             // 
             // lvMesDois
             // 
@@ -734,8 +734,8 @@ namespace Marmore.forms
             this.lvMesDois.Name = "lvMesDois";
             this.lvMesDois.Size = new System.Drawing.Size(380, 408);
             this.lvMesDois.TabIndex = 36;
-            this.lvMesDois.DrawItem += new System.Windows.Forms.DrawItemEventHandler(this.listBox1_DrawItem);
-            this.lvMesDois.MeasureItem += new System.Windows.Forms.MeasureItemEventHandler(this.listBox1_MeasureItem);
+            this.lvMesDois.DrawItem += new System.Windows.Forms.DrawItemEventHandler(this.lvMesDois_DrawItem);
+            this.lvMesDois.MeasureItem += new System.Windows.Forms.MeasureItemEventHandler(this.lvMesDois_MeasureItem);
             // 
             // lvMesTres
             // 

@@ -36,7 +36,7 @@ namespace Marmore.forms
         SolidBrush brushTextoItemAzul = new SolidBrush(Color.FromArgb(40, 76, 117));
         SolidBrush brushTextoItemCinza = new SolidBrush(Color.FromArgb(235, 237, 245));
 
-        SolidBrush brushTextoItemComandaSelecionado = new SolidBrush(Color.FromArgb(255, 255, 255));
+        SolidBrush brushTextoItemSelecionado = new SolidBrush(Color.FromArgb(255, 255, 255));
         SolidBrush itemForegroundSelected = new SolidBrush(Color.White);
         SolidBrush itemBackgroundSelected = new SolidBrush(Color.FromKnownColor(KnownColor.Highlight));
 
@@ -134,21 +134,21 @@ namespace Marmore.forms
             relatorioFiltro.id_empresa = frmPrincipal.Global.usuarioLogado.id_empresa;
             relatorioFiltro.d_data_fim = new DateTime(DateTime.Now.Year, DateTime.Now.Month, 1).AddMonths(1).AddDays(-1);
             relatorioFiltro.d_data_inicio = new DateTime(DateTime.Now.Year, DateTime.Now.Month, 1).AddMonths(-2);
-            List<PedrasMaisVendidas> lPedrasMaisVendidas = RelatorioDao.AcessoriosMaisVendidos(relatorioFiltro);
-            this.montaListaAcessoriosMaisVendidos(lPedrasMaisVendidas);
+            List<PedrasMaisVendidas> lAcessoriosMaisVendidos = RelatorioDao.AcessoriosMaisVendidos(relatorioFiltro);
+            this.montaListaAcessoriosMaisVendidos(lAcessoriosMaisVendidos);
         }
 
-        public void montaListaAcessoriosMaisVendidos(List<PedrasMaisVendidas> lPedrasMaisVendidas)
+        public void montaListaAcessoriosMaisVendidos(List<PedrasMaisVendidas> lAcessoriosMaisVendidos)
         {
             lvAcessoriosMes1.Items.Clear();
             lvAcessoriosMes2.Items.Clear();
             lvAcessoriosMes3.Items.Clear();
-            if (lPedrasMaisVendidas != null)
+            if (lAcessoriosMaisVendidos != null)
             {
-                String[] lReferencias = lPedrasMaisVendidas.GroupBy(w => w.d_referencia).Select(x => x.Key).ToArray();
+                String[] lReferencias = lAcessoriosMaisVendidos.GroupBy(w => w.d_referencia).Select(x => x.Key).ToArray();
                 for (int i = 0; i < lReferencias.Length; i++)
                 {
-                    foreach (PedrasMaisVendidas item in lPedrasMaisVendidas.Where(w=>w.d_referencia == lReferencias[i]).ToList())
+                    foreach (PedrasMaisVendidas item in lAcessoriosMaisVendidos.Where(w=>w.d_referencia == lReferencias[i]).ToList())
                     {
                         ListBoxItem produtoAcessorioMesItem = new ListBoxItem();
                         produtoAcessorioMesItem.Tag = item;
@@ -374,12 +374,12 @@ namespace Marmore.forms
             }
         }
 
-        private void lvTeste_MeasureItem(object sender, MeasureItemEventArgs e)
+        private void lvMesUm_MeasureItem(object sender, MeasureItemEventArgs e)
         {
-            e.ItemHeight = 100;
+            e.ItemHeight = ALTURA_ITEM_LISTA_PEDRAS;
         }
 
-        private void lvTeste_DrawItem(object sender, DrawItemEventArgs e)
+        private void lvMesUm_DrawItem(object sender, DrawItemEventArgs e)
         {
             e.DrawBackground();
             Boolean selected = (e.State & DrawItemState.Selected) == DrawItemState.Selected;
@@ -387,7 +387,7 @@ namespace Marmore.forms
             if (index >= 0 && index < lvMesUm.Items.Count)
             {
                 Graphics g = e.Graphics;
-                PedrasMaisVendidas PedrasMaisVendidas = (PedrasMaisVendidas)((ListBoxItem)lvMesUm.Items[index]).Tag;
+                PedrasMaisVendidas item = (PedrasMaisVendidas)((ListBoxItem)lvMesUm.Items[index]).Tag;
                 //---
                 SolidBrush brushFundoItemSel;
                 SolidBrush brushTextoItemSel;
@@ -404,52 +404,52 @@ namespace Marmore.forms
                 }
 
                 //fundo
-                float heightComanda = 100;
-                Rectangle obj = new Rectangle(e.Bounds.Left, e.Bounds.Top, e.Bounds.Width, (int)heightComanda - 5);
-                g.FillRectangle(brushFundoItemSel, obj);
+                float alturaItem = ALTURA_ITEM_LISTA_PEDRAS;
+                Rectangle rectFundo = new Rectangle(e.Bounds.Left, e.Bounds.Top, e.Bounds.Width, (int)alturaItem - 5);
+                g.FillRectangle(brushFundoItemSel, rectFundo);
 
-                //Linha Inferior comanda
-                Rectangle obj3 = new Rectangle(e.Bounds.Left, e.Bounds.Top + (int)heightComanda - 5, e.Bounds.Width, 5);
-                g.FillRectangle(itemForegroundSelected, obj3);
+                //Linha Inferior
+                Rectangle rectLinhaInferior = new Rectangle(e.Bounds.Left, e.Bounds.Top + (int)alturaItem - 5, e.Bounds.Width, 5);
+                g.FillRectangle(itemForegroundSelected, rectLinhaInferior);
 
-                //painel num OS
-                Rectangle obj2 = new Rectangle(e.Bounds.Left, e.Bounds.Top, picOrdem.Image.Width, (int)heightComanda - 5);
-                g.FillRectangle(brushTextoItemSel, obj2);
+                //painel da posição
+                Rectangle rectPainelPosicao = new Rectangle(e.Bounds.Left, e.Bounds.Top, picOrdem.Image.Width, (int)alturaItem - 5);
+                g.FillRectangle(brushTextoItemSel, rectPainelPosicao);
 
-                //numero OS
-                Rectangle rectNumeroOS = new Rectangle(e.Bounds.Left + 15, e.Bounds.Top + 35, picOrdem.Image.Width, (int)heightComanda - 5);
-                int o = index + 1;
-                g.DrawString(o.ToString(), lblNomeProduto.Font, selected ? brushTextoItemComandaSelecionado : brushTextoItemAzul, rectNumeroOS);
+                //posição
+                Rectangle rectPosicao = new Rectangle(e.Bounds.Left + 15, e.Bounds.Top + 35, picOrdem.Image.Width, (int)alturaItem - 5);
+                int posicao = index + 1;
+                g.DrawString(posicao.ToString(), lblNomeProduto.Font, selected ? brushTextoItemSelecionado : brushTextoItemAzul, rectPosicao);
 
 
-                string nomeProduto = PedrasMaisVendidas.s_descricao;
-                String valorFinal = Utils.formataValorReal(PedrasMaisVendidas.n_total_valor_venda);
-                String valorM2 = PedrasMaisVendidas.mt2.ToString("N2") + " m2";
+                string nomeProduto = item.s_descricao;
+                String valorFinal = Utils.formataValorReal(item.n_total_valor_venda);
+                String valorM2 = item.mt2.ToString("N2") + " m2";
                 String quantidade = "";
 
-                Rectangle obj6 = new Rectangle(e.Bounds.Left + picOrdem.Width + 3, e.Bounds.Top + TextRenderer.MeasureText(nomeProduto, lblItemAmbiente.Font).Height + 3, e.Bounds.Width, TextRenderer.MeasureText(nomeProduto, lblNomeProduto.Font).Height);
-                g.DrawString(nomeProduto, lblNomeProduto.Font, selected ? brushTextoItemComandaSelecionado : brushTextoItemAzul, obj6);
+                Rectangle rectNome = new Rectangle(e.Bounds.Left + picOrdem.Width + 3, e.Bounds.Top + TextRenderer.MeasureText(nomeProduto, lblItemAmbiente.Font).Height + 3, e.Bounds.Width, TextRenderer.MeasureText(nomeProduto, lblNomeProduto.Font).Height);
+                g.DrawString(nomeProduto, lblNomeProduto.Font, selected ? brushTextoItemSelecionado : brushTextoItemAzul, rectNome);
 
-                Rectangle obj7 = new Rectangle(e.Bounds.Width - TextRenderer.MeasureText(quantidade, lblQuantidade.Font).Width - 3, e.Bounds.Top + TextRenderer.MeasureText(nomeProduto, lblItemAmbiente.Font).Height + 3, e.Bounds.Width, TextRenderer.MeasureText(nomeProduto, lblQuantidade.Font).Height);
-                g.DrawString(quantidade, lblQuantidade.Font, selected ? brushTextoItemComandaSelecionado : new SolidBrush(lblQuantidade.ForeColor), obj7);
+                Rectangle rectQuantidade = new Rectangle(e.Bounds.Width - TextRenderer.MeasureText(quantidade, lblQuantidade.Font).Width - 3, e.Bounds.Top + TextRenderer.MeasureText(nomeProduto, lblItemAmbiente.Font).Height + 3, e.Bounds.Width, TextRenderer.MeasureText(nomeProduto, lblQuantidade.Font).Height);
+                g.DrawString(quantidade, lblQuantidade.Font, selected ? brushTextoItemSelecionado : new SolidBrush(lblQuantidade.ForeColor), rectQuantidade);
 
-                Rectangle rectLblM2 = new Rectangle(e.Bounds.Left + picOrdem.Width + 8, obj6.Top + TextRenderer.MeasureText(nomeProduto, lblNomeProduto.Font).Height + 10, e.Bounds.Width, TextRenderer.MeasureText("Valor Total", lblTituloM2.Font).Height);
-                g.DrawString("Valor Total", lblTituloM2.Font, selected ? brushTextoItemComandaSelecionado : new SolidBrush(lblTituloM2.ForeColor), rectLblM2);
+                Rectangle rectLblValorTotal = new Rectangle(e.Bounds.Left + picOrdem.Width + 8, rectNome.Top + TextRenderer.MeasureText(nomeProduto, lblNomeProduto.Font).Height + 10, e.Bounds.Width, TextRenderer.MeasureText("Valor Total", lblTituloM2.Font).Height);
+                g.DrawString("Valor Total", lblTituloM2.Font, selected ? brushTextoItemSelecionado : new SolidBrush(lblTituloM2.ForeColor), rectLblValorTotal);
 
-                Rectangle rectValorM2 = new Rectangle(e.Bounds.Left + picOrdem.Width + 8, rectLblM2.Top + TextRenderer.MeasureText("Valor Total", lblTituloM2.Font).Height, e.Bounds.Width, TextRenderer.MeasureText(valorFinal, lblTituloM2.Font).Height);
-                g.DrawString(valorFinal, lblTituloM2.Font, selected ? brushTextoItemComandaSelecionado : brushTextoItemAzul, rectValorM2);
+                Rectangle rectValorFinal = new Rectangle(e.Bounds.Left + picOrdem.Width + 8, rectLblValorTotal.Top + TextRenderer.MeasureText("Valor Total", lblTituloM2.Font).Height, e.Bounds.Width, TextRenderer.MeasureText(valorFinal, lblTituloM2.Font).Height);
+                g.DrawString(valorFinal, lblTituloM2.Font, selected ? brushTextoItemSelecionado : brushTextoItemAzul, rectValorFinal);
 
-                Rectangle rectValorFinalComanda = new Rectangle(e.Bounds.Width - TextRenderer.MeasureText(valorM2, lblValorProduto.Font).Width - 6, rectLblM2.Top + 2, e.Bounds.Width, TextRenderer.MeasureText(valorM2, lblValorProduto.Font).Height);
-                g.DrawString(valorM2, lblValorProduto.Font, selected ? brushTextoItemComandaSelecionado : brushTextoItemAzul, rectValorFinalComanda);
+                Rectangle rectValorM2 = new Rectangle(e.Bounds.Width - TextRenderer.MeasureText(valorM2, lblValorProduto.Font).Width - 6, rectLblValorTotal.Top + 2, e.Bounds.Width, TextRenderer.MeasureText(valorM2, lblValorProduto.Font).Height);
+                g.DrawString(valorM2, lblValorProduto.Font, selected ? brushTextoItemSelecionado : brushTextoItemAzul, rectValorM2);
             }
         }
 
-        private void listBox1_MeasureItem(object sender, MeasureItemEventArgs e)
+        private void lvMesDois_MeasureItem(object sender, MeasureItemEventArgs e)
         {
-            e.ItemHeight = 100;
+            e.ItemHeight = ALTURA_ITEM_LISTA_PEDRAS;
         }
 
-        private void listBox1_DrawItem(object sender, DrawItemEventArgs e)
+        private void lvMesDois_DrawItem(object sender, DrawItemEventArgs e)
         {
             e.DrawBackground();
             Boolean selected = (e.State & DrawItemState.Selected) == DrawItemState.Selected;
@@ -457,7 +457,7 @@ namespace Marmore.forms
             if (index >= 0 && index < lvMesDois.Items.Count)
             {
                 Graphics g = e.Graphics;
-                PedrasMaisVendidas PedrasMaisVendidas = (PedrasMaisVendidas)((ListBoxItem)lvMesDois.Items[index]).Tag;
+                PedrasMaisVendidas item = (PedrasMaisVendidas)((ListBoxItem)lvMesDois.Items[index]).Tag;
                 //---
                 SolidBrush brushFundoItemSel;
                 SolidBrush brushTextoItemSel;
@@ -474,50 +474,50 @@ namespace Marmore.forms
                 }
 
                 //fundo
-                float heightComanda = 100;
-                Rectangle obj = new Rectangle(e.Bounds.Left, e.Bounds.Top, e.Bounds.Width, (int)heightComanda - 5);
-                g.FillRectangle(brushFundoItemSel, obj);
+                float alturaItem = ALTURA_ITEM_LISTA_PEDRAS;
+                Rectangle rectFundo = new Rectangle(e.Bounds.Left, e.Bounds.Top, e.Bounds.Width, (int)alturaItem - 5);
+                g.FillRectangle(brushFundoItemSel, rectFundo);
 
-                //Linha Inferior comanda
-                Rectangle obj3 = new Rectangle(e.Bounds.Left, e.Bounds.Top + (int)heightComanda - 5, e.Bounds.Width, 5);
-                g.FillRectangle(itemForegroundSelected, obj3);
+                //Linha Inferior
+                Rectangle rectLinhaInferior = new Rectangle(e.Bounds.Left, e.Bounds.Top + (int)alturaItem - 5, e.Bounds.Width, 5);
+                g.FillRectangle(itemForegroundSelected, rectLinhaInferior);
 
-                //painel num OS
-                Rectangle obj2 = new Rectangle(e.Bounds.Left, e.Bounds.Top, picOrdem.Image.Width, (int)heightComanda - 5);
-                g.FillRectangle(brushTextoItemSel, obj2);
+                //painel da posição
+                Rectangle rectPainelPosicao = new Rectangle(e.Bounds.Left, e.Bounds.Top, picOrdem.Image.Width, (int)alturaItem - 5);
+                g.FillRectangle(brushTextoItemSel, rectPainelPosicao);
 
-                //numero OS
-                Rectangle rectNumeroOS = new Rectangle(e.Bounds.Left + 15, e.Bounds.Top + 35, picOrdem.Image.Width, (int)heightComanda - 5);
+                //posição
+                Rectangle rectPosicao = new Rectangle(e.Bounds.Left + 15, e.Bounds.Top + 35, picOrdem.Image.Width, (int)alturaItem - 5);
 
-                int o = index + 1;
-                g.DrawString(o.ToString(), lblNomeProduto.Font, selected ? brushTextoItemComandaSelecionado : brushTextoItemAzul, rectNumeroOS);
+                int posicao = index + 1;
+                g.DrawString(posicao.ToString(), lblNomeProduto.Font, selected ? brushTextoItemSelecionado : brushTextoItemAzul, rectPosicao);
 
 
-                string nomeProduto = PedrasMaisVendidas.s_descricao;
-                String valorFinal = Utils.formataValorReal(PedrasMaisVendidas.n_total_valor_venda);
-                String valorM2 = PedrasMaisVendidas.mt2.ToString("N2") + " m2";
+                string nomeProduto = item.s_descricao;
+                String valorFinal = Utils.formataValorReal(item.n_total_valor_venda);
+                String valorM2 = item.mt2.ToString("N2") + " m2";
                 String quantidade = "";
 
-                Rectangle obj6 = new Rectangle(e.Bounds.Left + picOrdem.Width + 3, e.Bounds.Top + TextRenderer.MeasureText(nomeProduto, lblItemAmbiente.Font).Height + 3, e.Bounds.Width, TextRenderer.MeasureText(nomeProduto, lblNomeProduto.Font).Height);
-                g.DrawString(nomeProduto, lblNomeProduto.Font, selected ? brushTextoItemComandaSelecionado : brushTextoItemAzul, obj6);
+                Rectangle rectNome = new Rectangle(e.Bounds.Left + picOrdem.Width + 3, e.Bounds.Top + TextRenderer.MeasureText(nomeProduto, lblItemAmbiente.Font).Height + 3, e.Bounds.Width, TextRenderer.MeasureText(nomeProduto, lblNomeProduto.Font).Height);
+                g.DrawString(nomeProduto, lblNomeProduto.Font, selected ? brushTextoItemSelecionado : brushTextoItemAzul, rectNome);
 
-                Rectangle obj7 = new Rectangle(e.Bounds.Width - TextRenderer.MeasureText(quantidade, lblQuantidade.Font).Width - 3, e.Bounds.Top + TextRenderer.MeasureText(nomeProduto, lblItemAmbiente.Font).Height + 3, e.Bounds.Width, TextRenderer.MeasureText(nomeProduto, lblQuantidade.Font).Height);
-                g.DrawString(quantidade, lblQuantidade.Font, selected ? brushTextoItemComandaSelecionado : new SolidBrush(lblQuantidade.ForeColor), obj7);
+                Rectangle rectQuantidade = new Rectangle(e.Bounds.Width - TextRenderer.MeasureText(quantidade, lblQuantidade.Font).Width - 3, e.Bounds.Top + TextRenderer.MeasureText(nomeProduto, lblItemAmbiente.Font).Height + 3, e.Bounds.Width, TextRenderer.MeasureText(nomeProduto, lblQuantidade.Font).Height);
+                g.DrawString(quantidade, lblQuantidade.Font, selected ? brushTextoItemSelecionado : new SolidBrush(lblQuantidade.ForeColor), rectQuantidade);
 
-                Rectangle rectLblM2 = new Rectangle(e.Bounds.Left + picOrdem.Width + 8, obj6.Top + TextRenderer.MeasureText(nomeProduto, lblNomeProduto.Font).Height + 10, e.Bounds.Width, TextRenderer.MeasureText("Valor Total", lblTituloM2.Font).Height);
-                g.DrawString("Valor Total", lblTituloM2.Font, selected ? brushTextoItemComandaSelecionado : new SolidBrush(lblTituloM2.ForeColor), rectLblM2);
+                Rectangle rectLblValorTotal = new Rectangle(e.Bounds.Left + picOrdem.Width + 8, rectNome.Top + TextRenderer.MeasureText(nomeProduto, lblNomeProduto.Font).Height + 10, e.Bounds.Width, TextRenderer.MeasureText("Valor Total", lblTituloM2.Font).Height);
+                g.DrawString("Valor Total", lblTituloM2.Font, selected ? brushTextoItemSelecionado : new SolidBrush(lblTituloM2.ForeColor), rectLblValorTotal);
 
-                Rectangle rectValorM2 = new Rectangle(e.Bounds.Left + picOrdem.Width + 8, rectLblM2.Top + TextRenderer.MeasureText("Valor Total", lblTituloM2.Font).Height, e.Bounds.Width, TextRenderer.MeasureText(valorFinal, lblTituloM2.Font).Height);
-                g.DrawString(valorFinal, lblTituloM2.Font, selected ? brushTextoItemComandaSelecionado : brushTextoItemAzul, rectValorM2);
+                Rectangle rectValorFinal = new Rectangle(e.Bounds.Left + picOrdem.Width + 8, rectLblValorTotal.Top + TextRenderer.MeasureText("Valor Total", lblTituloM2.Font).Height, e.Bounds.Width, TextRenderer.MeasureText(valorFinal, lblTituloM2.Font).Height);
+                g.DrawString(valorFinal, lblTituloM2.Font, selected ? brushTextoItemSelecionado : brushTextoItemAzul, rectValorFinal);
 
-                Rectangle rectValorFinalComanda = new Rectangle(e.Bounds.Width - TextRenderer.MeasureText(valorM2, lblValorProduto.Font).Width - 6, rectLblM2.Top + 2, e.Bounds.Width, TextRenderer.MeasureText(valorM2, lblValorProduto.Font).Height);
-                g.DrawString(valorM2, lblValorProduto.Font, selected ? brushTextoItemComandaSelecionado : brushTextoItemAzul, rectValorFinalComanda);
+                Rectangle rectValorM2 = new Rectangle(e.Bounds.Width - TextRenderer.MeasureText(valorM2, lblValorProduto.Font).Width - 6, rectLblValorTotal.Top + 2, e.Bounds.Width, TextRenderer.MeasureText(valorM2, lblValorProduto.Font).Height);
+                g.DrawString(valorM2, lblValorProduto.Font, selected ? brushTextoItemSelecionado : brushTextoItemAzul, rectValorM2);
             }
         }
 
         private void lvMesTres_MeasureItem(object sender, MeasureItemEventArgs e)
         {
-            e.ItemHeight = 100;
+            e.ItemHeight = ALTURA_ITEM_LISTA_PEDRAS;
         }
 
         private void lvMesTres_DrawItem(object sender, DrawItemEventArgs e)
@@ -528,7 +528,7 @@ namespace Marmore.forms
             if (index >= 0 && index < lvMesTres.Items.Count)
             {
                 Graphics g = e.Graphics;
-                PedrasMaisVendidas PedrasMaisVendidas = (PedrasMaisVendidas)((ListBoxItem)lvMesTres.Items[index]).Tag;
+                PedrasMaisVendidas item = (PedrasMaisVendidas)((ListBoxItem)lvMesTres.Items[index]).Tag;
                 //---
                 SolidBrush brushFundoItemSel;
                 SolidBrush brushTextoItemSel;
@@ -545,44 +545,44 @@ namespace Marmore.forms
                 }
 
                 //fundo
-                float heightComanda = 100;
-                Rectangle obj = new Rectangle(e.Bounds.Left, e.Bounds.Top, e.Bounds.Width, (int)heightComanda - 5);
-                g.FillRectangle(brushFundoItemSel, obj);
+                float alturaItem = ALTURA_ITEM_LISTA_PEDRAS;
+                Rectangle rectFundo = new Rectangle(e.Bounds.Left, e.Bounds.Top, e.Bounds.Width, (int)alturaItem - 5);
+                g.FillRectangle(brushFundoItemSel, rectFundo);
 
-                //Linha Inferior comanda
-                Rectangle obj3 = new Rectangle(e.Bounds.Left, e.Bounds.Top + (int)heightComanda - 5, e.Bounds.Width, 5);
-                g.FillRectangle(itemForegroundSelected, obj3);
+                //Linha Inferior
+                Rectangle rectLinhaInferior = new Rectangle(e.Bounds.Left, e.Bounds.Top + (int)alturaItem - 5, e.Bounds.Width, 5);
+                g.FillRectangle(itemForegroundSelected, rectLinhaInferior);
 
-                //painel num OS
-                Rectangle obj2 = new Rectangle(e.Bounds.Left, e.Bounds.Top, picOrdem.Image.Width, (int)heightComanda - 5);
-                g.FillRectangle(brushTextoItemSel, obj2);
+                //painel da posição
+                Rectangle rectPainelPosicao = new Rectangle(e.Bounds.Left, e.Bounds.Top, picOrdem.Image.Width, (int)alturaItem - 5);
+                g.FillRectangle(brushTextoItemSel, rectPainelPosicao);
 
-                //numero OS
-                Rectangle rectNumeroOS = new Rectangle(e.Bounds.Left + 15, e.Bounds.Top + 35, picOrdem.Image.Width, (int)heightComanda - 5);
+                //posição
+                Rectangle rectPosicao = new Rectangle(e.Bounds.Left + 15, e.Bounds.Top + 35, picOrdem.Image.Width, (int)alturaItem - 5);
 
-                int o = index + 1;
-                g.DrawString(o.ToString(), lblNomeProduto.Font, selected ? brushTextoItemComandaSelecionado : brushTextoItemAzul, rectNumeroOS);
+                int posicao = index + 1;
+                g.DrawString(posicao.ToString(), lblNomeProduto.Font, selected ? brushTextoItemSelecionado : brushTextoItemAzul, rectPosicao);
 
 
-                string nomeProduto = PedrasMaisVendidas.s_descricao;
-                String valorFinal = Utils.formataValorReal(PedrasMaisVendidas.n_total_valor_venda);
-                String valorM2 = PedrasMaisVendidas.mt2.ToString("N2") + " m2";
+                string nomeProduto = item.s_descricao;
+                String valorFinal = Utils.formataValorReal(item.n_total_valor_venda);
+                String valorM2 = item.mt2.ToString("N2") + " m2";
                 String quantidade = "";
 
-                Rectangle obj6 = new Rectangle(e.Bounds.Left + picOrdem.Width + 3, e.Bounds.Top + TextRenderer.MeasureText(nomeProduto, lblItemAmbiente.Font).Height + 3, e.Bounds.Width, TextRenderer.MeasureText(nomeProduto, lblNomeProduto.Font).Height);
-                g.DrawString(nomeProduto, lblNomeProduto.Font, selected ? brushTextoItemComandaSelecionado : brushTextoItemAzul, obj6);
+                Rectangle rectNome = new Rectangle(e.Bounds.Left + picOrdem.Width + 3, e.Bounds.Top + TextRenderer.MeasureText(nomeProduto, lblItemAmbiente.Font).Height + 3, e.Bounds.Width, TextRenderer.MeasureText(nomeProduto, lblNomeProduto.Font).Height);
+                g.DrawString(nomeProduto, lblNomeProduto.Font, selected ? brushTextoItemSelecionado : brushTextoItemAzul, rectNome);
 
-                Rectangle obj7 = new Rectangle(e.Bounds.Width - TextRenderer.MeasureText(quantidade, lblQuantidade.Font).Width - 3, e.Bounds.Top + TextRenderer.MeasureText(nomeProduto, lblItemAmbiente.Font).Height + 3, e.Bounds.Width, TextRenderer.MeasureText(nomeProduto, lblQuantidade.Font).Height);
-                g.DrawString(quantidade, lblQuantidade.Font, selected ? brushTextoItemComandaSelecionado : new SolidBrush(lblQuantidade.ForeColor), obj7);
+                Rectangle rectQuantidade = new Rectangle(e.Bounds.Width - TextRenderer.MeasureText(quantidade, lblQuantidade.Font).Width - 3, e.Bounds.Top + TextRenderer.MeasureText(nomeProduto, lblItemAmbiente.Font).Height + 3, e.Bounds.Width, TextRenderer.MeasureText(nomeProduto, lblQuantidade.Font).Height);
+                g.DrawString(quantidade, lblQuantidade.Font, selected ? brushTextoItemSelecionado : new SolidBrush(lblQuantidade.ForeColor), rectQuantidade);
 
-                Rectangle rectLblM2 = new Rectangle(e.Bounds.Left + picOrdem.Width + 8, obj6.Top + TextRenderer.MeasureText(nomeProduto, lblNomeProduto.Font).Height + 10, e.Bounds.Width, TextRenderer.MeasureText("Valor Total", lblTituloM2.Font).Height);
-                g.DrawString("Valor Total", lblTituloM2.Font, selected ? brushTextoItemComandaSelecionado : new SolidBrush(lblTituloM2.ForeColor), rectLblM2);
+                Rectangle rectLblValorTotal = new Rectangle(e.Bounds.Left + picOrdem.Width + 8, rectNome.Top + TextRenderer.MeasureText(nomeProduto, lblNomeProduto.Font).Height + 10, e.Bounds.Width, TextRenderer.MeasureText("Valor Total", lblTituloM2.Font).Height);
+                g.DrawString("Valor Total", lblTituloM2.Font, selected ? brushTextoItemSelecionado : new SolidBrush(lblTituloM2.ForeColor), rectLblValorTotal);
 
-                Rectangle rectValorM2 = new Rectangle(e.Bounds.Left + picOrdem.Width + 8, rectLblM2.Top + TextRenderer.MeasureText("Valor Total", lblTituloM2.Font).Height, e.Bounds.Width, TextRenderer.MeasureText(valorFinal, lblTituloM2.Font).Height);
-                g.DrawString(valorFinal, lblTituloM2.Font, selected ? brushTextoItemComandaSelecionado : brushTextoItemAzul, rectValorM2);
+                Rectangle rectValorFinal = new Rectangle(e.Bounds.Left + picOrdem.Width + 8, rectLblValorTotal.Top + TextRenderer.MeasureText("Valor Total", lblTituloM2.Font).Height, e.Bounds.Width, TextRenderer.MeasureText(valorFinal, lblTituloM2.Font).Height);
+                g.DrawString(valorFinal, lblTituloM2.Font, selected ? brushTextoItemSelecionado : brushTextoItemAzul, rectValorFinal);
 
-                Rectangle rectValorFinalComanda = new Rectangle(e.Bounds.Width - TextRenderer.MeasureText(valorM2, lblValorProduto.Font).Width - 6, rectLblM2.Top + 2, e.Bounds.Width, TextRenderer.MeasureText(valorM2, lblValorProduto.Font).Height);
-                g.DrawString(valorM2, lblValorProduto.Font, selected ? brushTextoItemComandaSelecionado : brushTextoItemAzul, rectValorFinalComanda);
+                Rectangle rectValorM2 = new Rectangle(e.Bounds.Width - TextRenderer.MeasureText(valorM2, lblValorProduto.Font).Width - 6, rectLblValorTotal.Top + 2, e.Bounds.Width, TextRenderer.MeasureText(valorM2, lblValorProduto.Font).Height);
+                g.DrawString(valorM2, lblValorProduto.Font, selected ? brushTextoItemSelecionado : brushTextoItemAzul, rectValorM2);
             }
         }
 
@@ -608,17 +608,17 @@ namespace Marmore.forms
 
         private void lvAcessoriosMes1_MeasureItem(object sender, MeasureItemEventArgs e)
         {
-            e.ItemHeight = 100;
+            e.ItemHeight = ALTURA_ITEM_LISTA_ACESSORIOS;
         }
 
         private void lvAcessoriosMes2_MeasureItem(object sender, MeasureItemEventArgs e)
         {
-            e.ItemHeight = 100;
+            e.ItemHeight = ALTURA_ITEM_LISTA_ACESSORIOS;
         }
 
         private void lvAcessoriosMes3_MeasureItem(object sender, MeasureItemEventArgs e)
         {
-            e.ItemHeight = 100;
+            e.ItemHeight = ALTURA_ITEM_LISTA_ACESSORIOS;
         }
 
         private void lvAcessoriosMes1_DrawItem(object sender, DrawItemEventArgs e)
@@ -629,7 +629,7 @@ namespace Marmore.forms
             if (index >= 0 && index < lvAcessoriosMes1.Items.Count)
             {
                 Graphics g = e.Graphics;
-                PedrasMaisVendidas PedrasMaisVendidas = (PedrasMaisVendidas)((ListBoxItem)lvAcessoriosMes1.Items[index]).Tag;
+                PedrasMaisVendidas item = (PedrasMaisVendidas)((ListBoxItem)lvAcessoriosMes1.Items[index]).Tag;
                 //---
                 SolidBrush brushFundoItemSel;
                 SolidBrush brushTextoItemSel;
@@ -646,44 +646,44 @@ namespace Marmore.forms
                 }
 
                 //fundo
-                float heightComanda = 100;
-                Rectangle obj = new Rectangle(e.Bounds.Left, e.Bounds.Top, e.Bounds.Width, (int)heightComanda - 5);
-                g.FillRectangle(brushFundoItemSel, obj);
+                float alturaItem = ALTURA_ITEM_LISTA_ACESSORIOS;
+                Rectangle rectFundo = new Rectangle(e.Bounds.Left, e.Bounds.Top, e.Bounds.Width, (int)alturaItem - 5);
+                g.FillRectangle(brushFundoItemSel, rectFundo);
 
-                //Linha Inferior comanda
-                Rectangle obj3 = new Rectangle(e.Bounds.Left, e.Bounds.Top + (int)heightComanda - 5, e.Bounds.Width, 5);
-                g.FillRectangle(itemForegroundSelected, obj3);
+                //Linha Inferior
+                Rectangle rectLinhaInferior = new Rectangle(e.Bounds.Left, e.Bounds.Top + (int)alturaItem - 5, e.Bounds.Width, 5);
+                g.FillRectangle(itemForegroundSelected, rectLinhaInferior);
 
-                //painel num OS
-                Rectangle obj2 = new Rectangle(e.Bounds.Left, e.Bounds.Top, picOrdem.Image.Width, (int)heightComanda - 5);
-                g.FillRectangle(brushTextoItemSel, obj2);
+                //painel da posição
+                Rectangle rectPainelPosicao = new Rectangle(e.Bounds.Left, e.Bounds.Top, picOrdem.Image.Width, (int)alturaItem - 5);
+                g.FillRectangle(brushTextoItemSel, rectPainelPosicao);
 
-                //numero OS
-                Rectangle rectNumeroOS = new Rectangle(e.Bounds.Left + 15, e.Bounds.Top + 35, picOrdem.Image.Width, (int)heightComanda - 5);
+                //posição
+                Rectangle rectPosicao = new Rectangle(e.Bounds.Left + 15, e.Bounds.Top + 35, picOrdem.Image.Width, (int)alturaItem - 5);
 
-                int o = index + 1;
-                g.DrawString(o.ToString(), lblNomeProduto.Font, selected ? brushTextoItemComandaSelecionado : brushTextoItemAzul, rectNumeroOS);
+                int posicao = index + 1;
+                g.DrawString(posicao.ToString(), lblNomeProduto.Font, selected ? brushTextoItemSelecionado : brushTextoItemAzul, rectPosicao);
 
 
-                string nomeProduto = PedrasMaisVendidas.s_descricao;
-                String valorFinal = Utils.formataValorReal(PedrasMaisVendidas.n_total_valor_venda);
-                String valorM2 = PedrasMaisVendidas.n_total_quantidade_venda.ToString("N0") + "x";
+                string nomeProduto = item.s_descricao;
+                String valorFinal = Utils.formataValorReal(item.n_total_valor_venda);
+                String quantidadeVendida = item.n_total_quantidade_venda.ToString("N0") + "x";
                 String quantidade = "";
 
-                Rectangle obj6 = new Rectangle(e.Bounds.Left + picOrdem.Width + 3, e.Bounds.Top + TextRenderer.MeasureText(nomeProduto, lblItemAmbiente.Font).Height + 3, e.Bounds.Width, TextRenderer.MeasureText(nomeProduto, lblNomeProduto.Font).Height);
-                g.DrawString(nomeProduto, lblNomeProduto.Font, selected ? brushTextoItemComandaSelecionado : brushTextoItemAzul, obj6);
+                Rectangle rectNome = new Rectangle(e.Bounds.Left + picOrdem.Width + 3, e.Bounds.Top + TextRenderer.MeasureText(nomeProduto, lblItemAmbiente.Font).Height + 3, e.Bounds.Width, TextRenderer.MeasureText(nomeProduto, lblNomeProduto.Font).Height);
+                g.DrawString(nomeProduto, lblNomeProduto.Font, selected ? brushTextoItemSelecionado : brushTextoItemAzul, rectNome);
 
-                Rectangle obj7 = new Rectangle(e.Bounds.Width - TextRenderer.MeasureText(quantidade, lblQuantidade.Font).Width - 3, e.Bounds.Top + TextRenderer.MeasureText(nomeProduto, lblItemAmbiente.Font).Height + 3, e.Bounds.Width, TextRenderer.MeasureText(nomeProduto, lblQuantidade.Font).Height);
-                g.DrawString(quantidade, lblQuantidade.Font, selected ? brushTextoItemComandaSelecionado : new SolidBrush(lblQuantidade.ForeColor), obj7);
+                Rectangle rectQuantidade = new Rectangle(e.Bounds.Width - TextRenderer.MeasureText(quantidade, lblQuantidade.Font).Width - 3, e.Bounds.Top + TextRenderer.MeasureText(nomeProduto, lblItemAmbiente.Font).Height + 3, e.Bounds.Width, TextRenderer.MeasureText(nomeProduto, lblQuantidade.Font).Height);
+                g.DrawString(quantidade, lblQuantidade.Font, selected ? brushTextoItemSelecionado : new SolidBrush(lblQuantidade.ForeColor), rectQuantidade);
 
-                Rectangle rectLblM2 = new Rectangle(e.Bounds.Left + picOrdem.Width + 8, obj6.Top + TextRenderer.MeasureText(nomeProduto, lblNomeProduto.Font).Height + 10, e.Bounds.Width, TextRenderer.MeasureText("Valor Total", lblTituloM2.Font).Height);
-                g.DrawString("Valor Total", lblTituloM2.Font, selected ? brushTextoItemComandaSelecionado : new SolidBrush(lblTituloM2.ForeColor), rectLblM2);
+                Rectangle rectLblValorTotal = new Rectangle(e.Bounds.Left + picOrdem.Width + 8, rectNome.Top + TextRenderer.MeasureText(nomeProduto, lblNomeProduto.Font).Height + 10, e.Bounds.Width, TextRenderer.MeasureText("Valor Total", lblTituloM2.Font).Height);
+                g.DrawString("Valor Total", lblTituloM2.Font, selected ? brushTextoItemSelecionado : new SolidBrush(lblTituloM2.ForeColor), rectLblValorTotal);
 
-                Rectangle rectValorM2 = new Rectangle(e.Bounds.Left + picOrdem.Width + 8, rectLblM2.Top + TextRenderer.MeasureText("Valor Total", lblTituloM2.Font).Height, e.Bounds.Width, TextRenderer.MeasureText(valorFinal, lblTituloM2.Font).Height);
-                g.DrawString(valorFinal, lblTituloM2.Font, selected ? brushTextoItemComandaSelecionado : brushTextoItemAzul, rectValorM2);
+                Rectangle rectValorFinal = new Rectangle(e.Bounds.Left + picOrdem.Width + 8, rectLblValorTotal.Top + TextRenderer.MeasureText("Valor Total", lblTituloM2.Font).Height, e.Bounds.Width, TextRenderer.MeasureText(valorFinal, lblTituloM2.Font).Height);
+                g.DrawString(valorFinal, lblTituloM2.Font, selected ? brushTextoItemSelecionado : brushTextoItemAzul, rectValorFinal);
 
-                Rectangle rectValorFinalComanda = new Rectangle(e.Bounds.Width - TextRenderer.MeasureText(valorM2, lblValorProduto.Font).Width - 6, rectLblM2.Top + 2, e.Bounds.Width, TextRenderer.MeasureText(valorM2, lblValorProduto.Font).Height);
-                g.DrawString(valorM2, lblValorProduto.Font, selected ? brushTextoItemComandaSelecionado : brushTextoItemAzul, rectValorFinalComanda);
+                Rectangle rectQuantidadeVendida = new Rectangle(e.Bounds.Width - TextRenderer.MeasureText(quantidadeVendida, lblValorProduto.Font).Width - 6, rectLblValorTotal.Top + 2, e.Bounds.Width, TextRenderer.MeasureText(quantidadeVendida, lblValorProduto.Font).Height);
+                g.DrawString(quantidadeVendida, lblValorProduto.Font, selected ? brushTextoItemSelecionado : brushTextoItemAzul, rectQuantidadeVendida);
             }
         }
 
@@ -695,7 +695,7 @@ namespace Marmore.forms
             if (index >= 0 && index < lvAcessoriosMes2.Items.Count)
             {
                 Graphics g = e.Graphics;
-                PedrasMaisVendidas PedrasMaisVendidas = (PedrasMaisVendidas)((ListBoxItem)lvAcessoriosMes2.Items[index]).Tag;
+                PedrasMaisVendidas item = (PedrasMaisVendidas)((ListBoxItem)lvAcessoriosMes2.Items[index]).Tag;
                 //---
                 SolidBrush brushFundoItemSel;
                 SolidBrush brushTextoItemSel;
@@ -712,44 +712,44 @@ namespace Marmore.forms
                 }
 
                 //fundo
-                float heightComanda = 100;
-                Rectangle obj = new Rectangle(e.Bounds.Left, e.Bounds.Top, e.Bounds.Width, (int)heightComanda - 5);
-                g.FillRectangle(brushFundoItemSel, obj);
+                float alturaItem = ALTURA_ITEM_LISTA_ACESSORIOS;
+                Rectangle rectFundo = new Rectangle(e.Bounds.Left, e.Bounds.Top, e.Bounds.Width, (int)alturaItem - 5);
+                g.FillRectangle(brushFundoItemSel, rectFundo);
 
-                //Linha Inferior comanda
-                Rectangle obj3 = new Rectangle(e.Bounds.Left, e.Bounds.Top + (int)heightComanda - 5, e.Bounds.Width, 5);
-                g.FillRectangle(itemForegroundSelected, obj3);
+                //Linha Inferior
+                Rectangle rectLinhaInferior = new Rectangle(e.Bounds.Left, e.Bounds.Top + (int)alturaItem - 5, e.Bounds.Width, 5);
+                g.FillRectangle(itemForegroundSelected, rectLinhaInferior);
 
-                //painel num OS
-                Rectangle obj2 = new Rectangle(e.Bounds.Left, e.Bounds.Top, picOrdem.Image.Width, (int)heightComanda - 5);
-                g.FillRectangle(brushTextoItemSel, obj2);
+                //painel da posição
+                Rectangle rectPainelPosicao = new Rectangle(e.Bounds.Left, e.Bounds.Top, picOrdem.Image.Width, (int)alturaItem - 5);
+                g.FillRectangle(brushTextoItemSel, rectPainelPosicao);
 
-                //numero OS
-                Rectangle rectNumeroOS = new Rectangle(e.Bounds.Left + 15, e.Bounds.Top + 35, picOrdem.Image.Width, (int)heightComanda - 5);
+                //posição
+                Rectangle rectPosicao = new Rectangle(e.Bounds.Left + 15, e.Bounds.Top + 35, picOrdem.Image.Width, (int)alturaItem - 5);
 
-                int o = index + 1;
-                g.DrawString(o.ToString(), lblNomeProduto.Font, selected ? brushTextoItemComandaSelecionado : brushTextoItemAzul, rectNumeroOS);
+                int posicao = index + 1;
+                g.DrawString(posicao.ToString(), lblNomeProduto.Font, selected ? brushTextoItemSelecionado : brushTextoItemAzul, rectPosicao);
 
 
-                string nomeProduto = PedrasMaisVendidas.s_descricao;
-                String valorFinal = Utils.formataValorReal(PedrasMaisVendidas.n_total_valor_venda);
-                String valorM2 = PedrasMaisVendidas.n_total_quantidade_venda.ToString("N0") + "x";
+                string nomeProduto = item.s_descricao;
+                String valorFinal = Utils.formataValorReal(item.n_total_valor_venda);
+                String quantidadeVendida = item.n_total_quantidade_venda.ToString("N0") + "x";
                 String quantidade = "";
 
-                Rectangle obj6 = new Rectangle(e.Bounds.Left + picOrdem.Width + 3, e.Bounds.Top + TextRenderer.MeasureText(nomeProduto, lblItemAmbiente.Font).Height + 3, e.Bounds.Width, TextRenderer.MeasureText(nomeProduto, lblNomeProduto.Font).Height);
-                g.DrawString(nomeProduto, lblNomeProduto.Font, selected ? brushTextoItemComandaSelecionado : brushTextoItemAzul, obj6);
+                Rectangle rectNome = new Rectangle(e.Bounds.Left + picOrdem.Width + 3, e.Bounds.Top + TextRenderer.MeasureText(nomeProduto, lblItemAmbiente.Font).Height + 3, e.Bounds.Width, TextRenderer.MeasureText(nomeProduto, lblNomeProduto.Font).Height);
+                g.DrawString(nomeProduto, lblNomeProduto.Font, selected ? brushTextoItemSelecionado : brushTextoItemAzul, rectNome);
 
-                Rectangle obj7 = new Rectangle(e.Bounds.Width - TextRenderer.MeasureText(quantidade, lblQuantidade.Font).Width - 3, e.Bounds.Top + TextRenderer.MeasureText(nomeProduto, lblItemAmbiente.Font).Height + 3, e.Bounds.Width, TextRenderer.MeasureText(nomeProduto, lblQuantidade.Font).Height);
-                g.DrawString(quantidade, lblQuantidade.Font, selected ? brushTextoItemComandaSelecionado : new SolidBrush(lblQuantidade.ForeColor), obj7);
+                Rectangle rectQuantidade = new Rectangle(e.Bounds.Width - TextRenderer.MeasureText(quantidade, lblQuantidade.Font).Width - 3, e.Bounds.Top + TextRenderer.MeasureText(nomeProduto, lblItemAmbiente.Font).Height + 3, e.Bounds.Width, TextRenderer.MeasureText(nomeProduto, lblQuantidade.Font).Height);
+                g.DrawString(quantidade, lblQuantidade.Font, selected ? brushTextoItemSelecionado : new SolidBrush(lblQuantidade.ForeColor), rectQuantidade);
 
-                Rectangle rectLblM2 = new Rectangle(e.Bounds.Left + picOrdem.Width + 8, obj6.Top + TextRenderer.MeasureText(nomeProduto, lblNomeProduto.Font).Height + 10, e.Bounds.Width, TextRenderer.MeasureText("Valor Total", lblTituloM2.Font).Height);
-                g.DrawString("Valor Total", lblTituloM2.Font, selected ? brushTextoItemComandaSelecionado : new SolidBrush(lblTituloM2.ForeColor), rectLblM2);
+                Rectangle rectLblValorTotal = new Rectangle(e.Bounds.Left + picOrdem.Width + 8, rectNome.Top + TextRenderer.MeasureText(nomeProduto, lblNomeProduto.Font).Height + 10, e.Bounds.Width, TextRenderer.MeasureText("Valor Total", lblTituloM2.Font).Height);
+                g.DrawString("Valor Total", lblTituloM2.Font, selected ? brushTextoItemSelecionado : new SolidBrush(lblTituloM2.ForeColor), rectLblValorTotal);
 
-                Rectangle rectValorM2 = new Rectangle(e.Bounds.Left + picOrdem.Width + 8, rectLblM2.Top + TextRenderer.MeasureText("Valor Total", lblTituloM2.Font).Height, e.Bounds.Width, TextRenderer.MeasureText(valorFinal, lblTituloM2.Font).Height);
-                g.DrawString(valorFinal, lblTituloM2.Font, selected ? brushTextoItemComandaSelecionado : brushTextoItemAzul, rectValorM2);
+                Rectangle rectValorFinal = new Rectangle(e.Bounds.Left + picOrdem.Width + 8, rectLblValorTotal.Top + TextRenderer.MeasureText("Valor Total", lblTituloM2.Font).Height, e.Bounds.Width, TextRenderer.MeasureText(valorFinal, lblTituloM2.Font).Height);
+                g.DrawString(valorFinal, lblTituloM2.Font, selected ? brushTextoItemSelecionado : brushTextoItemAzul, rectValorFinal);
 
-                Rectangle rectValorFinalComanda = new Rectangle(e.Bounds.Width - TextRenderer.MeasureText(valorM2, lblValorProduto.Font).Width - 6, rectLblM2.Top + 2, e.Bounds.Width, TextRenderer.MeasureText(valorM2, lblValorProduto.Font).Height);
-                g.DrawString(valorM2, lblValorProduto.Font, selected ? brushTextoItemComandaSelecionado : brushTextoItemAzul, rectValorFinalComanda);
+                Rectangle rectQuantidadeVendida = new Rectangle(e.Bounds.Width - TextRenderer.MeasureText(quantidadeVendida, lblValorProduto.Font).Width - 6, rectLblValorTotal.Top + 2, e.Bounds.Width, TextRenderer.MeasureText(quantidadeVendida, lblValorProduto.Font).Height);
+                g.DrawString(quantidadeVendida, lblValorProduto.Font, selected ? brushTextoItemSelecionado : brushTextoItemAzul, rectQuantidadeVendida);
             }
         }
 
@@ -761,7 +761,7 @@ namespace Marmore.forms
             if (index >= 0 && index < lvAcessoriosMes3.Items.Count)
             {
                 Graphics g = e.Graphics;
-                PedrasMaisVendidas PedrasMaisVendidas = (PedrasMaisVendidas)((ListBoxItem)lvAcessoriosMes3.Items[index]).Tag;
+                PedrasMaisVendidas item = (PedrasMaisVendidas)((ListBoxItem)lvAcessoriosMes3.Items[index]).Tag;
                 //---
                 SolidBrush brushFundoItemSel;
                 SolidBrush brushTextoItemSel;
@@ -778,44 +778,44 @@ namespace Marmore.forms
                 }
 
                 //fundo
-                float heightComanda = 100;
-                Rectangle obj = new Rectangle(e.Bounds.Left, e.Bounds.Top, e.Bounds.Width, (int)heightComanda - 5);
-                g.FillRectangle(brushFundoItemSel, obj);
+                float alturaItem = ALTURA_ITEM_LISTA_ACESSORIOS;
+                Rectangle rectFundo = new Rectangle(e.Bounds.Left, e.Bounds.Top, e.Bounds.Width, (int)alturaItem - 5);
+                g.FillRectangle(brushFundoItemSel, rectFundo);
 
-                //Linha Inferior comanda
-                Rectangle obj3 = new Rectangle(e.Bounds.Left, e.Bounds.Top + (int)heightComanda - 5, e.Bounds.Width, 5);
-                g.FillRectangle(itemForegroundSelected, obj3);
+                //Linha Inferior
+                Rectangle rectLinhaInferior = new Rectangle(e.Bounds.Left, e.Bounds.Top + (int)alturaItem - 5, e.Bounds.Width, 5);
+                g.FillRectangle(itemForegroundSelected, rectLinhaInferior);
 
-                //painel num OS
-                Rectangle obj2 = new Rectangle(e.Bounds.Left, e.Bounds.Top, picOrdem.Image.Width, (int)heightComanda - 5);
-                g.FillRectangle(brushTextoItemSel, obj2);
+                //painel da posição
+                Rectangle rectPainelPosicao = new Rectangle(e.Bounds.Left, e.Bounds.Top, picOrdem.Image.Width, (int)alturaItem - 5);
+                g.FillRectangle(brushTextoItemSel, rectPainelPosicao);
 
-                //numero OS
-                Rectangle rectNumeroOS = new Rectangle(e.Bounds.Left + 15, e.Bounds.Top + 35, picOrdem.Image.Width, (int)heightComanda - 5);
+                //posição
+                Rectangle rectPosicao = new Rectangle(e.Bounds.Left + 15, e.Bounds.Top + 35, picOrdem.Image.Width, (int)alturaItem - 5);
 
-                int o = index + 1;
-                g.DrawString(o.ToString(), lblNomeProduto.Font, selected ? brushTextoItemComandaSelecionado : brushTextoItemAzul, rectNumeroOS);
+                int posicao = index + 1;
+                g.DrawString(posicao.ToString(), lblNomeProduto.Font, selected ? brushTextoItemSelecionado : brushTextoItemAzul, rectPosicao);
 
 
-                string nomeProduto = PedrasMaisVendidas.s_descricao;
-                String valorFinal = Utils.formataValorReal(PedrasMaisVendidas.n_total_valor_venda);
-                String valorM2 = PedrasMaisVendidas.n_total_quantidade_venda.ToString("N0") + "x";
+                string nomeProduto = item.s_descricao;
+                String valorFinal = Utils.formataValorReal(item.n_total_valor_venda);
+                String quantidadeVendida = item.n_total_quantidade_venda.ToString("N0") + "x";
                 String quantidade = "";
 
-                Rectangle obj6 = new Rectangle(e.Bounds.Left + picOrdem.Width + 3, e.Bounds.Top + TextRenderer.MeasureText(nomeProduto, lblItemAmbiente.Font).Height + 3, e.Bounds.Width, TextRenderer.MeasureText(nomeProduto, lblNomeProduto.Font).Height);
-                g.DrawString(nomeProduto, lblNomeProduto.Font, selected ? brushTextoItemComandaSelecionado : brushTextoItemAzul, obj6);
+                Rectangle rectNome = new Rectangle(e.Bounds.Left + picOrdem.Width + 3, e.Bounds.Top + TextRenderer.MeasureText(nomeProduto, lblItemAmbiente.Font).Height + 3, e.Bounds.Width, TextRenderer.MeasureText(nomeProduto, lblNomeProduto.Font).Height);
+                g.DrawString(nomeProduto, lblNomeProduto.Font, selected ? brushTextoItemSelecionado : brushTextoItemAzul, rectNome);
 
-                Rectangle obj7 = new Rectangle(e.Bounds.Width - TextRenderer.MeasureText(quantidade, lblQuantidade.Font).Width - 3, e.Bounds.Top + TextRenderer.MeasureText(nomeProduto, lblItemAmbiente.Font).Height + 3, e.Bounds.Width, TextRenderer.MeasureText(nomeProduto, lblQuantidade.Font).Height);
-                g.DrawString(quantidade, lblQuantidade.Font, selected ? brushTextoItemComandaSelecionado : new SolidBrush(lblQuantidade.ForeColor), obj7);
+                Rectangle rectQuantidade = new Rectangle(e.Bounds.Width - TextRenderer.MeasureText(quantidade, lblQuantidade.Font).Width - 3, e.Bounds.Top + TextRenderer.MeasureText(nomeProduto, lblItemAmbiente.Font).Height + 3, e.Bounds.Width, TextRenderer.MeasureText(nomeProduto, lblQuantidade.Font).Height);
+                g.DrawString(quantidade, lblQuantidade.Font, selected ? brushTextoItemSelecionado : new SolidBrush(lblQuantidade.ForeColor), rectQuantidade);
 
-                Rectangle rectLblM2 = new Rectangle(e.Bounds.Left + picOrdem.Width + 8, obj6.Top + TextRenderer.MeasureText(nomeProduto, lblNomeProduto.Font).Height + 10, e.Bounds.Width, TextRenderer.MeasureText("Valor Total", lblTituloM2.Font).Height);
-                g.DrawString("Valor Total", lblTituloM2.Font, selected ? brushTextoItemComandaSelecionado : new SolidBrush(lblTituloM2.ForeColor), rectLblM2);
+                Rectangle rectLblValorTotal = new Rectangle(e.Bounds.Left + picOrdem.Width + 8, rectNome.Top + TextRenderer.MeasureText(nomeProduto, lblNomeProduto.Font).Height + 10, e.Bounds.Width, TextRenderer.MeasureText("Valor Total", lblTituloM2.Font).Height);
+                g.DrawString("Valor Total", lblTituloM2.Font, selected ? brushTextoItemSelecionado : new SolidBrush(lblTituloM2.ForeColor), rectLblValorTotal);
 
-                Rectangle rectValorM2 = new Rectangle(e.Bounds.Left + picOrdem.Width + 8, rectLblM2.Top + TextRenderer.MeasureText("Valor Total", lblTituloM2.Font).Height, e.Bounds.Width, TextRenderer.MeasureText(valorFinal, lblTituloM2.Font).Height);
-                g.DrawString(valorFinal, lblTituloM2.Font, selected ? brushTextoItemComandaSelecionado : brushTextoItemAzul, rectValorM2);
+                Rectangle rectValorFinal = new Rectangle(e.Bounds.Left + picOrdem.Width + 8, rectLblValorTotal.Top + TextRenderer.MeasureText("Valor Total", lblTituloM2.Font).Height, e.Bounds.Width, TextRenderer.MeasureText(valorFinal, lblTituloM2.Font).Height);
+                g.DrawString(valorFinal, lblTituloM2.Font, selected ? brushTextoItemSelecionado : brushTextoItemAzul, rectValorFinal);
 
-                Rectangle rectValorFinalComanda = new Rectangle(e.Bounds.Width - TextRenderer.MeasureText(valorM2, lblValorProduto.Font).Width - 6, rectLblM2.Top + 2, e.Bounds.Width, TextRenderer.MeasureText(valorM2, lblValorProduto.Font).Height);
-                g.DrawString(valorM2, lblValorProduto.Font, selected ? brushTextoItemComandaSelecionado : brushTextoItemAzul, rectValorFinalComanda);
+                Rectangle rectQuantidadeVendida = new Rectangle(e.Bounds.Width - TextRenderer.MeasureText(quantidadeVendida, lblValorProduto.Font).Width - 6, rectLblValorTotal.Top + 2, e.Bounds.Width, TextRenderer.MeasureText(quantidadeVendida, lblValorProduto.Font).Height);
+                g.DrawString(quantidadeVendida, lblValorProduto.Font, selected ? brushTextoItemSelecionado : brushTextoItemAzul, rectQuantidadeVendida);
             }
         }
     }

@@ -331,34 +331,34 @@ namespace Marmore.forms
                     System.Drawing.Size tamanhoValorTotalProduto = TextRenderer.MeasureText(valorTotalProduto, lblValorProduto.Font);
 
                     Rectangle itemAmbienteRect = new Rectangle(e.Bounds.Left + 5, e.Bounds.Top + 5, e.Bounds.Width, alturaFonteAmbiente);
-                    bufferGraphics.DrawString(descricao, lblItemAmbiente.Font, selecionado ? brushTextoItemComandaSelecionado : brushTextoItemCinza, itemAmbienteRect);
+                    bufferGraphics.DrawString(descricao, lblItemAmbiente.Font, selecionado ? brushTextoItemSelecionado : brushTextoItemCinza, itemAmbienteRect);
 
                     Rectangle nomeProdutoRect = new Rectangle(e.Bounds.Left + 5, e.Bounds.Top + alturaFonteAmbiente + 3, e.Bounds.Width, alturaFonteNomeProduto);
-                    bufferGraphics.DrawString(nomeProduto, lblNomeProduto.Font, selecionado ? brushTextoItemComandaSelecionado : brushTextoItemAzul, nomeProdutoRect);
+                    bufferGraphics.DrawString(nomeProduto, lblNomeProduto.Font, selecionado ? brushTextoItemSelecionado : brushTextoItemAzul, nomeProdutoRect);
 
                     Rectangle quantidadeProdutoRect = new Rectangle(e.Bounds.Width - tamanhoQuantidade.Width - 3, e.Bounds.Top + alturaFonteAmbiente + 3, e.Bounds.Width, tamanhoQuantidade.Height);
-                    bufferGraphics.DrawString(quantidade, lblQuantidade.Font, selecionado ? brushTextoItemComandaSelecionado : brushQuantidade, quantidadeProdutoRect);
+                    bufferGraphics.DrawString(quantidade, lblQuantidade.Font, selecionado ? brushTextoItemSelecionado : brushQuantidade, quantidadeProdutoRect);
 
                     Rectangle labelM2Rect = new Rectangle(e.Bounds.Left + 8, nomeProdutoRect.Top + alturaFonteNomeProduto + 10, e.Bounds.Width, alturaFonteTitulo);
-                    bufferGraphics.DrawString("M2".PadRight(5, ' '), lblTituloM2.Font, selecionado ? brushTextoItemComandaSelecionado : brushTitulo, labelM2Rect);
+                    bufferGraphics.DrawString("M2".PadRight(5, ' '), lblTituloM2.Font, selecionado ? brushTextoItemSelecionado : brushTitulo, labelM2Rect);
 
                     Rectangle valorM2ProdutoRect = new Rectangle(e.Bounds.Left + 8, labelM2Rect.Top + alturaFonteTitulo, e.Bounds.Width, alturaFonteTitulo);
-                    bufferGraphics.DrawString(m2, lblTituloM2.Font, selecionado ? brushTextoItemComandaSelecionado : brushTextoItemAzul, valorM2ProdutoRect);
+                    bufferGraphics.DrawString(m2, lblTituloM2.Font, selecionado ? brushTextoItemSelecionado : brushTextoItemAzul, valorM2ProdutoRect);
 
                     Rectangle labelMLinearRect = new Rectangle(labelM2Rect.Left + larguraTituloM2Pad, nomeProdutoRect.Top + alturaFonteNomeProduto + 10, e.Bounds.Width, alturaFonteTitulo);
-                    bufferGraphics.DrawString("M. Linear".PadRight(8, ' '), lblTituloM2.Font, selecionado ? brushTextoItemComandaSelecionado : brushTitulo, labelMLinearRect);
+                    bufferGraphics.DrawString("M. Linear".PadRight(8, ' '), lblTituloM2.Font, selecionado ? brushTextoItemSelecionado : brushTitulo, labelMLinearRect);
 
                     Rectangle valorMLinearProdutoRect = new Rectangle(labelMLinearRect.Left, labelMLinearRect.Top + alturaFonteTitulo, e.Bounds.Width, alturaFonteTitulo);
-                    bufferGraphics.DrawString(ml.PadRight(8, ' '), lblTituloM2.Font, selecionado ? brushTextoItemComandaSelecionado : brushTextoItemAzul, valorMLinearProdutoRect);
+                    bufferGraphics.DrawString(ml.PadRight(8, ' '), lblTituloM2.Font, selecionado ? brushTextoItemSelecionado : brushTextoItemAzul, valorMLinearProdutoRect);
 
                     Rectangle labelInstalacaoRect = new Rectangle(labelMLinearRect.Left + larguraTituloMLinear + 5, labelMLinearRect.Top, e.Bounds.Width, alturaFonteTitulo);
-                    bufferGraphics.DrawString("Instalacao", lblTituloM2.Font, selecionado ? brushTextoItemComandaSelecionado : brushTitulo, labelInstalacaoRect);
+                    bufferGraphics.DrawString("Instalacao", lblTituloM2.Font, selecionado ? brushTextoItemSelecionado : brushTitulo, labelInstalacaoRect);
 
                     Rectangle valorInstalacaoRect = new Rectangle(labelMLinearRect.Left + larguraTituloInstalacao, labelMLinearRect.Top + alturaFonteTitulo, e.Bounds.Width, alturaFonteTitulo);
-                    bufferGraphics.DrawString(valorInstalacao, lblTituloM2.Font, selecionado ? brushTextoItemComandaSelecionado : brushTextoItemAzul, valorInstalacaoRect);
+                    bufferGraphics.DrawString(valorInstalacao, lblTituloM2.Font, selecionado ? brushTextoItemSelecionado : brushTextoItemAzul, valorInstalacaoRect);
 
                     Rectangle valorTotalItemRect = new Rectangle(e.Bounds.Width - tamanhoValorTotalProduto.Width - 6, labelMLinearRect.Top + 2, e.Bounds.Width, tamanhoValorTotalProduto.Height);
-                    bufferGraphics.DrawString(valorTotalProduto, lblValorProduto.Font, selecionado ? brushTextoItemComandaSelecionado : brushTextoItemAzul, valorTotalItemRect);
+                    bufferGraphics.DrawString(valorTotalProduto, lblValorProduto.Font, selecionado ? brushTextoItemSelecionado : brushTextoItemAzul, valorTotalItemRect);
                 }
                 copiaBufferItemParaTela(e);
             }
@@ -393,22 +393,22 @@ namespace Marmore.forms
                     System.Drawing.Size tamanhoValorTotalProduto = TextRenderer.MeasureText(valorTotalProduto, lblValorProduto.Font);
 
                     Rectangle itemAmbienteRect = new Rectangle(e.Bounds.Left + 5, e.Bounds.Top + 5, e.Bounds.Width, alturaFonteAmbiente);
-                    bufferGraphics.DrawString(descricao, lblItemAmbiente.Font, selecionado ? brushTextoItemComandaSelecionado : brushTextoItemCinza, itemAmbienteRect);
+                    bufferGraphics.DrawString(descricao, lblItemAmbiente.Font, selecionado ? brushTextoItemSelecionado : brushTextoItemCinza, itemAmbienteRect);
 
                     Rectangle nomeProdutoRect = new Rectangle(e.Bounds.Left + 5, e.Bounds.Top + alturaFonteAmbiente + 3, e.Bounds.Width, alturaFonteNomeProduto);
-                    bufferGraphics.DrawString(nomeProduto, lblNomeProduto.Font, selecionado ? brushTextoItemComandaSelecionado : brushTextoItemAzul, nomeProdutoRect);
+                    bufferGraphics.DrawString(nomeProduto, lblNomeProduto.Font, selecionado ? brushTextoItemSelecionado : brushTextoItemAzul, nomeProdutoRect);
 
                     Rectangle quantidadeProdutoRect = new Rectangle(e.Bounds.Width - tamanhoQuantidade.Width - 3, e.Bounds.Top + alturaFonteAmbiente + 3, e.Bounds.Width, tamanhoQuantidade.Height);
-                    bufferGraphics.DrawString(quantidade, lblQuantidade.Font, selecionado ? brushTextoItemComandaSelecionado : brushQuantidade, quantidadeProdutoRect);
+                    bufferGraphics.DrawString(quantidade, lblQuantidade.Font, selecionado ? brushTextoItemSelecionado : brushQuantidade, quantidadeProdutoRect);
 
                     Rectangle labelValorUnitarioRect = new Rectangle(e.Bounds.Left + 8, nomeProdutoRect.Top + alturaFonteNomeProduto + 10, e.Bounds.Width, alturaFonteTitulo);
-                    bufferGraphics.DrawString("Valor Unitario", lblTituloM2.Font, selecionado ? brushTextoItemComandaSelecionado : brushTitulo, labelValorUnitarioRect);
+                    bufferGraphics.DrawString("Valor Unitario", lblTituloM2.Font, selecionado ? brushTextoItemSelecionado : brushTitulo, labelValorUnitarioRect);
 
                     Rectangle valorUnitarioProdutoRect = new Rectangle(e.Bounds.Left + 8, labelValorUnitarioRect.Top + alturaFonteTitulo, e.Bounds.Width, alturaFonteTitulo);
-                    bufferGraphics.DrawString(valorUnitario, lblTituloM2.Font, selecionado ? brushTextoItemComandaSelecionado : brushTextoItemAzul, valorUnitarioProdutoRect);
+                    bufferGraphics.DrawString(valorUnitario, lblTituloM2.Font, selecionado ? brushTextoItemSelecionado : brushTextoItemAzul, valorUnitarioProdutoRect);
 
                     Rectangle valorTotalItemRect = new Rectangle(e.Bounds.Width - tamanhoValorTotalProduto.Width - 6, labelValorUnitarioRect.Top + 2, e.Bounds.Width, tamanhoValorTotalProduto.Height);
-                    bufferGraphics.DrawString(valorTotalProduto, lblValorProduto.Font, selecionado ? brushTextoItemComandaSelecionado : brushTextoItemAzul, valorTotalItemRect);
+                    bufferGraphics.DrawString(valorTotalProduto, lblValorProduto.Font, selecionado ? brushTextoItemSelecionado : brushTextoItemAzul, valorTotalItemRect);
                 }
                 copiaBufferItemParaTela(e);
             }

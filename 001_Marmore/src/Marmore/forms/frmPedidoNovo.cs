@@ -29,7 +29,7 @@ namespace Marmore.forms
         SolidBrush brushFundoItem = new SolidBrush(Color.FromArgb(246, 246, 246));
         SolidBrush brushTextoItemAzul = new SolidBrush(Color.FromArgb(40, 76, 117));
         SolidBrush brushTextoItemCinza = new SolidBrush(Color.FromArgb(166, 166, 166));
-        SolidBrush brushTextoItemComandaSelecionado = new SolidBrush(Color.FromArgb(255, 255, 255));
+        SolidBrush brushTextoItemSelecionado = new SolidBrush(Color.FromArgb(255, 255, 255));
 
         SolidBrush itemForegroundSelected = new SolidBrush(Color.White);
         SolidBrush itemBackgroundSelected = new SolidBrush(Color.FromKnownColor(KnownColor.Highlight));
