@@ -192,7 +192,7 @@ namespace Marmore.forms {
             }
         }
 
-        private void transformarEmEx() {
+        private void concluirPedido() {
             if( Utils.showQuestion("Confirma Concluir o Pedido?") ) {
                 var response = PedidoDao.MudarStatusProducao(pedido.id, "CL");
                 if( response.Success ) {
@@ -217,7 +217,7 @@ namespace Marmore.forms {
                     atualizarTelaPosAlteracaoItens();
                 }
                 else if( pedido.s_status == "PV" ) {
-                    transformarEmEx();
+                    concluirPedido();
                     atualizarTelaPosAlteracaoItens();
                 }
             }

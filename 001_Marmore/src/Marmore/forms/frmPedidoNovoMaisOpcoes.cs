@@ -1999,12 +1999,12 @@ namespace Marmore.forms
 
         private void btnConcluirPedido_Click(object sender, EventArgs e)
         {
-            transformarEmEx();
+            concluirPedido();
             Close();
 
         }
 
-        private void transformarEmEx()
+        private void concluirPedido()
         {
             if (Utils.showQuestion("Confirma Concluir o Pedido?"))
             {
