@@ -163,42 +163,42 @@ namespace Marmore.forms.cruds
 
         private void salvarConfiguracoes_checkBox()
         {
-            var l_u = new List<UsuarioConfiguracao>();
-            UsuarioConfiguracao u = new UsuarioConfiguracao();
-            u.id_usuario = Marmore.frmPrincipal.Global.usuarioLogado.id;
-            u.s_tela = this.Name;
-            u.s_filtro = this.chkAcabamento.Name;
-            u.s_valor = this.chkAcabamento.Checked.ToString();
-            u.s_tipo_configuracao = Marmoraria.dao.Dominio.Dominio.Usuario.Configuracao.Tipo.FiltroTela;
+            var configuracoes = new List<UsuarioConfiguracao>();
+            UsuarioConfiguracao configuracao = new UsuarioConfiguracao();
+            configuracao.id_usuario = Marmore.frmPrincipal.Global.usuarioLogado.id;
+            configuracao.s_tela = this.Name;
+            configuracao.s_filtro = this.chkAcabamento.Name;
+            configuracao.s_valor = this.chkAcabamento.Checked.ToString();
+            configuracao.s_tipo_configuracao = Marmoraria.dao.Dominio.Dominio.Usuario.Configuracao.Tipo.FiltroTela;
 
-            l_u.Add(u);
+            configuracoes.Add(configuracao);
 
-            u = new UsuarioConfiguracao();
-            u.id_usuario = Marmore.frmPrincipal.Global.usuarioLogado.id;
-            u.s_tela = this.Name;
-            u.s_valor = this.chkAcessorio.Checked.ToString();
-            u.s_filtro = this.chkAcessorio.Name;
-            u.s_tipo_configuracao = Marmoraria.dao.Dominio.Dominio.Usuario.Configuracao.Tipo.FiltroTela;
+            configuracao = new UsuarioConfiguracao();
+            configuracao.id_usuario = Marmore.frmPrincipal.Global.usuarioLogado.id;
+            configuracao.s_tela = this.Name;
+            configuracao.s_valor = this.chkAcessorio.Checked.ToString();
+            configuracao.s_filtro = this.chkAcessorio.Name;
+            configuracao.s_tipo_configuracao = Marmoraria.dao.Dominio.Dominio.Usuario.Configuracao.Tipo.FiltroTela;
 
-            l_u.Add(u);
+            configuracoes.Add(configuracao);
 
-            u = new UsuarioConfiguracao();
-            u.id_usuario = Marmore.frmPrincipal.Global.usuarioLogado.id;
-            u.s_tela = this.Name;
-            u.s_filtro = this.chkPedra.Name;
-            u.s_valor = this.chkPedra.Checked.ToString();
-            u.s_tipo_configuracao = Marmoraria.dao.Dominio.Dominio.Usuario.Configuracao.Tipo.FiltroTela;
+            configuracao = new UsuarioConfiguracao();
+            configuracao.id_usuario = Marmore.frmPrincipal.Global.usuarioLogado.id;
+            configuracao.s_tela = this.Name;
+            configuracao.s_filtro = this.chkPedra.Name;
+            configuracao.s_valor = this.chkPedra.Checked.ToString();
+            configuracao.s_tipo_configuracao = Marmoraria.dao.Dominio.Dominio.Usuario.Configuracao.Tipo.FiltroTela;
 
-            l_u.Add(u);
+            configuracoes.Add(configuracao);
 
-            var usa = new model.Customizado.UsuarioConfiguracaoAtualizar();
-            usa.configuracoes = l_u;
-            usa.id_usuario = Marmore.frmPrincipal.Global.usuarioLogado.id;
-            usa.s_tela = this.Name;
-            usa.s_tipo_configuracao = Marmoraria.dao.Dominio.Dominio.Usuario.Configuracao.Tipo.FiltroTela;
+            var atualizacao = new model.Customizado.UsuarioConfiguracaoAtualizar();
+            atualizacao.configuracoes = configuracoes;
+            atualizacao.id_usuario = Marmore.frmPrincipal.Global.usuarioLogado.id;
+            atualizacao.s_tela = this.Name;
+            atualizacao.s_tipo_configuracao = Marmoraria.dao.Dominio.Dominio.Usuario.Configuracao.Tipo.FiltroTela;
 
-            Marmore.frmPrincipal.Global.usuarioLogado.configuracoes = l_u;
-            bool success = UsuarioDao.AtualizarConfiguracao(usa).Success;
+            Marmore.frmPrincipal.Global.usuarioLogado.configuracoes = configuracoes;
+            UsuarioDao.AtualizarConfiguracao(atualizacao);
         }
 
         private void carregarConfiguracoes_checkBox()
@@ -208,13 +208,13 @@ namespace Marmore.forms.cruds
                 return;
             }
 
-            var uconf = Marmore.frmPrincipal.Global.usuarioLogado.configuracoes
+            var configuracao = Marmore.frmPrincipal.Global.usuarioLogado.configuracoes
                 .Where(w => w.id_usuario == Marmore.frmPrincipal.Global.usuarioLogado.id && w.s_tela == this.Name && w.s_filtro == this.chkAcabamento.Name)
                 .FirstOrDefault();
 
-            if (uconf != null)
+            if (configuracao != null)
             {
-                if (uconf.s_valor == "True")
+                if (configuracao.s_valor == "True")
                 {
                     this.chkAcabamento.Checked = true;
                 }
@@ -225,13 +225,13 @@ namespace Marmore.forms.cruds
 
             }
 
-            uconf = Marmore.frmPrincipal.Global.usuarioLogado.configuracoes
+            configuracao = Marmore.frmPrincipal.Global.usuarioLogado.configuracoes
                 .Where(w => w.id_usuario == Marmore.frmPrincipal.Global.usuarioLogado.id && w.s_tela == this.Name && w.s_filtro == this.chkAcessorio.Name)
                 .FirstOrDefault();
 
-            if (uconf != null)
+            if (configuracao != null)
             {
-                if (uconf.s_valor == "True")
+                if (configuracao.s_valor == "True")
                 {
                     this.chkAcessorio.Checked = true;
                 }
@@ -242,13 +242,13 @@ namespace Marmore.forms.cruds
 
             }
 
-            uconf = Marmore.frmPrincipal.Global.usuarioLogado.configuracoes
+            configuracao = Marmore.frmPrincipal.Global.usuarioLogado.configuracoes
                 .Where(w => w.id_usuario == Marmore.frmPrincipal.Global.usuarioLogado.id && w.s_tela == this.Name && w.s_filtro == this.chkPedra.Name)
                 .FirstOrDefault();
 
-            if (uconf != null)
+            if (configuracao != null)
             {
-                if (uconf.s_valor == "True")
+                if (configuracao.s_valor == "True")
                 {
                     this.chkPedra.Checked = true;
                 }
