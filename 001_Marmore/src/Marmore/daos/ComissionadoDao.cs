@@ -68,17 +68,17 @@ namespace Marmore.daos
             }
         }
 
-        public static ApiResponse Novo(Comissionado cliente)
+        public static ApiResponse Novo(Comissionado comissionado)
         {
-            var pedidoJson = JsonConvert.SerializeObject(cliente);
-            var resultado = ApiClient.Post("comissionado/Create", pedidoJson);
+            var json = JsonConvert.SerializeObject(comissionado);
+            var resultado = ApiClient.Post("comissionado/Create", json);
             if (resultado.IsSuccessful)
             {
                 var response = JsonConvert.DeserializeObject<ApiResponse>(resultado.Content);
                 if (response.Success)
                 {
-                    var produtoResult = JsonConvert.DeserializeObject<Comissionado>(response.data.ToString());
-                    response.data = produtoResult;
+                    var comissionadoResult = JsonConvert.DeserializeObject<Comissionado>(response.data.ToString());
+                    response.data = comissionadoResult;
 
                     return response;
                 }
@@ -125,16 +125,16 @@ namespace Marmore.daos
 
         public static ApiResponse Salva(Comissionado comissionado)
         {
-            var pedidoJson = JsonConvert.SerializeObject(comissionado);
+            var json = JsonConvert.SerializeObject(comissionado);
             var url = string.Format("comissionado/{0}", comissionado.id);
-            var resultado = ApiClient.Put(url, pedidoJson);
+            var resultado = ApiClient.Put(url, json);
             if (resultado.IsSuccessful)
             {
                 var response = JsonConvert.DeserializeObject<ApiResponse>(resultado.Content);
                 if (response.Success)
                 {
-                    var produtoResult = JsonConvert.DeserializeObject<Comissionado>(response.data.ToString());
-                    response.data = produtoResult;
+                    var comissionadoResult = JsonConvert.DeserializeObject<Comissionado>(response.data.ToString());
+                    response.data = comissionadoResult;
 
                     return response;
                 }

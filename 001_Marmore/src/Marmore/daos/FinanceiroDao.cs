@@ -13,8 +13,8 @@ namespace Marmore.daos
     {
         public static ApiResponse CriarConta(Conta conta)
         {
-            var pedidoJson = JsonConvert.SerializeObject(conta);
-            var resultado = ApiClient.Post("financeiro/CriarConta", pedidoJson);
+            var json = JsonConvert.SerializeObject(conta);
+            var resultado = ApiClient.Post("financeiro/CriarConta", json);
             var response = string.IsNullOrEmpty(resultado.Content) ? null : JsonConvert.DeserializeObject<ApiResponse>(resultado.Content);
             if (response == null)
                 throw new Exception(resultado.ErrorMessage, resultado.ErrorException);
@@ -23,8 +23,8 @@ namespace Marmore.daos
 
         public static ApiResponse AtualizarConta(Conta conta)
         {
-            var pedidoJson = JsonConvert.SerializeObject(conta);
-            var resultado = ApiClient.Post("financeiro/AtualizarConta", pedidoJson);
+            var json = JsonConvert.SerializeObject(conta);
+            var resultado = ApiClient.Post("financeiro/AtualizarConta", json);
 
 
 
@@ -129,8 +129,8 @@ namespace Marmore.daos
 
         public static ApiResponse CriarCategoria(DominioCategoriaMovimentacao categoria)
         {
-            var pedidoJson = JsonConvert.SerializeObject(categoria);
-            var resultado = ApiClient.Post("financeiro/CriarCategoria", pedidoJson);
+            var json = JsonConvert.SerializeObject(categoria);
+            var resultado = ApiClient.Post("financeiro/CriarCategoria", json);
 
             var response = JsonConvert.DeserializeObject<ApiResponse>(resultado.Content);
 
@@ -139,8 +139,8 @@ namespace Marmore.daos
 
         public static ApiResponse AtualizarCategoria(DominioCategoriaMovimentacao categoria)
         {
-            var pedidoJson = JsonConvert.SerializeObject(categoria);
-            var resultado = ApiClient.Post("financeiro/AtualizarCategoria", pedidoJson);
+            var json = JsonConvert.SerializeObject(categoria);
+            var resultado = ApiClient.Post("financeiro/AtualizarCategoria", json);
 
 
 
@@ -164,8 +164,8 @@ namespace Marmore.daos
 
         public static ApiResponse CriarMovimentacao(Movimentacao movimentacao)
         {
-            var pedidoJson = JsonConvert.SerializeObject(movimentacao);
-            var resultado = ApiClient.Post("financeiro/CriarMovimentacao", pedidoJson);
+            var json = JsonConvert.SerializeObject(movimentacao);
+            var resultado = ApiClient.Post("financeiro/CriarMovimentacao", json);
             var response = string.IsNullOrEmpty(resultado.Content) ? null : JsonConvert.DeserializeObject<ApiResponse>(resultado.Content);
             if (response == null)
                 throw new Exception(resultado.ErrorMessage, resultado.ErrorException);
@@ -174,8 +174,8 @@ namespace Marmore.daos
 
         public static ApiResponse AtualizarMovimentacao(Movimentacao movimentacao)
         {
-            var pedidoJson = JsonConvert.SerializeObject(movimentacao);
-            var resultado = ApiClient.Post("financeiro/AtualizarMovimentacao", pedidoJson);
+            var json = JsonConvert.SerializeObject(movimentacao);
+            var resultado = ApiClient.Post("financeiro/AtualizarMovimentacao", json);
 
 
 

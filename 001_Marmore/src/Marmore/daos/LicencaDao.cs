@@ -11,15 +11,15 @@ namespace Marmore.daos
     {
         public static ApiResponse NovaLicenca(Licenca licenca)
         {
-            var plano = JsonConvert.SerializeObject(licenca);
-            var resultado = ApiClient.Post("licenca/CriarLicencaPeloPlano", plano);
+            var json = JsonConvert.SerializeObject(licenca);
+            var resultado = ApiClient.Post("licenca/CriarLicencaPeloPlano", json);
             if (resultado.IsSuccessful)
             {
                 var response = JsonConvert.DeserializeObject<ApiResponse>(resultado.Content);
                 if (response.Success)
                 {
-                    var produtoResult = JsonConvert.DeserializeObject<Licenca>(response.data.ToString());
-                    response.data = produtoResult;
+                    var licencaResult = JsonConvert.DeserializeObject<Licenca>(response.data.ToString());
+                    response.data = licencaResult;
 
                     return response;
                 }

@@ -35,8 +35,8 @@ namespace Marmore.daos
 
         public static ApiResponse NovoProduto(ProdutoCarga produto)
         {
-            var pedidoJson = JsonConvert.SerializeObject(produto);
-            var resultado = ApiClient.Post("produtoCarga/Create", pedidoJson);
+            var json = JsonConvert.SerializeObject(produto);
+            var resultado = ApiClient.Post("produtoCarga/Create", json);
             if (resultado.IsSuccessful)
             {
                 var response = JsonConvert.DeserializeObject<ApiResponse>(resultado.Content);
@@ -65,9 +65,9 @@ namespace Marmore.daos
 
         public static ApiResponse SalvarProduto(ProdutoCarga produto)
         {
-            var pedidoJson = JsonConvert.SerializeObject(produto);
+            var json = JsonConvert.SerializeObject(produto);
             var url = string.Format("produtoCarga/{0}", produto.id);
-            var resultado = ApiClient.Put(url, pedidoJson);
+            var resultado = ApiClient.Put(url, json);
             if (resultado.IsSuccessful)
             {
                 var response = JsonConvert.DeserializeObject<ApiResponse>(resultado.Content);

@@ -35,8 +35,8 @@ namespace Marmore.daos
 
         public static ApiResponse ImportarProdutoCarga(ImportarProdutoCargaRequest requisicao)
         {
-            var pedidoJson = JsonConvert.SerializeObject(requisicao);
-            var resultado = ApiClient.Post("produtoRegiao/ImportarProdutoCarga", pedidoJson);
+            var json = JsonConvert.SerializeObject(requisicao);
+            var resultado = ApiClient.Post("produtoRegiao/ImportarProdutoCarga", json);
             if (resultado.IsSuccessful)
             {
                 var response = JsonConvert.DeserializeObject<ApiResponse>(resultado.Content);
@@ -68,8 +68,8 @@ namespace Marmore.daos
 
         public static ApiResponse AtualizarPrecos(ProdutoRegiao produto)
         {
-            var pedidoJson = JsonConvert.SerializeObject(produto);
-            var resultado = ApiClient.Post("produtoRegiao/AtualizarPrecos", pedidoJson);
+            var json = JsonConvert.SerializeObject(produto);
+            var resultado = ApiClient.Post("produtoRegiao/AtualizarPrecos", json);
             if (resultado.IsSuccessful)
             {
                 var response = JsonConvert.DeserializeObject<ApiResponse>(resultado.Content);

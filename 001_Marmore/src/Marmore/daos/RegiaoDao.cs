@@ -29,15 +29,15 @@ namespace Marmore.daos
 
         public static ApiResponse Novo(Regiao regiao)
         {
-            var pedidoJson = JsonConvert.SerializeObject(regiao);
-            var resultado = ApiClient.Post("regiao/Create", pedidoJson);
+            var json = JsonConvert.SerializeObject(regiao);
+            var resultado = ApiClient.Post("regiao/Create", json);
             if (resultado.IsSuccessful)
             {
                 var response = JsonConvert.DeserializeObject<ApiResponse>(resultado.Content);
                 if (response.Success)
                 {
-                    var produtoResult = JsonConvert.DeserializeObject<Regiao>(response.data.ToString());
-                    response.data = produtoResult;
+                    var regiaoResult = JsonConvert.DeserializeObject<Regiao>(response.data.ToString());
+                    response.data = regiaoResult;
 
                     return response;
                 }
@@ -60,15 +60,15 @@ namespace Marmore.daos
 
         public static ApiResponse Salva(Regiao regiao)
         {
-            var pedidoJson = JsonConvert.SerializeObject(regiao);
-            var resultado = ApiClient.Put("regiao/Update",pedidoJson);
+            var json = JsonConvert.SerializeObject(regiao);
+            var resultado = ApiClient.Put("regiao/Update",json);
             if (resultado.IsSuccessful)
             {
                 var response = JsonConvert.DeserializeObject<ApiResponse>(resultado.Content);
                 if (response.Success)
                 {
-                    var produtoResult = JsonConvert.DeserializeObject<Regiao>(response.data.ToString());
-                    response.data = produtoResult;
+                    var regiaoResult = JsonConvert.DeserializeObject<Regiao>(response.data.ToString());
+                    response.data = regiaoResult;
 
                     return response;
                 }
