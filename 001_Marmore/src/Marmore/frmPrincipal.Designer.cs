@@ -319,7 +319,7 @@ namespace Marmore
             this.mnuSobras.Name = "mnuSobras";
             this.mnuSobras.Size = new System.Drawing.Size(109, 22);
             this.mnuSobras.Text = "Sobras";
-            this.mnuSobras.Click += new System.EventHandler(this.mnuPreferencias_Click);
+            this.mnuSobras.Click += new System.EventHandler(this.mnuSobras_Click);
             // 
             // mnuJanelas
             // 

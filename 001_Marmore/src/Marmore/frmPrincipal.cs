@@ -631,7 +631,7 @@ Process.Start(url);
             createNewForm(form);
         }
 
-        private void mnuPreferencias_Click(object sender, EventArgs e)
+        private void mnuSobras_Click(object sender, EventArgs e)
         {
             frmListaSobras form = new frmListaSobras();
             createNewForm(form);

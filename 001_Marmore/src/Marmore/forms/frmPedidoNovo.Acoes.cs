@@ -119,7 +119,7 @@ namespace Marmore.forms {
             transformarPedidoItemProducao("PE");
         }
 
-        private void lblInfoPedido_Click(object sender, EventArgs e) {
+        private void lblVisitaTecnica_Click(object sender, EventArgs e) {
             if(pedido.VisitaTecnica == null) {
                 if( pedido.id <= 0 ) {
                     Utils.showError("É necessário salvar o pedido antes de agendar a visita técnica");

@@ -1822,7 +1822,7 @@ namespace Marmore.forms
 			this.lblVisitaTecnica.Size = new System.Drawing.Size(145, 20);
 			this.lblVisitaTecnica.TabIndex = 10;
 			this.lblVisitaTecnica.Text = "Agendar";
-			this.lblVisitaTecnica.Click += new System.EventHandler(this.lblInfoPedido_Click);
+			this.lblVisitaTecnica.Click += new System.EventHandler(this.lblVisitaTecnica_Click);
 			this.label10.AutoSize = true;
 			this.label10.Font = new System.Drawing.Font("Segoe UI", 9f, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, 0);
 			this.label10.ForeColor = System.Drawing.Color.DarkGray;

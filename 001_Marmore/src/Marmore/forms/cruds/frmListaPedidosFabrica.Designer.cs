@@ -376,7 +376,7 @@ namespace Marmore.forms.cruds
             this.chkFinalizado.TabIndex = 59;
             this.chkFinalizado.Text = "Finalizado";
             this.chkFinalizado.UseVisualStyleBackColor = true;
-            this.chkFinalizado.CheckedChanged += new System.EventHandler(this.checkBox8_CheckedChanged);
+            this.chkFinalizado.CheckedChanged += new System.EventHandler(this.chkFinalizado_CheckedChanged);
             // 
             // panel1
             // 
@@ -397,7 +397,7 @@ namespace Marmore.forms.cruds
             this.chkExecutando.TabIndex = 57;
             this.chkExecutando.Text = "Executando";
             this.chkExecutando.UseVisualStyleBackColor = true;
-            this.chkExecutando.CheckedChanged += new System.EventHandler(this.checkBox7_CheckedChanged);
+            this.chkExecutando.CheckedChanged += new System.EventHandler(this.chkExecutando_CheckedChanged);
             // 
             // chkNaFila
             // 
@@ -410,7 +410,7 @@ namespace Marmore.forms.cruds
             this.chkNaFila.TabIndex = 56;
             this.chkNaFila.Text = "Na fila";
             this.chkNaFila.UseVisualStyleBackColor = true;
-            this.chkNaFila.CheckedChanged += new System.EventHandler(this.checkBox6_CheckedChanged);
+            this.chkNaFila.CheckedChanged += new System.EventHandler(this.chkNaFila_CheckedChanged);
             // 
             // chkEntrega
             // 

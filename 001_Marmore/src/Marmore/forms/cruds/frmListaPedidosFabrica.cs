@@ -702,17 +702,17 @@ namespace Marmore.forms.cruds
             this.atualizar();
         }
 
-        private void checkBox6_CheckedChanged(object sender, EventArgs e)
+        private void chkNaFila_CheckedChanged(object sender, EventArgs e)
         {
             this.atualizar();
         }
 
-        private void checkBox7_CheckedChanged(object sender, EventArgs e)
+        private void chkExecutando_CheckedChanged(object sender, EventArgs e)
         {
             this.atualizar();
         }
 
-        private void checkBox8_CheckedChanged(object sender, EventArgs e)
+        private void chkFinalizado_CheckedChanged(object sender, EventArgs e)
         {
             this.atualizar();
         }
