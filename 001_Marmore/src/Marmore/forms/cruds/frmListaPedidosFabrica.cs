@@ -251,13 +251,13 @@ namespace Marmore.forms.cruds
             acabamento.s_tipo_configuracao = Marmoraria.dao.Dominio.Dominio.Usuario.Configuracao.Tipo.FiltroTela;
             lista_configuracoes.Add(acabamento);
 
-            UsuarioConfiguracao naoAgendado = new UsuarioConfiguracao();
-            naoAgendado.id_usuario = frmPrincipal.Global.usuarioLogado.id;
-            naoAgendado.s_tela = this.Name;
-            naoAgendado.s_filtro = chkSerra.Name;
-            naoAgendado.s_valor = chkSerra.Checked.ToString();
-            naoAgendado.s_tipo_configuracao = Marmoraria.dao.Dominio.Dominio.Usuario.Configuracao.Tipo.FiltroTela;
-            lista_configuracoes.Add(naoAgendado);
+            UsuarioConfiguracao serra = new UsuarioConfiguracao();
+            serra.id_usuario = frmPrincipal.Global.usuarioLogado.id;
+            serra.s_tela = this.Name;
+            serra.s_filtro = chkSerra.Name;
+            serra.s_valor = chkSerra.Checked.ToString();
+            serra.s_tipo_configuracao = Marmoraria.dao.Dominio.Dominio.Usuario.Configuracao.Tipo.FiltroTela;
+            lista_configuracoes.Add(serra);
 
             UsuarioConfiguracao vistoria = new UsuarioConfiguracao();
             vistoria.id_usuario = frmPrincipal.Global.usuarioLogado.id;
@@ -308,13 +308,13 @@ namespace Marmore.forms.cruds
             lista_configuracoes.Add(aprovado);
 
             //Status Execucao
-            UsuarioConfiguracao naoFila = new UsuarioConfiguracao();
-            naoFila.id_usuario = frmPrincipal.Global.usuarioLogado.id;
-            naoFila.s_tela = this.Name;
-            naoFila.s_filtro = chkNaFila.Name;
-            naoFila.s_valor = chkNaFila.Checked.ToString();
-            naoFila.s_tipo_configuracao = Marmoraria.dao.Dominio.Dominio.Usuario.Configuracao.Tipo.FiltroTela;
-            lista_configuracoes.Add(naoFila);
+            UsuarioConfiguracao naFila = new UsuarioConfiguracao();
+            naFila.id_usuario = frmPrincipal.Global.usuarioLogado.id;
+            naFila.s_tela = this.Name;
+            naFila.s_filtro = chkNaFila.Name;
+            naFila.s_valor = chkNaFila.Checked.ToString();
+            naFila.s_tipo_configuracao = Marmoraria.dao.Dominio.Dominio.Usuario.Configuracao.Tipo.FiltroTela;
+            lista_configuracoes.Add(naFila);
 
             UsuarioConfiguracao executando = new UsuarioConfiguracao();
             executando.id_usuario = frmPrincipal.Global.usuarioLogado.id;
@@ -383,13 +383,13 @@ namespace Marmore.forms.cruds
                     chkEmAnalise.Checked = false;
             }
 
-            UsuarioConfiguracao naoAgendado = frmPrincipal.Global.usuarioLogado.configuracoes.Where(w => w.id_usuario == frmPrincipal.Global.usuarioLogado.id
+            UsuarioConfiguracao serra = frmPrincipal.Global.usuarioLogado.configuracoes.Where(w => w.id_usuario == frmPrincipal.Global.usuarioLogado.id
             && w.s_tela == this.Name
             && w.s_filtro == chkSerra.Name).FirstOrDefault();
 
-            if (naoAgendado != null)
+            if (serra != null)
             {
-                if (naoAgendado.s_valor == "True")
+                if (serra.s_valor == "True")
                     chkSerra.Checked = true;
                 else
                     chkSerra.Checked = false;
@@ -443,13 +443,13 @@ namespace Marmore.forms.cruds
                     chkEntrega.Checked = false;
             }
 
-            UsuarioConfiguracao naoFila = frmPrincipal.Global.usuarioLogado.configuracoes.Where(w => w.id_usuario == frmPrincipal.Global.usuarioLogado.id
+            UsuarioConfiguracao naFila = frmPrincipal.Global.usuarioLogado.configuracoes.Where(w => w.id_usuario == frmPrincipal.Global.usuarioLogado.id
             && w.s_tela == this.Name
             && w.s_filtro == chkNaFila.Name).FirstOrDefault();
 
-            if (naoFila != null)
+            if (naFila != null)
             {
-                if (naoFila.s_valor == "True")
+                if (naFila.s_valor == "True")
                     chkNaFila.Checked = true;
                 else
                     chkNaFila.Checked = false;
