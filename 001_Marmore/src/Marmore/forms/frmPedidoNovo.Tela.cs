@@ -262,7 +262,7 @@ namespace Marmore.forms
 
         private void lstbxPedras_MeasureItem(object sender, MeasureItemEventArgs e)
         {
-            e.ItemHeight = 100;
+            e.ItemHeight = ALTURA_ITEM_LISTA_PEDRAS;
         }
 
         private void inicializaCachesDesenhoListas()
@@ -316,8 +316,8 @@ namespace Marmore.forms
                 using (Graphics bufferGraphics = criaGraphicsBufferItem(e))
                 {
                     var backgroundBrush = selecionado ? itemBackgroundSelected : brushFundoItem;
-                    bufferGraphics.FillRectangle(backgroundBrush, new Rectangle(e.Bounds.Left, e.Bounds.Top, e.Bounds.Width, 95));
-                    bufferGraphics.FillRectangle(itemForegroundSelected, new Rectangle(e.Bounds.Left, e.Bounds.Top + 100 - 5, e.Bounds.Width, 5));
+                    bufferGraphics.FillRectangle(backgroundBrush, new Rectangle(e.Bounds.Left, e.Bounds.Top, e.Bounds.Width, ALTURA_ITEM_LISTA_PEDRAS - 5));
+                    bufferGraphics.FillRectangle(itemForegroundSelected, new Rectangle(e.Bounds.Left, e.Bounds.Top + ALTURA_ITEM_LISTA_PEDRAS - 5, e.Bounds.Width, 5));
 
                     string descricao = pedido_original.s_descricao + (pedido.s_status == "PV" ? " (" + pedido_original.s_status_producao_descricao + ")" : " ");
                     string nomeProduto = pedido_original.s_produto_completo;
@@ -366,7 +366,7 @@ namespace Marmore.forms
 
         private void lstbxAcessorios_MeasureItem(object sender, MeasureItemEventArgs e)
         {
-            e.ItemHeight = 100;
+            e.ItemHeight = ALTURA_ITEM_LISTA_ACESSORIOS;
         }
 
         private void lstbxAcessorios_DrawItem(object sender, DrawItemEventArgs e)
@@ -380,8 +380,8 @@ namespace Marmore.forms
                 using (Graphics bufferGraphics = criaGraphicsBufferItem(e))
                 {
                     var backgroundBrush = selecionado ? itemBackgroundSelected : brushFundoItem;
-                    bufferGraphics.FillRectangle(backgroundBrush, new Rectangle(e.Bounds.Left, e.Bounds.Top, e.Bounds.Width, 95));
-                    bufferGraphics.FillRectangle(itemForegroundSelected, new Rectangle(e.Bounds.Left, e.Bounds.Top + 100 - 5, e.Bounds.Width, 5));
+                    bufferGraphics.FillRectangle(backgroundBrush, new Rectangle(e.Bounds.Left, e.Bounds.Top, e.Bounds.Width, ALTURA_ITEM_LISTA_ACESSORIOS - 5));
+                    bufferGraphics.FillRectangle(itemForegroundSelected, new Rectangle(e.Bounds.Left, e.Bounds.Top + ALTURA_ITEM_LISTA_ACESSORIOS - 5, e.Bounds.Width, 5));
 
                     string descricao = "Item" + (pedido.s_status == "PV" ? " (" + itemAcessorio.s_status_producao_descricao + ")" : " ");
                     string nomeProduto = itemAcessorio.s_produto;
