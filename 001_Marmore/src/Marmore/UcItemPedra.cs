@@ -33,8 +33,8 @@ namespace Marmore
             cmbAcabamento.AutoCompleteCustomSource = col;
 
             List<Produto> lstAcabamentos = new List<Produto>();
-            Produto pZ = new Produto { id = 0, s_descricao = "[Selecione]" };
-            lstAcabamentos.Add(pZ);
+            Produto itemSelecione = new Produto { id = 0, s_descricao = "[Selecione]" };
+            lstAcabamentos.Add(itemSelecione);
             lstAcabamentos.AddRange(frmPrincipal.Global.cahe.Acabamentos);
             cmbAcabamento.ValueMember = "id";
             cmbAcabamento.DisplayMember = "s_descricao";

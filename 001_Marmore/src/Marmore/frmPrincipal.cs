@@ -67,14 +67,14 @@ namespace Marmore
         private void createNewForm(Form aFormInstance)
         {
             bool novo = true;
-            Form setFocus = null;
+            Form janelaAberta = null;
             foreach (Form item in this.MdiChildren)
             {
                 string tagId = item.Tag as string;
 
                 if (Utils.getMD5Hash(aFormInstance.Text) == tagId)
                 {
-                    setFocus = item;
+                    janelaAberta = item;
                     novo = false;
                     break;
                 }
@@ -106,9 +106,9 @@ namespace Marmore
             else
             {
                 uncheckAllWindowsButtons();
-                checkWindowButton(setFocus.Tag as string);
-                setFocus.BringToFront();
-                setFocus.Show();
+                checkWindowButton(janelaAberta.Tag as string);
+                janelaAberta.BringToFront();
+                janelaAberta.Show();
                 aFormInstance.Close();
             }
 
@@ -117,20 +117,20 @@ namespace Marmore
 
         private void focusWindow(string tag)
         {
-            Form setFocus = null;
+            Form janelaAberta = null;
             foreach (Form item in this.MdiChildren)
             {
                 if (Utils.getMD5Hash(item.Text) == tag)
                 {
-                    setFocus = item;
+                    janelaAberta = item;
                     break;
                 }
             }
 
-            if (setFocus != null)
+            if (janelaAberta != null)
             {
-                setFocus.BringToFront();
-                setFocus.Show();
+                janelaAberta.BringToFront();
+                janelaAberta.Show();
             }
         }
 

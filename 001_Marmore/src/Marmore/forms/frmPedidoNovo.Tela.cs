@@ -233,10 +233,10 @@ namespace Marmore.forms
                 pedido.id_empresa = frmPrincipal.Global.usuarioLogado.id_empresa;
                 pedido.id_usuario = frmPrincipal.Global.usuarioLogado.id;
 
-                ApiResponse res2 = PedidoDao.CriarNovoPedido(pedido);
-                if (!res2.Success)
+                ApiResponse resposta = PedidoDao.CriarNovoPedido(pedido);
+                if (!resposta.Success)
                 {
-                    Marmore.helpers.Utils.showError(res2.ErrorList.FirstOrDefault());
+                    Marmore.helpers.Utils.showError(resposta.ErrorList.FirstOrDefault());
                     return false;
                 }
                 else
@@ -244,7 +244,7 @@ namespace Marmore.forms
                     Marmore.helpers.Utils.showInformation("Pedido salvo com sucesso");
                     precisaSalvar = false;
                     pedidoOriginal = Marmore.helpers.Utils.DeepClone(pedido);
-                    frmPedidoNovo frm = new frmPedidoNovo(((Pedido)res2.data).id);
+                    frmPedidoNovo frm = new frmPedidoNovo(((Pedido)resposta.data).id);
                     frm.ShowDialog();
                     this.Close();
                 }

@@ -534,9 +534,9 @@ namespace Marmore.forms
                 return;
             }
 
-            var trocaAmbienteAbaixo = ambientesOrdenados[indiceNovo];
+            var ambienteVizinho = ambientesOrdenados[indiceNovo];
             ambientesOrdenados[indiceNovo] = ambientesOrdenados[indiceOriginal];
-            ambientesOrdenados[indiceOriginal] = trocaAmbienteAbaixo;
+            ambientesOrdenados[indiceOriginal] = ambienteVizinho;
             this.renumerarAmbientes(ambientesOrdenados);
             this.montaListaDePedrasPedido();
 

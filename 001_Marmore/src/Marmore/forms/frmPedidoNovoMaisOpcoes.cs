@@ -1874,15 +1874,15 @@ namespace Marmore.forms
                         !Utils.PermissaoEscrita(frmPrincipal.Global.usuarioLogado.empresa.s_path_padrao_salvar_orcamento)
                     )
                     {
-                        SaveFileDialog folderBrowserDialog1 = new SaveFileDialog();
-                        folderBrowserDialog1.RestoreDirectory = true;
-                        folderBrowserDialog1.Title = "Escolha a pasta para salvar ...";
-                        folderBrowserDialog1.Filter = "Pdf files|*.pdf";
-                        folderBrowserDialog1.FileName = nomePdf;
+                        SaveFileDialog dialogoSalvarPdf = new SaveFileDialog();
+                        dialogoSalvarPdf.RestoreDirectory = true;
+                        dialogoSalvarPdf.Title = "Escolha a pasta para salvar ...";
+                        dialogoSalvarPdf.Filter = "Pdf files|*.pdf";
+                        dialogoSalvarPdf.FileName = nomePdf;
 
-                        if (folderBrowserDialog1.ShowDialog() == DialogResult.OK)
+                        if (dialogoSalvarPdf.ShowDialog() == DialogResult.OK)
                         {
-                            path = folderBrowserDialog1.FileName;
+                            path = dialogoSalvarPdf.FileName;
                             Utils.SetUserAppConfig(frmPrincipal.Global.usuarioLogado.id, Dominio.Configuracao.CaminhoPdf, Path.GetDirectoryName(path));
                             frmPrincipal.Global.usuarioLogado.empresa.s_path_padrao_salvar_orcamento = Path.GetDirectoryName(path);
                         }
@@ -2016,10 +2016,10 @@ namespace Marmore.forms
                     Pedido pedidoRetornado = (Pedido)response.data;
                     this.pedido.s_status_producao = pedidoRetornado.s_status_producao;
 
-                    foreach (PedidoItem itens in this.pedido.itens)
+                    foreach (PedidoItem item in this.pedido.itens)
                     {
-                        itens.s_status_producao = "CL";
-                        itens.d_data_status_producao = DateTime.Now;
+                        item.s_status_producao = "CL";
+                        item.d_data_status_producao = DateTime.Now;
                     }
                     return;
                 }

@@ -220,7 +220,7 @@ namespace Marmore.forms.cruds
             {
                 string html = System.IO.File.ReadAllText(System.IO.Path.Combine(Application.StartupPath, "Template", "modelo_visita.html"));
 
-                StringBuilder listaOrdemCorte = new StringBuilder();
+                StringBuilder htmlVisitas = new StringBuilder();
 
                 Empresa empresa = EmpresaDao.ObtemEmpresa(frmPrincipal.Global.usuarioLogado.id_empresa);
                 string url_logo = ConfigurationManager.AppSettings["BackendBaseApiURL"] + "Static/" + empresa.s_path_logo;
@@ -236,26 +236,26 @@ namespace Marmore.forms.cruds
                 Agendamento itemLista = null;
                 if (lvDados.Items.Count > 0)
                 {
-                    string htmlcomDados = System.IO.File.ReadAllText(System.IO.Path.Combine(Application.StartupPath, "Template", "loop_visita.html"));
-                    string AuxhtmlcomDados = htmlcomDados.Clone() as string;
+                    string templateVisita = System.IO.File.ReadAllText(System.IO.Path.Combine(Application.StartupPath, "Template", "loop_visita.html"));
+                    string htmlVisita = templateVisita.Clone() as string;
                     for (int i = 0; i < lvDados.Items.Count; i++)
                     {
                         itemLista = (Agendamento)lvDados.Items[i].Tag;
-                        AuxhtmlcomDados = AuxhtmlcomDados.Replace("[NOME_CLIENTE]", itemLista.s_cliente.ToUpper());
-                        AuxhtmlcomDados = AuxhtmlcomDados.Replace("[TELEFONE_CLIENTE]", itemLista.s_telefone);
-                        AuxhtmlcomDados = AuxhtmlcomDados.Replace("[ENDERECO_CLIENTE]", itemLista.s_endereco);
-                        AuxhtmlcomDados = AuxhtmlcomDados.Replace("[PERIODO_CLIENTE]", itemLista.s_periodo);
-                        AuxhtmlcomDados = AuxhtmlcomDados.Replace("[OBSERVACAO_CLIENTE]", itemLista.s_observacao);
+                        htmlVisita = htmlVisita.Replace("[NOME_CLIENTE]", itemLista.s_cliente.ToUpper());
+                        htmlVisita = htmlVisita.Replace("[TELEFONE_CLIENTE]", itemLista.s_telefone);
+                        htmlVisita = htmlVisita.Replace("[ENDERECO_CLIENTE]", itemLista.s_endereco);
+                        htmlVisita = htmlVisita.Replace("[PERIODO_CLIENTE]", itemLista.s_periodo);
+                        htmlVisita = htmlVisita.Replace("[OBSERVACAO_CLIENTE]", itemLista.s_observacao);
 
-                        listaOrdemCorte.Append(AuxhtmlcomDados);
-                        AuxhtmlcomDados = htmlcomDados.Clone() as string;
+                        htmlVisitas.Append(htmlVisita);
+                        htmlVisita = templateVisita.Clone() as string;
                     }
                 }
 
 
 
 
-                html = html.Replace("[LISTA_VISITAS]", listaOrdemCorte.ToString());
+                html = html.Replace("[LISTA_VISITAS]", htmlVisitas.ToString());
 
 
 

@@ -128,29 +128,29 @@ namespace Marmore.forms.cruds
         {
             List<UsuarioConfiguracao> l_menuUsuarioConfiguracao = new List<UsuarioConfiguracao>();
 
-            UsuarioConfiguracao usuarioConfig_acabamento = new UsuarioConfiguracao();
-            usuarioConfig_acabamento.id_usuario = frmPrincipal.Global.usuarioLogado.id;
-            usuarioConfig_acabamento.s_tela = this.Name;
-            usuarioConfig_acabamento.s_filtro = chkAcabamento.Name;
-            usuarioConfig_acabamento.s_valor = chkAcabamento.Checked.ToString();
-            usuarioConfig_acabamento.s_tipo_configuracao = Marmoraria.dao.Dominio.Dominio.Usuario.Configuracao.Tipo.FiltroTela;
-            l_menuUsuarioConfiguracao.Add(usuarioConfig_acabamento);
+            UsuarioConfiguracao usuarioConfig = new UsuarioConfiguracao();
+            usuarioConfig.id_usuario = frmPrincipal.Global.usuarioLogado.id;
+            usuarioConfig.s_tela = this.Name;
+            usuarioConfig.s_filtro = chkAcabamento.Name;
+            usuarioConfig.s_valor = chkAcabamento.Checked.ToString();
+            usuarioConfig.s_tipo_configuracao = Marmoraria.dao.Dominio.Dominio.Usuario.Configuracao.Tipo.FiltroTela;
+            l_menuUsuarioConfiguracao.Add(usuarioConfig);
 
-            usuarioConfig_acabamento = new UsuarioConfiguracao();
-            usuarioConfig_acabamento.id_usuario = frmPrincipal.Global.usuarioLogado.id;
-            usuarioConfig_acabamento.s_tela = this.Name;
-            usuarioConfig_acabamento.s_valor = chkAcessorio.Checked.ToString();
-            usuarioConfig_acabamento.s_filtro = chkAcessorio.Name;
-            usuarioConfig_acabamento.s_tipo_configuracao = Marmoraria.dao.Dominio.Dominio.Usuario.Configuracao.Tipo.FiltroTela;
-            l_menuUsuarioConfiguracao.Add(usuarioConfig_acabamento);
+            usuarioConfig = new UsuarioConfiguracao();
+            usuarioConfig.id_usuario = frmPrincipal.Global.usuarioLogado.id;
+            usuarioConfig.s_tela = this.Name;
+            usuarioConfig.s_valor = chkAcessorio.Checked.ToString();
+            usuarioConfig.s_filtro = chkAcessorio.Name;
+            usuarioConfig.s_tipo_configuracao = Marmoraria.dao.Dominio.Dominio.Usuario.Configuracao.Tipo.FiltroTela;
+            l_menuUsuarioConfiguracao.Add(usuarioConfig);
 
-            usuarioConfig_acabamento = new UsuarioConfiguracao();
-            usuarioConfig_acabamento.id_usuario = frmPrincipal.Global.usuarioLogado.id;
-            usuarioConfig_acabamento.s_tela = this.Name;
-            usuarioConfig_acabamento.s_filtro = chkPedra.Name;
-            usuarioConfig_acabamento.s_valor = chkPedra.Checked.ToString();
-            usuarioConfig_acabamento.s_tipo_configuracao = Marmoraria.dao.Dominio.Dominio.Usuario.Configuracao.Tipo.FiltroTela;
-            l_menuUsuarioConfiguracao.Add(usuarioConfig_acabamento);
+            usuarioConfig = new UsuarioConfiguracao();
+            usuarioConfig.id_usuario = frmPrincipal.Global.usuarioLogado.id;
+            usuarioConfig.s_tela = this.Name;
+            usuarioConfig.s_filtro = chkPedra.Name;
+            usuarioConfig.s_valor = chkPedra.Checked.ToString();
+            usuarioConfig.s_tipo_configuracao = Marmoraria.dao.Dominio.Dominio.Usuario.Configuracao.Tipo.FiltroTela;
+            l_menuUsuarioConfiguracao.Add(usuarioConfig);
 
             var configuracao = new UsuarioConfiguracaoAtualizar();
             configuracao.configuracoes = l_menuUsuarioConfiguracao;
