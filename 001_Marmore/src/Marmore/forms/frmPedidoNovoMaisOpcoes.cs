@@ -1010,7 +1010,7 @@ namespace Marmore.forms
 
                                 }
 
-                                var valorTotalPecasSemInstalacaoPorPedraId = new Dictionary<PedidoItemPeca, decimal>();
+                                var valorTotalComRateioPorPeca = new Dictionary<PedidoItemPeca, decimal>();
                                 if (!opcaoGeracao.b_imprimir_valor_instalacao &&
                                     _ambientePedra.b_instalacao &&
                                     _ambientePedra.n_valor_instalacao > 0
@@ -1035,7 +1035,7 @@ namespace Marmore.forms
                                                 rateado = rateado + valorInstalacaoRateado;
                                             }
 
-                                            valorTotalPecasSemInstalacaoPorPedraId[peca] = peca.n_total + valorInstalacaoRateado;
+                                            valorTotalComRateioPorPeca[peca] = peca.n_total + valorInstalacaoRateado;
 
                                         }
                                     }
@@ -1060,7 +1060,7 @@ namespace Marmore.forms
                                     if (opcaoGeracao.b_imprimir_precos)
                                     {
                                         decimal valorTotalComRateio;
-                                        if(valorTotalPecasSemInstalacaoPorPedraId.TryGetValue(_pecaAmbientePedra, out valorTotalComRateio))
+                                        if(valorTotalComRateioPorPeca.TryGetValue(_pecaAmbientePedra, out valorTotalComRateio))
                                         {
                                             templatePecasClone = templatePecasClone.Replace("[PECA_VALOR]", "R$ " + valorTotalComRateio.ToString("N2"));
                                         }
@@ -1451,12 +1451,12 @@ namespace Marmore.forms
                 #region LOOP_LISTA_PEDRAS
                 if (pedido.itens != null)
                 {
-                    var listaPecasPedidoSimplificadoPecas = pedido.itens.Where(w => w.s_tipo == Dominio.Produto.Tipo.Pedra).OrderBy(w => w.n_ordem).ThenBy(w => w.id).ToList();
-                    if (listaPecasPedidoSimplificadoPecas != null && listaPecasPedidoSimplificadoPecas.Count > 0)
+                    var listaPedraAmbiente = pedido.itens.Where(w => w.s_tipo == Dominio.Produto.Tipo.Pedra).OrderBy(w => w.n_ordem).ThenBy(w => w.id).ToList();
+                    if (listaPedraAmbiente != null && listaPedraAmbiente.Count > 0)
                     {
                         var templateLoopGroup = File.ReadAllText(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "Template", "loop_pedras.html"));
                         var templateLoopGroupClone = templateLoopGroup.Clone().ToString();
-                        foreach (var _pedidoItem in listaPecasPedidoSimplificadoPecas)
+                        foreach (var _pedidoItem in listaPedraAmbiente)
                         {
                             templateLoopGroupClone = templateLoopGroupClone.Replace("[ITEM_PEDRA_AMBIENTE]", _pedidoItem.s_descricao);
                             templateLoopGroupClone = templateLoopGroupClone.Replace("[ITEM_PEDRA_DESCRICAO]", _pedidoItem.s_produto);
@@ -1517,35 +1517,35 @@ namespace Marmore.forms
                             templateLoopGroupClone = templateLoopGroup.Clone().ToString();
                         }
 
-                        var templateAcessorioRodape = File.ReadAllText(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "Template", "loop_pedras_rodape.html"));
+                        var templatePedrasRodape = File.ReadAllText(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "Template", "loop_pedras_rodape.html"));
                         if (opcaoGeracao.b_imprimir_valor_instalacao)
                         {
-                            templateAcessorioRodape = templateAcessorioRodape.Replace("[VALOR_INSTALACAO_PEDRAS]", pedido.n_total_instalacao.ToString("N2"));
+                            templatePedrasRodape = templatePedrasRodape.Replace("[VALOR_INSTALACAO_PEDRAS]", pedido.n_total_instalacao.ToString("N2"));
                         }
                         else
                         {
-                            templateAcessorioRodape = templateAcessorioRodape.Replace("R$ [VALOR_INSTALACAO_PEDRAS]", " ");
+                            templatePedrasRodape = templatePedrasRodape.Replace("R$ [VALOR_INSTALACAO_PEDRAS]", " ");
                         }
 
                         if (opcaoGeracao.b_imprimir_subtotais)
                         {
-                            templateAcessorioRodape = templateAcessorioRodape.Replace("[VALOR_M2]", pedido.n_total_m2.ToString("N2"));
+                            templatePedrasRodape = templatePedrasRodape.Replace("[VALOR_M2]", pedido.n_total_m2.ToString("N2"));
                             if(opcaoGeracao.b_imprimir_valor_instalacao)
                             {
-                                templateAcessorioRodape = templateAcessorioRodape.Replace("[VALOR_TOTAL_PEDRAS]", (pedido.n_total_sem_desconto - pedido.n_total_acessorios - pedido.n_total_instalacao).ToString("N2"));
+                                templatePedrasRodape = templatePedrasRodape.Replace("[VALOR_TOTAL_PEDRAS]", (pedido.n_total_sem_desconto - pedido.n_total_acessorios - pedido.n_total_instalacao).ToString("N2"));
                             }
                             else
                             {
-                                templateAcessorioRodape = templateAcessorioRodape.Replace("[VALOR_TOTAL_PEDRAS]", (pedido.n_total_sem_desconto - pedido.n_total_acessorios).ToString("N2"));
+                                templatePedrasRodape = templatePedrasRodape.Replace("[VALOR_TOTAL_PEDRAS]", (pedido.n_total_sem_desconto - pedido.n_total_acessorios).ToString("N2"));
                             }
                         }
                         else
                         {
-                            templateAcessorioRodape = templateAcessorioRodape.Replace("[VALOR_TOTAL_PEDRAS]", " ");
-                            templateAcessorioRodape = templateAcessorioRodape.Replace("[VALOR_M2]", " ");
+                            templatePedrasRodape = templatePedrasRodape.Replace("[VALOR_TOTAL_PEDRAS]", " ");
+                            templatePedrasRodape = templatePedrasRodape.Replace("[VALOR_M2]", " ");
                         }
 
-                        stringBuilder.Append(templateAcessorioRodape);
+                        stringBuilder.Append(templatePedrasRodape);
                     }
                 }
 
