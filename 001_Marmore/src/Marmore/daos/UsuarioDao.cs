@@ -86,7 +86,6 @@ namespace Marmore.daos
             if (resultado.IsSuccessful)
             {
                 ApiResponse resultado_pesquisa = JsonConvert.DeserializeObject<ApiResponse>(resultado.Content);
-                bool deu_certo = resultado_pesquisa.Success;
                 return resultado_pesquisa;
             }
             ApiResponse retorno = new ApiResponse();
@@ -157,7 +156,6 @@ namespace Marmore.daos
             if (resultado.IsSuccessful)
             {
                 ApiResponse resultado_pesquisa = JsonConvert.DeserializeObject<ApiResponse>(resultado.Content);
-                bool deu_certo = resultado_pesquisa.Success;
                 return resultado_pesquisa;
             }
             ApiResponse retorno = new ApiResponse();

@@ -664,7 +664,6 @@ namespace Marmore.forms.cruds
         private void atualizaComboFuncionalidade()
         {
             var opcoes = new Dictionary<long, string>();
-            Funcionalidade filtroFuncionalidade = new Funcionalidade();
 
             List<Funcionalidade> l_funcionalidades = EmpresaDao.ListaFuncionalidades();
 

@@ -159,7 +159,7 @@ namespace Marmore.forms.cruds
             configuracao.s_tipo_configuracao = Marmoraria.dao.Dominio.Dominio.Usuario.Configuracao.Tipo.FiltroTela;
             frmPrincipal.Global.usuarioLogado.configuracoes = l_menuUsuarioConfiguracao;
 
-            bool sucesso = UsuarioDao.AtualizarConfiguracao(configuracao).Success;
+            UsuarioDao.AtualizarConfiguracao(configuracao);
         }
         private void carregarConfiguracoes_checkBox()
         {

@@ -339,7 +339,7 @@ namespace Marmore.forms.cruds
             configuracao_atualizar.s_tipo_configuracao = Marmoraria.dao.Dominio.Dominio.Usuario.Configuracao.Tipo.FiltroTela;
 
             frmPrincipal.Global.usuarioLogado.configuracoes = lista_configuracoes;
-            var regs = UsuarioDao.AtualizarConfiguracao(configuracao_atualizar).Success;
+            UsuarioDao.AtualizarConfiguracao(configuracao_atualizar);
         }
 
         private void carregarConfiguracoes_checkBox()
