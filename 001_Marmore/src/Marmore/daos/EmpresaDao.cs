@@ -207,25 +207,7 @@ namespace Marmore.daos {
             };
 
             var result = ApiClient.PostMultipart($"empresa/{id}/LogoEmpresa", null, arquivos);
-            ApiResponse retorno_json = string.IsNullOrEmpty(result.Content) ? null : JsonConvert.DeserializeObject<ApiResponse>(result.Content);
-            if (retorno_json == null)
-            {
-                ApiResponse errorRes = new ApiResponse();
-                errorRes.Success = false;
-                errorRes.ErrorList = new List<string>();
-                errorRes.ErrorList.Add(result.ErrorMessage);
-                return errorRes;
-            }
-            
-            
-            if (retorno_json.Success)
-            {
-                Empresa empresa_retorno = JsonConvert.DeserializeObject<Empresa>(retorno_json.data.ToString());
-                retorno_json.data = empresa_retorno;
-                return retorno_json;
-            }
-
-            return retorno_json;
+            return ApiClient.ParaApiResponse<Empresa>(result);
         }
 
         public static List<Empresa> ListaEmpresas(Empresa filtro)

@@ -322,22 +322,7 @@ namespace Marmore.daos
         public static ApiResponse TransformarEmPV(long id)
         {
             var result = ApiClient.Post($"pedido/{id}/VirarPV", null);
-            ApiResponse retorno_json = string.IsNullOrEmpty(result.Content) ? null : JsonConvert.DeserializeObject<ApiResponse>(result.Content);
-            if (retorno_json == null)
-            {
-                ApiResponse errorRes = new ApiResponse();
-                errorRes.Success = false;
-                errorRes.ErrorList = new List<string>();
-                errorRes.ErrorList.Add(result.ErrorMessage);
-                return errorRes;
-            }
-            if (retorno_json.Success)
-            {
-                Pedido pedido_retorno = JsonConvert.DeserializeObject<Pedido>(retorno_json.data.ToString());
-                retorno_json.data = pedido_retorno;
-                return retorno_json; 
-            }
-            return retorno_json;
+            return ApiClient.ParaApiResponse<Pedido>(result);
         }
 
 
@@ -357,22 +342,7 @@ namespace Marmore.daos
         public static ApiResponse MudarStatusProducao(long id, string s_novo_status)
         {
             var result = ApiClient.Post($"pedido/{id}/MudarStatusProducao?s_status={Uri.EscapeDataString(s_novo_status)}", null);
-            ApiResponse retorno_json = string.IsNullOrEmpty(result.Content) ? null : JsonConvert.DeserializeObject<ApiResponse>(result.Content);
-            if (retorno_json == null)
-            {
-                ApiResponse errorRes = new ApiResponse();
-                errorRes.Success = false;
-                errorRes.ErrorList = new List<string>();
-                errorRes.ErrorList.Add(result.ErrorMessage);
-                return errorRes;
-            }
-            if (retorno_json.Success)
-            {
-                Pedido pedido_retorno = JsonConvert.DeserializeObject<Pedido>(retorno_json.data.ToString());
-                retorno_json.data = pedido_retorno;
-                return retorno_json;
-            }
-            return retorno_json;
+            return ApiClient.ParaApiResponse<Pedido>(result);
         }
 
         public static ApiResponse MudarStatusProducaoItem(long id, string s_novo_status)

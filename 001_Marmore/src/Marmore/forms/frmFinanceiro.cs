@@ -54,12 +54,14 @@ namespace Marmore.forms
             long? selecionada = contaSelecionada()?.id;
             listaContas = FinanceiroDao.ListaContas(idEmpresa);
             var saldos = FinanceiroDao.ObterSaldoContas(new ObterSaldoRequest { id_empresa = idEmpresa });
+            decimal saldoTotal = 0;
             carregando = true;
             lvContas.BeginUpdate();
             lvContas.Items.Clear();
             foreach (Conta conta in listaContas)
             {
                 decimal saldo = saldos.FirstOrDefault(s => s.id_conta == conta.id)?.n_saldo ?? conta.n_saldo_inicial;
+                saldoTotal += saldo;
                 ListViewItem item = new ListViewItem(conta.s_nome);
                 item.SubItems.Add(Utils.formataValorReal(conta.n_saldo_inicial));
                 item.SubItems.Add(Utils.formataValorReal(saldo));
@@ -70,7 +72,7 @@ namespace Marmore.forms
             lvContas.EndUpdate();
             Utils.zebrarListView(lvContas);
             carregando = false;
-            lblSaldoTotal.Text = "Saldo total: " + Utils.formataValorReal(listaContas.Sum(c => saldos.FirstOrDefault(s => s.id_conta == c.id)?.n_saldo ?? c.n_saldo_inicial));
+            lblSaldoTotal.Text = "Saldo total: " + Utils.formataValorReal(saldoTotal);
             controlaEstadoBotoes();
         }
 
