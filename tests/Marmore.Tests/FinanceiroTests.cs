@@ -164,6 +164,24 @@ namespace Marmore.Tests
         }
 
         [Fact]
+        public void Somente_atrasados_e_guardado_sem_apagar_o_filtro_de_outra_tela()
+        {
+            store.Inserir(new UsuarioConfiguracao { id_usuario = 1, s_tela = "frmComissionamento", s_filtro = "chkPago", s_valor = "True", s_tipo_configuracao = "filtro" });
+            EntrarComoMarmoraria();
+            var lista = new frmFinanceiroPendentes();
+            Chamar(lista, "frmConsultaDadosBase_Load", lista, EventArgs.Empty);
+            Campo<CheckBox>(lista, "chkSomenteAtrasados").Checked = false;
+            Chamar(lista, "salvarConfiguracoes_checkBox");
+            Assert.Contains(frmPrincipal.Global.usuarioLogado.configuracoes, c => c.s_tela == "frmComissionamento");
+
+            EntrarComoMarmoraria();
+            var outra = new frmFinanceiroPendentes();
+            Chamar(outra, "frmConsultaDadosBase_Load", outra, EventArgs.Empty);
+            Assert.False(Campo<CheckBox>(outra, "chkSomenteAtrasados").Checked);
+            store.RemoverOnde<UsuarioConfiguracao>(c => c.s_tela == "frmFinanceiroPendentes");
+        }
+
+        [Fact]
         public void Atrasada_e_vencida_e_nao_paga()
         {
             var pedido = NovoPedido(100);

@@ -46,6 +46,7 @@ namespace Marmore.Tests
         [Fact]
         public void Produtos_acessorio_e_acabamento_criados_editados_removidos_e_filtro_guardado()
         {
+            server.Store.Inserir(new UsuarioConfiguracao { id_usuario = 1, s_tela = "frmComissionamento", s_filtro = "chkPago", s_valor = "True", s_tipo_configuracao = "filtro" });
             EntrarComoMarmoraria();
             var frm = Abrir(new frmCadastraProduto(), "frmConsultaDadosBase_Load");
             Chamar(frm, "ChamarNovoAcessorio");
@@ -75,6 +76,7 @@ namespace Marmore.Tests
             Campo<CheckBox>(frm, "chkAcessorio").Checked = true;
             Assert.All(Linhas<Produto>(frm, "lvDados"), p => Assert.Equal("A", p.s_tipo));
             Chamar(frm, "frmConsultaDadosBase_FormClosed", frm, null);
+            Assert.Contains(frmPrincipal.Global.usuarioLogado.configuracoes, c => c.s_tela == "frmComissionamento");
             EntrarComoMarmoraria();
             var outra = Abrir(new frmCadastraProduto(), "frmConsultaDadosBase_Load");
             Assert.True(Campo<CheckBox>(outra, "chkAcessorio").Checked);

@@ -68,6 +68,10 @@ namespace Marmore.Tests
             Chamar(lista, "atualizar");
             var linha = Campo<ListView>(lista, "lvDados").Items.Cast<ListViewItem>().Single(i => ((Anuncio)i.Tag).id == a.id);
             Assert.Equal(new[] { "Preto São Gabriel", "120.50", "Somente interno" }, new[] { 1, 7, 8 }.Select(c => linha.SubItems[c].Text.Replace(',', '.')));
+            Campo<TextBox>(lista, "txtPedra").Text = "gabriel";
+            Assert.Contains(Campo<ListView>(lista, "lvDados").Items.Cast<ListViewItem>(), i => ((Anuncio)i.Tag).id == a.id);
+            Campo<CheckBox>(lista, "chkNacional").Checked = false;
+            Assert.DoesNotContain(Campo<ListView>(lista, "lvDados").Items.Cast<ListViewItem>(), i => ((Anuncio)i.Tag).id == a.id);
 
             Assert.True(AnuncioDao.Remover(a.id).Success);
             Assert.Null(api.Server.Store.Obter<Anuncio>(a.id));

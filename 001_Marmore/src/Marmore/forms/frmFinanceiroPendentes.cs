@@ -162,18 +162,27 @@ namespace Marmore.forms
         {
             List<UsuarioConfiguracao> configuracoes = new List<UsuarioConfiguracao>();
             UsuarioConfiguracao conf = new UsuarioConfiguracao();
+            conf.id_usuario = frmPrincipal.Global.usuarioLogado.id;
+            conf.s_tela = this.Name;
+            conf.s_filtro = chkSomenteAtrasados.Name;
+            conf.s_valor = chkSomenteAtrasados.Checked.ToString();
+            conf.s_tipo_configuracao = Dominio.Usuario.Configuracao.Tipo.FiltroTela;
+            configuracoes.Add(conf);
             UsuarioConfiguracaoAtualizar request = new UsuarioConfiguracaoAtualizar();
             request.configuracoes = configuracoes;
             request.id_usuario = frmPrincipal.Global.usuarioLogado.id;
             request.s_tela = this.Name;
             request.s_tipo_configuracao = Dominio.Usuario.Configuracao.Tipo.FiltroTela;
-            frmPrincipal.Global.usuarioLogado.configuracoes = configuracoes;
+            frmPrincipal.Global.usuarioLogado.configuracoes = (frmPrincipal.Global.usuarioLogado.configuracoes ?? new List<UsuarioConfiguracao>()).Where(w => w.s_tela != this.Name).Concat(configuracoes).ToList();
             UsuarioDao.AtualizarConfiguracao(request);
         }
 
         private void carregarConfiguracoes_checkBox()
         {
             List<UsuarioConfiguracao> configuracoes = frmPrincipal.Global.usuarioLogado.configuracoes;
+            UsuarioConfiguracao somenteAtrasados = configuracoes?.FirstOrDefault(w => w.s_tela == this.Name && w.s_filtro == chkSomenteAtrasados.Name);
+            if (somenteAtrasados != null)
+                chkSomenteAtrasados.Checked = somenteAtrasados.s_valor == "True";
         }
 
         private void frmConsultaDadosBase_FormClosed(object sender, FormClosedEventArgs e)

@@ -157,7 +157,7 @@ namespace Marmore.forms.cruds
             configuracao.id_usuario = frmPrincipal.Global.usuarioLogado.id;
             configuracao.s_tela = this.Name;
             configuracao.s_tipo_configuracao = Marmoraria.dao.Dominio.Dominio.Usuario.Configuracao.Tipo.FiltroTela;
-            frmPrincipal.Global.usuarioLogado.configuracoes = l_menuUsuarioConfiguracao;
+            frmPrincipal.Global.usuarioLogado.configuracoes = (frmPrincipal.Global.usuarioLogado.configuracoes ?? new List<UsuarioConfiguracao>()).Where(w => w.s_tela != this.Name).Concat(l_menuUsuarioConfiguracao).ToList();
 
             UsuarioDao.AtualizarConfiguracao(configuracao);
         }

@@ -197,7 +197,7 @@ namespace Marmore.forms.cruds
             atualizacao.s_tela = this.Name;
             atualizacao.s_tipo_configuracao = Marmoraria.dao.Dominio.Dominio.Usuario.Configuracao.Tipo.FiltroTela;
 
-            Marmore.frmPrincipal.Global.usuarioLogado.configuracoes = configuracoes;
+            Marmore.frmPrincipal.Global.usuarioLogado.configuracoes = (Marmore.frmPrincipal.Global.usuarioLogado.configuracoes ?? new List<UsuarioConfiguracao>()).Where(w => w.s_tela != this.Name).Concat(configuracoes).ToList();
             UsuarioDao.AtualizarConfiguracao(atualizacao);
         }
 

@@ -338,7 +338,7 @@ namespace Marmore.forms.cruds
             configuracao_atualizar.s_tela = this.Name;
             configuracao_atualizar.s_tipo_configuracao = Marmoraria.dao.Dominio.Dominio.Usuario.Configuracao.Tipo.FiltroTela;
 
-            frmPrincipal.Global.usuarioLogado.configuracoes = lista_configuracoes;
+            frmPrincipal.Global.usuarioLogado.configuracoes = (frmPrincipal.Global.usuarioLogado.configuracoes ?? new List<UsuarioConfiguracao>()).Where(w => w.s_tela != this.Name).Concat(lista_configuracoes).ToList();
             UsuarioDao.AtualizarConfiguracao(configuracao_atualizar);
         }
 

@@ -76,7 +76,26 @@ namespace Marmore.forms.cruds
             AnuncioFiltro filtro = new AnuncioFiltro();
             filtro.id_empresa = frmPrincipal.Global.usuarioLogado.id_empresa;
 
-            listaAnuncios = AnuncioDao.Listar(filtro).OrderBy(o => o.s_produto_base).ToList();
+            var origens = new List<string>();
+            var tiposPedra = new List<string>();
+            var marcas = new List<string>();
+            if (chkNacional.Checked) origens.Add(Marmoraria.dao.Dominio.Dominio.Produto.OrigemPedra.Nacional);
+            if (chkImportado.Checked) origens.Add(Marmoraria.dao.Dominio.Dominio.Produto.OrigemPedra.Importada);
+            if (chkLamina.Checked) tiposPedra.Add(Marmoraria.dao.Dominio.Dominio.Produto.TipoPedra.Lamina);
+            if (chkMarmore.Checked) tiposPedra.Add(Marmoraria.dao.Dominio.Dominio.Produto.TipoPedra.Marmore);
+            if (chkGranito.Checked) tiposPedra.Add(Marmoraria.dao.Dominio.Dominio.Produto.TipoPedra.Granito);
+            if (chkQuartzo.Checked) tiposPedra.Add(Marmoraria.dao.Dominio.Dominio.Produto.TipoPedra.Quartzo);
+            if (chkPrime.Checked) tiposPedra.Add(Marmoraria.dao.Dominio.Dominio.Produto.TipoPedra.Prime);
+            if (chkDekton.Checked) marcas.Add(Marmoraria.dao.Dominio.Dominio.Produto.MarcaPedra.Dekton);
+            if (chkSilestone.Checked) marcas.Add(Marmoraria.dao.Dominio.Dominio.Produto.MarcaPedra.Silestone);
+            if (chkOutras.Checked) marcas.Add(Marmoraria.dao.Dominio.Dominio.Produto.MarcaPedra.Generica);
+
+            listaAnuncios = AnuncioDao.Listar(filtro)
+                .Where(o => (o.s_produto_base ?? "").IndexOf(txtPedra.Text, StringComparison.OrdinalIgnoreCase) >= 0
+                    && origens.Contains(o.s_produto_base_origem)
+                    && tiposPedra.Contains(o.s_produto_base_tipo_pedra)
+                    && marcas.Contains(string.IsNullOrEmpty(o.s_produto_base_marca) ? Marmoraria.dao.Dominio.Dominio.Produto.MarcaPedra.Generica : o.s_produto_base_marca))
+                .OrderBy(o => o.s_produto_base).ToList();
         }
 
 
